@@ -1,0 +1,122 @@
+using Welritra;
+using System.Collections;
+using System.Collections.Generic;
+
+/// <summary>
+/// Auto generated code by CodeMaker
+/// DO NOT EDIT!
+/// </summary>
+public class NormalSchoolDescMgr : IConfigManager
+{
+    public static NormalSchoolDescMgr Instance
+    {
+        get
+        {
+            return Singleton<NormalSchoolDescMgr>.Instance;
+        }
+    }
+    public SortedList<int, NormalSchoolDesc> ItemTable
+    {
+        get { return m_ItemDescTable; }
+    }
+
+    public override bool InitBin(string fileName, byte[] fileContent)
+    {
+        TabBinFile tbf = new TabBinFile();
+        if (tbf.Open(fileName, fileContent) == false)
+        {
+            return false;
+        }
+        for(int i=2; i<tbf.RecordsNum; i++)
+        {
+            int keyID = tbf.GetInt(i);
+            if (keyID == 0) continue;	// 空行或者注释行
+            NormalSchoolDesc item = new NormalSchoolDesc();
+            long pos = 0;
+            if (!tbf.Seek(i, ref pos)) return false;
+            if (item.ReadItemBin(tbf, true) == false) return false;
+            ItemData data = new ItemData();
+            data.Item = null;			// Big to no read
+            data.Line = i;
+            data.ReadAlready = false;
+            m_ItemTable.Add(keyID, data);
+        }
+        return true;
+    }
+
+    public NormalSchoolDesc GetConfig(int key)
+    {
+        ItemData itemData;
+        if (!m_ItemTable.TryGetValue(key, out itemData))
+        {
+            return null;
+        }
+        if (itemData.ReadAlready)
+        {
+            return itemData.Item;
+        }
+        TabBinFile tbf = new TabBinFile();
+        if (tbf.Open(this.GetType().Name) == false)
+        {
+            return null;
+        }
+        NormalSchoolDesc item = new NormalSchoolDesc();
+        long pos = 0;
+        if (!tbf.Seek(itemData.Line, ref pos)) return null;
+        if (item.ReadItemBin(tbf, false) == false) return null;
+        if (pos != itemData.Line)
+        {
+            return null;
+        }
+        itemData.ReadAlready = true;
+        itemData.Item = item;
+        return item;
+    }
+    public override int AsynReadBin(int maxTimes)
+    {
+        int count = 0;
+        int num = m_ItemTable.Count;
+        TabBinFile tbf = new TabBinFile();
+        if (tbf.Open(this.GetType().Name) == false)
+        {
+            return -1;
+        }
+
+        foreach (ItemData item in m_ItemTable.Values)
+        {
+            if (!item.ReadAlready)
+            {
+                item.ReadAlready = true;
+                ++count;
+
+                if (maxTimes > 0)
+                {
+                    long pos = 0;
+                    if (!tbf.Seek(item.Line, ref pos)) break;
+                    if (pos == item.Line)
+                    {
+                        NormalSchoolDesc NormalSchoolDesc = new NormalSchoolDesc();
+                        if (NormalSchoolDesc.ReadItemBin(tbf, false) == false) break;
+                        item.Item = NormalSchoolDesc;
+                    }
+
+                    if (maxTimes == count)
+                    {
+                        break;
+                    }
+                }
+            }
+        }
+        if (count == num) return 0;
+        return count;
+
+    }
+    protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
+    public class ItemData
+    {
+        public NormalSchoolDesc Item;
+        public int Line;
+        public bool ReadAlready;
+    }
+    protected SortedList<int, NormalSchoolDesc> m_ItemDescTable = new SortedList<int, NormalSchoolDesc>();
+}

@@ -1,0 +1,5 @@
+using Welritra;
+using Newtonsoft.Json;
+
+public class DrawDropDesc {
+}

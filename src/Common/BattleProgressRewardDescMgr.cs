@@ -1,0 +1,9 @@
+using Welritra;
+using System.Collections.Generic;
+
+public class BattleProgressRewardDescMgr : IConfigManager
+{
+    protected List<BattleProgressRewardDesc> m_ItemTable;
+    public static BattleProgressRewardDescMgr Instance { get; }
+    public List<BattleProgressRewardDesc> ItemTable { get => m_ItemTable; }
+}

@@ -1,0 +1,32 @@
+using MongoDB.Bson.Serialization.Attributes;
+using MongoDB.Bson;
+
+namespace Welritra
+{
+	public class tb_arena_season
+{
+	[BsonId]
+	[BsonElement("_id")]
+	public ObjectId _id;
+    /// <summary>
+    /// 竞技场类型
+    /// </summary>
+    [BsonElement("arenaType")] public int arenaType;
+    /// <summary>
+    /// 竞技场赛区
+    /// </summary>
+    [BsonElement("arenaRealmId")] public int arenaRealmId;
+    /// <summary>
+    /// 当前赛季号
+    /// </summary>
+    [BsonElement("curSeasonNum")] public int curSeasonNum;
+    /// <summary>
+    /// 开始时间
+    /// </summary>
+    [BsonElement("beginTime")] public long beginTime;
+    /// <summary>
+    /// 赛季信息
+    /// </summary>
+    [BsonElement("data")] public byte[] data;
+}
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Text;
+using System.Runtime.InteropServices;
+//tools\DSG.exe -t=gen_cs -module=server -proto=..\..\singleGame\proto\server\generated\index.cs2p -folder=.
+namespace ProtoCSStruct
+{
+    /// <summary>
+    /// RepeatedIDValue64_32
+    /// </summary>
+    [StructLayout( LayoutKind.Sequential, Pack = 1 )]
+    public partial struct RepeatedIDValue64_32
+    {
+        private const int BuffSize  =  512;
+        /// <summary>
+        /// MaxCount
+        /// </summary>
+        public const int MaxCount  =  32;
+        /// <summary>
+        /// Count
+        /// </summary>
+        public int Count;
+        /// <summary>
+        /// Buffer
+        /// </summary>
+        public unsafe fixed byte Buffer[512];
+        /// <summary>
+        /// ToString
+        /// </summary>
+        public override string ToString() 
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("{");
+            for(int i = 0; i < Count; ++i)
+            {
+                var item = Get(i);
+                sb.Append(item);
+                sb.Append(" ");
+            }
+            sb.Append("}");
+            return sb.ToString();
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Union
+{
+    public class UnionServerConfig
+    {
+        public int RoleCacheCount { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using Welritra;
+
+public class HomeTrainingDescMgr : IConfigManager
+{
+    protected SortedList<int, ItemData> m_ItemTable;
+    protected SortedList<int, HomeTrainingDesc> m_ItemDescTable;
+
+    public static HomeTrainingDescMgr Instance { get; }
+
+    public class ItemData
+    {
+        public HomeTrainingDesc Item;
+        public int Line;
+        public bool ReadAlready;
+    }
+}

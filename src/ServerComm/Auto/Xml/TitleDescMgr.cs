@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using System.IO;
+using Welritra;
+
+public class TitleDescMgr : IConfigManager
+{
+	public class ItemData
+	{
+		public TitleDesc Item;
+		public int Line;
+		public bool ReadAlready;
+	};
+	
+    protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
+	protected SortedList<int, TitleDesc> m_ItemDescTable = new SortedList<int, TitleDesc>();
+
+	public static TitleDescMgr Instance { get { return GetInstance(typeof(TitleDescMgr)) as TitleDescMgr; } }
+    public SortedList<int, TitleDesc> ItemTable
+    {
+        get { return m_ItemDescTable; }
+    }
+
+
+	//读取整个文件
+	public override bool InitBin(string fileName, byte[] fileContent)
+	{
+		TabBinFile txf = new TabBinFile();
+	    if (!txf.Open(fileContent))
+		{
+	    	LogMgr.Log("TitleDesc: Failed To Read File " + fileName);
+			return false;
+		}
+		
+		TitleDesc Item;
+        int t_key;
+
+        int i;
+        for (i = 0; ; i++)
+        {
+            Item = new TitleDesc();
+            if (!Item.ReadItemBin(txf, true))
+                break;
+
+            t_key = Item.GetKey1();
+	        if (t_key == int.MinValue)
+			{
+				return false;
+			}
+
+		    ItemData t_data = new ItemData();
+			t_data.Item = Item;
+			t_data.Line = 0;
+			t_data.ReadAlready = false;
+		    m_ItemTable[t_key] = t_data;
+		}
+	    return true;
+	}
+
+
+   	public TitleDesc GetConfig(int key)
+    {
+    	ItemData t_data;
+    	if (!m_ItemTable.TryGetValue(key, out t_data))
+    		return null;
+
+    	return t_data.Item;
+    }
+
+	public override int AsynReadBin(int maxTimes)
+	{
+		return 0;
+	}
+}

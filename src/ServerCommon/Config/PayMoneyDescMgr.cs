@@ -1,0 +1,120 @@
+using Welritra;
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+
+
+public class PayMoneyDescMgr : IConfigManager
+{
+	protected SortedList< uint, PayMoneyDescMgr.ItemData > m_ItemTable = new SortedList< uint, PayMoneyDescMgr.ItemData >();
+	protected SortedList< uint, PayMoneyDesc > m_ItemDescTable = new SortedList<uint, PayMoneyDesc >();
+	static private PayMoneyDescMgr m_Instance = null;
+	static public PayMoneyDescMgr Instance
+	{
+		get
+		{
+			if( m_Instance == null )
+			{
+				m_Instance = new PayMoneyDescMgr();
+			}
+			return m_Instance;
+		}
+	}
+	public SortedList< uint, PayMoneyDesc > ItemTable
+	{
+		get
+		{
+			return m_ItemDescTable;
+		}
+	}
+	public override bool InitBin( string fileName, Byte[] fileContent)
+	{
+		TabBinFile txf = new TabBinFile();
+		int line;
+		uint key;
+
+		if( !txf.OpenBin( fileName, fileContent, out line ) )
+		{
+			return false;
+		}
+        TabColumnGroup<PayMoneyDesc> task = new TabColumnGroup<PayMoneyDesc>();
+        task.Init("normal");
+        while (true)
+        {
+            ItemData data = new ItemData();
+            data.Line = line;
+
+            if (!task.colItem.ReadItemBin(txf, true))
+            {
+                break;
+            }
+
+            {
+                key = task.colItem.GetKey1();
+                if (m_ItemTable.ContainsKey(key))
+                {
+                    break;
+                }
+
+                data.ReadAlready = false;
+                m_ItemTable.Add(key,data);
+                 m_ItemDescTable.Add(key, null);
+            }
+        }
+        return true;
+	}
+
+	public PayMoneyDesc GetConfig( uint key )
+	{
+		ItemData data;
+		if( m_ItemTable.TryGetValue( key, out data ) )
+		{
+			return data.Item;
+		}
+
+		return null;
+
+	}
+
+	public override int AsynReadBin( int maxTimes )
+	{
+		if( maxTimes < 1 )
+		{
+			return 0;
+		}
+
+		int readTimes = 0;
+        TabColumnGroup<PayMoneyDesc> task = new TabColumnGroup<PayMoneyDesc>();
+        task.Init("normal");
+		foreach( var data in m_ItemTable )
+		{
+			if( ( readTimes >= maxTimes )
+             || ( data.Value == null ) )
+			{ 
+				break;
+			}
+            readTimes++;
+            bool read = task.ReadLineBin( data.Value.Line );
+
+			if( read )
+			{
+				m_ItemDescTable[task.colItem.GetKey1()] = task.colItem;
+				data.Value.Item = task.colItem;
+				data.Value.ReadAlready = true; 
+			}
+		}
+
+
+		return readTimes;
+
+    }
+    new public class ItemData
+    {
+        public PayMoneyDesc Item;
+        public int Line;
+        public bool ReadAlready;
+
+    }
+
+
+}

@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+using Welritra;
+
+public class ArenaStarSeasonAwardDescMgr : IConfigManager
+{
+    static private ArenaStarSeasonAwardDescMgr _Instance = null;
+
+    static public ArenaStarSeasonAwardDescMgr Instance
+    {
+        get
+        {
+            if (_Instance == null)
+            {
+                _Instance = new ArenaStarSeasonAwardDescMgr();
+            }
+            return _Instance;
+
+        }
+    }
+
+    protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
+    protected SortedList<int, ArenaStarSeasonAwardDesc> m_ItemDescTable = new SortedList<int, ArenaStarSeasonAwardDesc>();
+    public SortedList<int, ArenaStarSeasonAwardDesc> ItemTable { get { return m_ItemDescTable; } }
+
+    override public bool InitBin(string fileName, byte[] fileContent)
+    {
+        TabBinFile txf = new TabBinFile();
+
+        int Line = txf.ReadFile(fileName, fileContent);
+        if (Line < 0)
+        {
+            return false;
+        }
+
+        //释放以前的数据
+        m_ItemTable.Clear();
+
+        for (int i = 0; i < Line; i++)
+        {
+            ArenaStarSeasonAwardDesc item = new ArenaStarSeasonAwardDesc();
+            if (item.ReadItemBin(txf, true) == false)
+            {
+                return false;
+            }
+            int key1 = item.GetKey1();
+            m_ItemTable.Add(key1, new ItemData { Item = null, Line = i, ReadAlready = false, });
+        }
+        return true;
+    }
+
+    public ArenaStarSeasonAwardDesc GetConfig(int key)
+    {
+        int Line = -1;
+        do
+        {
+            {
+                ItemData itemData = m_ItemTable.ContainsKey(key) ? m_ItemTable[key] : null;
+                if (null == itemData)
+                {
+                    break;
+                }
+                if (itemData.ReadAlready)
+                {
+                    return itemData.Item;
+                }
+                Line = itemData.Line;
+                m_ItemTable[key] = new ItemData { Item = null, Line = Line, ReadAlready = true };
+            }
+        }
+        while (false);
+
+        if (Line >= 0)
+        {
+            TabBinFile txf = new TabBinFile();
+            if (txf.ReadFile(FullPath, Line) >= 0)
+            {
+                ArenaStarSeasonAwardDesc item = new ArenaStarSeasonAwardDesc();
+                if (item.ReadItemBin(txf, false))
+                {
+                    m_ItemTable[key] = new ItemData { Item = item, Line = Line, ReadAlready = true };
+                    return item;
+                }
+            }
+        }
+
+        return null;
+    }
+
+    //减轻压力是一次只读一个，必须重写这个函数
+    override public int AsynReadBin(int maxTimes)
+    {
+        return maxTimes;
+    }
+
+    public class ItemData
+    {
+        public ArenaStarSeasonAwardDesc Item;
+        public int Line;
+        public bool ReadAlready;
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using Welritra;
+using Welritra.Data;
+using ProtoCSMessage;
+using ProtoCSStruct;
+using static ProtoCSStruct.ServerError;
+
+namespace Union
+{
+    public class RoleCommendInfo
+    {
+        public long uid;
+        public long lastCommendSec;
+        public HashSet<long> hadCommendUnion;
+    }
+
+    public static class UnionDataObjType
+    {
+        public const int UnionServerData = 1;
+        public const int UnionTable = 2;
+        public const int UnionRoleTable = 3;
+        public const int UnionHuntBossTable = 4;
+    }
+
+    public class UnionHuntInfo : DataSeqSave
+    {
+        public long UnionId;
+        public int RealmId;
+        public int LogicWorldId;
+        public bool LoadSuccess;
+        public DBUnionHuntData huntData;
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using ProtoCSMessage;
+using ProtoCSStruct;
+using static ProtoCSStruct.ServerError;
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace Version
+{
+    public class ClientConnectInfo
+    {
+        public long iConnectSessionID;
+        public long iConnectTime;
+        public uint uGateServerID;
+        public string ip;
+    }
+
+    public class VersionDataObjType
+    {
+        public const int VersionServerData = 1;
+    }
+}

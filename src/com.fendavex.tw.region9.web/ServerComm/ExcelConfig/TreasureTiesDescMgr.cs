@@ -1,0 +1,122 @@
+using System.Collections.Generic;
+
+namespace Welritra
+{
+    /// <summary>
+    /// TreasureTiesDesc表格读取类
+    /// </summary>
+    public class TreasureTiesDescMgr : IConfigManager
+    {
+
+        protected SortedList<int, SortedList<int, ItemData>> m_ItemTable = new SortedList<int, SortedList<int, ItemData>>();
+
+        
+        protected SortedList<int, SortedList<int, TreasureTiesDesc>> m_ItemDescTable = new SortedList<int, SortedList<int, TreasureTiesDesc>>();
+
+        public static TreasureTiesDescMgr Instance {
+            get => WelritraIniter.Get<TreasureTiesDescMgr>();
+        }
+       
+        // non db property
+        public SortedList<int, SortedList<int, TreasureTiesDesc>> ItemTable { get =>m_ItemDescTable;  }
+		
+        
+        public override bool InitBin(string fileName, byte[] fileContent)
+        {
+           
+            ItemData itemData = new ItemData();
+            itemData.Line = 0;
+			itemData.Item = new TreasureTiesDesc();
+			itemData.ReadAlready = false;
+            m_ItemTable.Add(itemData.Line, new SortedList<int, ItemData>());
+            m_ItemTable[itemData.Line].Add(itemData.Item.GetKey2(), itemData);
+            m_ItemDescTable.Add(itemData.Line, new SortedList<int, TreasureTiesDesc>());
+            m_ItemDescTable[itemData.Line].Add(itemData.Item.GetKey2(), itemData.Item);
+
+            return true;
+        }
+        
+
+        public TreasureTiesDesc GetConfig(int key1, int key2)
+        {
+            if (false == m_ItemDescTable.TryGetValue(key1,out var group))
+            {
+                return null;
+            }
+
+            if (group.TryGetValue(key2, out var item) == false)
+            {
+                return null;
+            }
+
+            return item;
+        }
+        public int GetCountKey1(int key1)
+        {
+            if (false == m_ItemDescTable.TryGetValue(key1, out var group))
+            {
+                return 0;
+            }
+            return group.Count;
+        }
+
+        public SortedList<int, TreasureTiesDesc> GetGroup(int key1)
+        {
+
+            if (m_ItemDescTable.TryGetValue(key1,out var group) == false)
+            {
+                return new SortedList<int, TreasureTiesDesc>();
+            }
+            return group;
+        }
+
+        public bool Has(int key1, int key2)
+        {
+            if (false == m_ItemDescTable.TryGetValue(key1, out var group))
+            {
+                return false;
+            }
+
+            return group.TryGetValue(key2, out var item);
+        }
+
+        
+        public override int AsynReadBin(int maxTimes)
+        {
+            int successTimes=0;
+
+            foreach (var line_item in m_ItemTable)
+            {
+                foreach (var key2_item in line_item.Value)
+                {
+                    var itemData = key2_item.Value;
+                    if (itemData.ReadAlready)
+                    {
+                        ++successTimes;
+                        continue;
+                    }
+                    if (successTimes >= maxTimes)
+                    {
+                        break;
+                    }
+
+                    ++successTimes;
+                    
+                }
+            }
+
+            return successTimes;
+        }
+
+        public class ItemData
+        {
+            
+			public TreasureTiesDesc Item;
+
+            public int Line;
+            public bool ReadAlready;
+        }
+		
+    }
+
+}

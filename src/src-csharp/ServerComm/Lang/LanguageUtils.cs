@@ -1,0 +1,7 @@
+namespace Welritra.Lang
+{
+    public static class LanguageUtils
+    {
+        public const string DEFAULT_LANGUAGE = "en";
+    }
+}

@@ -1,0 +1,6 @@
+namespace Welritra.Log
+{
+    public class BDCLogHelper
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Welritra.Log
+{
+    public class BillLogWriter : Singleton<BillLogWriter>
+    {
+        public ThinkingData.Analytics.ThinkingdataAnalytics m_taSdk;
+    }
+}

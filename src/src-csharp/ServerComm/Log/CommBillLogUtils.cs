@@ -1,0 +1,6 @@
+namespace Welritra.Log
+{
+    public static class CommBillLogUtils
+    {
+    }
+}
