@@ -96,6 +96,11 @@ namespace Welritra
         PlatformType_Android = 1,
         PlatformType_IOS = 2,
         PlatformType_Windows = 3,
+        Unknow = PlatformType_Default,
+        Android = PlatformType_Android,
+        Ios = PlatformType_IOS,
+        Pc = PlatformType_Windows,
+        HarmonyOs = 4,
     }
 
     public enum PlayerStatus

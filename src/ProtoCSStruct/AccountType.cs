@@ -1,0 +1,17 @@
+namespace ProtoCSStruct
+{
+	public enum AccountType
+	{
+		ACCOUNT_VISITOR = 0,
+		ACCOUNT_FACEBOOK = 1,
+		ACCOUNT_HUAWEI = 5,
+		ACCOUNT_QQ = 10,
+		ACCOUNT_WECHAT = 11,
+		ACCOUNT_PHONE = 12,
+		ACCOUNT_XiaoMi = 13,
+		ACCOUNT_VIVO = 14,
+		ACCOUNT_OPPO = 15,
+		ACCOUNT_DYBD = 16,
+		ACCOUNT_UC = 17,
+	}
+}

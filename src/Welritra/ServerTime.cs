@@ -1,0 +1,18 @@
+using System;
+
+namespace Welritra
+{
+    // The server's clock: seconds and milliseconds since 1970-01-01 UTC.
+    public static class ServerTime
+    {
+        public static long Time()
+        {
+            return DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        }
+
+        public static long Time1970ForMilleseonds()
+        {
+            return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Welritra
+{
+    // The one instance of T, made on first use: `class X : Singleton<X>` and `Singleton<X>.Instance`.
+    public class Singleton<T> where T : new()
+    {
+        private static T s_instance;
+
+        public static T Instance
+        {
+            get
+            {
+                if (s_instance == null)
+                {
+                    s_instance = new T();
+                }
+                return s_instance;
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Welritra;
+using Xunit;
+
+namespace ServerComm.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void StartsTheServerKindItIsGivenElseUsage()
+        {
+            Assert.Equal(1, Program.Main(new string[0]));
+            Assert.Equal(1, Program.Main(new[] { "NoSuchServer", "data" }));
+            Assert.Equal(0, Program.Main(new[] { "WorldServer", "data" }));
+            Assert.Equal(202u, (uint)ServerApp.GetKind("WorldServer"));
+        }
+    }
+}
