@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
 
 namespace Welritra
 {
@@ -15,7 +18,52 @@ namespace Welritra
             }
             ServerApp app = new ServerApp(kind.Type, kind.Name);
             Console.WriteLine($"{app.Name} started ({(uint)app})");
+            LoadTables(args[1]);
             return 0;
+        }
+
+        // Every table file of the config dir (X.txt, X.bin) into its manager, XMgr.Instance; a table that fails is told and skipped.
+        private static void LoadTables(string configDir)
+        {
+            Dictionary<string, Type> managers = new Dictionary<string, Type>();
+            foreach (Type type in typeof(IConfigManager).Assembly.GetTypes())
+            {
+                if (type.IsSubclassOf(typeof(IConfigManager)) && !type.IsAbstract)
+                {
+                    managers.TryAdd(type.Name, type);
+                }
+            }
+            string[] files = Directory.Exists(configDir) ? Directory.GetFiles(configDir) : new string[0];
+            Array.Sort(files, StringComparer.Ordinal);
+            foreach (string file in files)
+            {
+                string table = Path.GetFileNameWithoutExtension(file);
+                if (Path.GetExtension(file) != ".txt" && Path.GetExtension(file) != ".bin")
+                {
+                    continue;
+                }
+                try
+                {
+                    Type type;
+                    PropertyInfo instance = managers.TryGetValue(table + "Mgr", out type) ? type.GetProperty("Instance", BindingFlags.Public | BindingFlags.Static) : null;
+                    IConfigManager manager = instance?.GetValue(null) as IConfigManager;
+                    if (manager == null)
+                    {
+                        throw new Exception($"no {table}Mgr.Instance");
+                    }
+                    int rows = manager.LoadTable(file, File.ReadAllBytes(file));
+                    if (rows < 0)
+                    {
+                        throw new Exception($"{table}Mgr could not read it");
+                    }
+                    Console.WriteLine($"table {table}: {rows} rows");
+                }
+                catch (Exception e)
+                {
+                    Exception cause = e is TargetInvocationException ? e.InnerException : e;
+                    Console.WriteLine($"table {table}: not read ({cause.Message})");
+                }
+            }
         }
     }
 }

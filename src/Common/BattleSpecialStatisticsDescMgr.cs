@@ -6,7 +6,7 @@ public class BattleSpecialStatisticsDescMgr : IConfigManager
 {
     protected SortedList<Int32, SortedList<Int32, ItemData>> m_ItemTable;
     protected SortedList<Int32, SortedList<Int32, BattleSpecialStatisticsDesc>> m_ItemDescTable;
-    public static BattleSpecialStatisticsDescMgr Instance { get; }
+    public static BattleSpecialStatisticsDescMgr Instance { get; } = new BattleSpecialStatisticsDescMgr();
     public SortedList<Int32, SortedList<Int32, BattleSpecialStatisticsDesc>> ItemTable { get => m_ItemDescTable; }
 
     public class ItemData

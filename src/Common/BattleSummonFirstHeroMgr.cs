@@ -6,7 +6,7 @@ public class BattleSummonFirstHeroMgr : IConfigManager
 {
     protected SortedList<Int32, ItemData> m_ItemTable;
     protected SortedList<Int32, BattleSummonFirstHero> m_ItemDescTable;
-    public static BattleSummonFirstHeroMgr Instance { get; }
+    public static BattleSummonFirstHeroMgr Instance { get; } = new BattleSummonFirstHeroMgr();
     public SortedList<Int32, BattleSummonFirstHero> ItemTable { get => m_ItemDescTable; }
 
     public class ItemData

@@ -6,7 +6,7 @@ public class BossBattleDescMgr : IConfigManager
 {
     protected SortedList<Int32, ItemData> m_ItemTable;
     protected SortedList<Int32, BossBattleDesc> m_ItemDescTable;
-    public static BossBattleDescMgr Instance { get; }
+    public static BossBattleDescMgr Instance { get; } = new BossBattleDescMgr();
     public SortedList<Int32, BossBattleDesc> ItemTable { get => m_ItemDescTable; }
 
     public class ItemData

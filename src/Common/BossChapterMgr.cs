@@ -6,7 +6,7 @@ public class BossChapterMgr : IConfigManager
 {
     protected SortedList<Int32, ItemData> m_ItemTable;
     protected SortedList<Int32, BossChapter> m_ItemDescTable;
-    public static BossChapterMgr Instance { get; }
+    public static BossChapterMgr Instance { get; } = new BossChapterMgr();
     public SortedList<Int32, BossChapter> ItemTable { get => m_ItemDescTable; }
 
     public class ItemData

@@ -12,7 +12,7 @@ public class ServerSeasonDescMgr : IConfigManager
     }
     protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
     protected SortedList<int, ServerSeasonDesc> m_ItemDescTable = new SortedList<int, ServerSeasonDesc>();
-    static ServerSeasonDescMgr s_Instance = null;
+    static ServerSeasonDescMgr s_Instance = new ServerSeasonDescMgr();
     public static ServerSeasonDescMgr Instance { get { return s_Instance; } }
 
     public SortedList<int, ServerSeasonDesc> ItemTable { get { return m_ItemDescTable; } }

@@ -12,7 +12,7 @@ public class ShopMallDescMgr : IConfigManager
     }
     protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
     protected SortedList<int, ShopMallDesc> m_ItemDescTable = new SortedList<int, ShopMallDesc>();
-    static ShopMallDescMgr s_Instance = null;
+    static ShopMallDescMgr s_Instance = new ShopMallDescMgr();
     public static ShopMallDescMgr Instance { get { return s_Instance; } }
 
     public SortedList<int, ShopMallDesc> ItemTable { get { return m_ItemDescTable; } }

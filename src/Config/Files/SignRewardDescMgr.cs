@@ -12,7 +12,7 @@ public class SignRewardDescMgr : IConfigManager
     }
     protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
     protected SortedList<int, SignRewardDesc> m_ItemDescTable = new SortedList<int, SignRewardDesc>();
-    static SignRewardDescMgr s_Instance = null;
+    static SignRewardDescMgr s_Instance = new SignRewardDescMgr();
     public static SignRewardDescMgr Instance { get { return s_Instance; } }
 
     public SortedList<int, SignRewardDesc> ItemTable { get { return m_ItemDescTable; } }

@@ -12,7 +12,7 @@ public class SoulBeadUpStarDescMgr : IConfigManager
     }
     protected SortedList<uint, ItemData> m_ItemTable = new SortedList<uint, ItemData>();
     protected SortedList<uint, SoulBeadUpStarDesc> m_ItemDescTable = new SortedList<uint, SoulBeadUpStarDesc>();
-    static SoulBeadUpStarDescMgr s_Instance = null;
+    static SoulBeadUpStarDescMgr s_Instance = new SoulBeadUpStarDescMgr();
     public static SoulBeadUpStarDescMgr Instance { get { return s_Instance; } }
 
     public SortedList<uint, SoulBeadUpStarDesc> ItemTable { get { return m_ItemDescTable; } }

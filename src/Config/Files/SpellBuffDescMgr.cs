@@ -11,7 +11,7 @@ public class SpellBuffDescMgr : IConfigManager
     }
     protected SortedList<int, SortedList<int, ItemData>> m_ItemTable = new SortedList<int, SortedList<int, ItemData>>();
     protected SortedList<int, SortedList<int, SpellBuffDesc>> m_ItemDescTable = new SortedList<int, SortedList<int, SpellBuffDesc>>();
-    static SpellBuffDescMgr s_Instance = null;
+    static SpellBuffDescMgr s_Instance = new SpellBuffDescMgr();
     public static SpellBuffDescMgr Instance { get { return s_Instance; } }
 
     public SortedList<int, SortedList<int, SpellBuffDesc>> ItemTable { get { return m_ItemDescTable; } }

@@ -12,7 +12,7 @@ public class SpellBuffEffectDmgByAttackedDescMgr : IConfigManager
     }
     protected SortedList<int, SortedList<int, ItemData>> m_ItemTable = new SortedList<int, SortedList<int, ItemData>>();
     protected SortedList<int, SortedList<int, SpellBuffEffectDmgByAttackedDesc>> m_ItemDescTable = new SortedList<int, SortedList<int, SpellBuffEffectDmgByAttackedDesc>>();
-    static SpellBuffEffectDmgByAttackedDescMgr s_Instance = null;
+    static SpellBuffEffectDmgByAttackedDescMgr s_Instance = new SpellBuffEffectDmgByAttackedDescMgr();
     public static SpellBuffEffectDmgByAttackedDescMgr Instance { get { return s_Instance; } }
 
     public SortedList<int, SortedList<int, SpellBuffEffectDmgByAttackedDesc>> ItemTable { get { return m_ItemDescTable; } }

@@ -12,7 +12,7 @@ public class SpellBuffGroupDescMgr : IConfigManager
     }
     protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
     protected SortedList<int, SpellBuffGroupDesc> m_ItemDescTable = new SortedList<int, SpellBuffGroupDesc>();
-    static SpellBuffGroupDescMgr s_Instance = null;
+    static SpellBuffGroupDescMgr s_Instance = new SpellBuffGroupDescMgr();
     public static SpellBuffGroupDescMgr Instance { get { return s_Instance; } }
 
     public SortedList<int, SpellBuffGroupDesc> ItemTable { get { return m_ItemDescTable; } }

@@ -1,4 +1,4 @@
-public partial class GloryDesc
+public partial class GloryDesc : Welritra.ConfigDesc
 {
 	public static readonly string _KEY_id = "id";
 	public static readonly string _KEY_rewardTitle = "rewardTitle";

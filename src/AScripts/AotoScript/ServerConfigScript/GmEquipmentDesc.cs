@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public partial class GmEquipmentDesc
+public partial class GmEquipmentDesc : Welritra.ConfigDesc
 {
 	public static readonly string _KEY_gruop	 = "gruop";
 	public static readonly string _KEY_index	 = "index";

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public partial class GmHeroDesc
+public partial class GmHeroDesc : Welritra.ConfigDesc
 {
 	public static readonly string _KEY_gruop	 = "gruop";
 	public static readonly string _KEY_index	 = "index";

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public partial class GmHeroEquipPropDesc
+public partial class GmHeroEquipPropDesc : Welritra.ConfigDesc
 {
 	public static readonly string _KEY_heroDescId	 = "heroDescId";
 	public static readonly string _KEY_sizeSuitId_6_0	 = "sizeSuitId_0";

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public partial class GmHeroGrowUpDesc
+public partial class GmHeroGrowUpDesc : Welritra.ConfigDesc
 {
 	public static readonly string _KEY_id	 = "id";
 	public static readonly string _KEY_heroStar	 = "heroStar";

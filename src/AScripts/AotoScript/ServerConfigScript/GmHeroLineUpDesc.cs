@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public partial class GmHeroLineUpDesc
+public partial class GmHeroLineUpDesc : Welritra.ConfigDesc
 {
 	public static readonly string _KEY_id	 = "id";
 	public static readonly string _KEY_heroDesc_6_0	 = "heroDesc_0";

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public partial class GmTreasureGroupDesc
+public partial class GmTreasureGroupDesc : Welritra.ConfigDesc
 {
 	public static readonly string _KEY_slotId	 = "slotId";
 	public static readonly string _KEY_gruopId	 = "gruopId";

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public partial class HangupBattetyDesc
+public partial class HangupBattetyDesc : Welritra.ConfigDesc
 {
 	public static readonly string _KEY_mainlandProgress	 = "mainlandProgress";
 	public static readonly string _KEY_monsterId_4_0	 = "monsterId_0";

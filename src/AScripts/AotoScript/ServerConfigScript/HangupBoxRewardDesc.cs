@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public partial class HangupBoxRewardDesc
+public partial class HangupBoxRewardDesc : Welritra.ConfigDesc
 {
 	public static readonly string _KEY_Level	 = "Level";
 	public static readonly string _KEY_mainlandID	 = "mainlandID";

@@ -12,6 +12,8 @@ public partial class GmEquipmentDescMgr: IConfigManager
 	protected System.Collections.Generic.SortedList<int, System.Collections.Generic.SortedList<int, ItemData>> m_ItemTable = new System.Collections.Generic.SortedList<int, System.Collections.Generic.SortedList<int, ItemData>>();
 	protected System.Collections.Generic.SortedList<int, System.Collections.Generic.SortedList<int, GmEquipmentDesc>> m_ItemDescTable = new System.Collections.Generic.SortedList<int, System.Collections.Generic.SortedList<int, GmEquipmentDesc>>();
 
+	static GmEquipmentDescMgr _ins = new GmEquipmentDescMgr();
+
 	static public GmEquipmentDescMgr Instance
 	{
 		get { return _ins; }

@@ -13,6 +13,8 @@ public partial class GmHeroDescMgr: IConfigManager
 	protected System.Collections.Generic.SortedList<int, System.Collections.Generic.SortedList<int, ItemData>> m_ItemTable = new System.Collections.Generic.SortedList<int, System.Collections.Generic.SortedList<int, ItemData>>();
 	protected System.Collections.Generic.SortedList<int, System.Collections.Generic.SortedList<int, GmHeroDesc>> m_ItemDescTable = new System.Collections.Generic.SortedList<int, System.Collections.Generic.SortedList<int, GmHeroDesc>>();
 
+	static GmHeroDescMgr _ins = new GmHeroDescMgr();
+
 	static public GmHeroDescMgr Instance
 	{
 		get { return _ins; }

@@ -12,6 +12,8 @@ public partial class GmHeroEquipPropDescMgr: IConfigManager
 	protected System.Collections.Generic.SortedList<int, ItemData> m_ItemTable = new System.Collections.Generic.SortedList<int, ItemData>();
 	protected System.Collections.Generic.SortedList<int, GmHeroEquipPropDesc> m_ItemDescTable = new System.Collections.Generic.SortedList<int, GmHeroEquipPropDesc>();
 
+	static GmHeroEquipPropDescMgr _ins = new GmHeroEquipPropDescMgr();
+
 	static public GmHeroEquipPropDescMgr Instance
 	{
 		get { return _ins; }

@@ -12,6 +12,8 @@ public partial class GmHeroGrowUpDescMgr: IConfigManager
 	protected System.Collections.Generic.SortedList<int, ItemData> m_ItemTable = new System.Collections.Generic.SortedList<int, ItemData>();
 	protected System.Collections.Generic.SortedList<int, GmHeroGrowUpDesc> m_ItemDescTable = new System.Collections.Generic.SortedList<int, GmHeroGrowUpDesc>();
 
+	static GmHeroGrowUpDescMgr _ins = new GmHeroGrowUpDescMgr();
+
 	static public GmHeroGrowUpDescMgr Instance
 	{
 		get { return _ins; }

@@ -12,6 +12,8 @@ public partial class GmHeroLineUpDescMgr: IConfigManager
 	protected System.Collections.Generic.SortedList<int, ItemData> m_ItemTable = new System.Collections.Generic.SortedList<int, ItemData>();
 	protected System.Collections.Generic.SortedList<int, GmHeroLineUpDesc> m_ItemDescTable = new System.Collections.Generic.SortedList<int, GmHeroLineUpDesc>();
 
+	static GmHeroLineUpDescMgr _ins = new GmHeroLineUpDescMgr();
+
 	static public GmHeroLineUpDescMgr Instance
 	{
 		get { return _ins; }

@@ -1,0 +1,184 @@
+global using IConfigManager = Welritra.IConfigManager;
+global using TabTextFile = Welritra.TabTextFile;
+global using TabBinFile = Welritra.TabBinFile;
+
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Text;
+
+namespace Welritra
+{
+    // The base of every config table manager (XDescMgr: the rows of the table X, read by the row class XDesc).
+    // A manager reads its table from the binary form (InitBin) or the text form (Init); AsynReadBin reads
+    // rows left unread, maxTimes at most. Managers keep their rows in m_ItemTable (ItemData: Item, Line,
+    // ReadAlready) and m_ItemDescTable, one key deep or two (GetKey1, GetKey2); the helpers below work on them.
+    public abstract class IConfigManager
+    {
+        // the table file the manager reads from, in binary form
+        public string FileName;
+        public byte[] FileContent;
+        protected TabBinFile _csvContent;
+
+        // holds the table; the manager's own InitBin reads its rows
+        public virtual bool InitBin(string fileName, byte[] fileContent)
+        {
+            return Hold(fileName, fileContent);
+        }
+
+        // a table given as text reads as the same table in binary form
+        public virtual bool Init(string fileName, string fileContent)
+        {
+            return InitBin(fileName, TabBinFile.ToBytes(new TabTextFile(fileName, fileContent)));
+        }
+
+        public virtual int AsynReadBin(int maxTimes)
+        {
+            return 0;
+        }
+
+        public virtual void ClearConfig()
+        {
+            Clear();
+        }
+
+        // empties the manager's tables
+        protected void Clear()
+        {
+            foreach (string name in new[] { "m_ItemTable", "m_ItemDescTable" })
+            {
+                IList list = Table(name) as IList;
+                IDictionary dictionary = Table(name) as IDictionary;
+                list?.Clear();
+                dictionary?.Clear();
+            }
+        }
+
+        // The start's way in: the manager reads a table file (.bin by InitBin, .txt by Init), then all its rows.
+        // Gives the table's rows, its header aside, or -1 when the manager could not read it.
+        public int LoadTable(string fileName, byte[] fileContent)
+        {
+            bool bin = fileName.EndsWith(".bin");
+            string text = bin ? null : Encoding.UTF8.GetString(fileContent);
+            TabFile table = bin ? new TabBinFile(fileContent) : new TabTextFile(fileName, text);
+            FileName = fileName;
+            FileContent = bin ? fileContent : TabBinFile.ToBytes(table);
+            if (!(bin ? InitBin(fileName, fileContent) : Init(fileName, text)))
+            {
+                return -1;
+            }
+            AsynReadBin(int.MaxValue);
+            return table.GetRows() - 1;
+        }
+
+        // reads the keys of every row of the table into m_ItemTable; AsynRead reads a row whole
+        protected bool Init<T>(string fileName, byte[] fileContent) where T : new()
+        {
+            Clear();
+            if (!Hold(fileName, fileContent))
+            {
+                return false;
+            }
+            Type dataType = GetType().GetNestedType("ItemData");
+            for (int line = _csvContent.GetHeadLine() + 1; line < _csvContent.GetRows(); line++)
+            {
+                _csvContent.SeekLine(line);
+                dynamic item = new T();
+                item.ReadItemBin(_csvContent, true);
+                dynamic itemData = Activator.CreateInstance(dataType);
+                itemData.Item = item;
+                itemData.Line = line;
+                itemData.ReadAlready = false;
+                AddItem(itemData);
+            }
+            return true;
+        }
+
+        // adds a row's ItemData to m_ItemTable under its row's keys
+        protected void AddItem(object itemData)
+        {
+            Put(Table("m_ItemTable"), ((dynamic)itemData).Item, itemData);
+        }
+
+        // reads a row whole, from its line, into m_ItemDescTable
+        protected void AsynRead(object itemData)
+        {
+            dynamic data = itemData;
+            _csvContent.SeekLine(data.Line);
+            data.Item.ReadItemBin(_csvContent, false);
+            data.ReadAlready = true;
+            Put(Table("m_ItemDescTable"), data.Item, data.Item);
+        }
+
+        // reads rows left unread, maxTimes at most; gives how many it read
+        protected int ReadBin<T>(int maxTimes)
+        {
+            int readTimes = 0;
+            foreach (dynamic itemData in Items(Table("m_ItemTable")))
+            {
+                if (readTimes >= maxTimes)
+                {
+                    break;
+                }
+                if (!itemData.ReadAlready)
+                {
+                    AsynRead(itemData);
+                    ++readTimes;
+                }
+            }
+            return readTimes;
+        }
+
+        private bool Hold(string fileName, byte[] fileContent)
+        {
+            FileName = fileName;
+            FileContent = fileContent;
+            _csvContent = new TabBinFile();
+            return _csvContent.Load(fileName, fileContent);
+        }
+
+        private object Table(string name)
+        {
+            FieldInfo field = GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            return field?.GetValue(this);
+        }
+
+        // table[key1] = value, or table[key1][key2] = value in a two-key table
+        private static void Put(object table, dynamic item, object value)
+        {
+            IDictionary dictionary = (IDictionary)table;
+            Type valueType = table.GetType().GetGenericArguments()[1];
+            if (!typeof(IDictionary).IsAssignableFrom(valueType))
+            {
+                dictionary[(object)item.GetKey1()] = value;
+                return;
+            }
+            object key1 = item.GetKey1();
+            if (!dictionary.Contains(key1))
+            {
+                dictionary.Add(key1, Activator.CreateInstance(valueType));
+            }
+            ((IDictionary)dictionary[key1])[(object)item.GetKey2()] = value;
+        }
+
+        // the ItemData of a table, one key deep or two
+        private static IEnumerable<object> Items(object table)
+        {
+            foreach (object value in ((IDictionary)table).Values)
+            {
+                if (value is IDictionary group)
+                {
+                    foreach (object itemData in group.Values)
+                    {
+                        yield return itemData;
+                    }
+                }
+                else
+                {
+                    yield return value;
+                }
+            }
+        }
+    }
+}

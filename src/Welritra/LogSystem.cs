@@ -1,0 +1,19 @@
+using System;
+
+namespace Welritra
+{
+    // The server's log: one line per message, with its level, on the standard error.
+    public static class LogSystem
+    {
+        public static void Debug(string format, params object[] args) { Write("DEBUG", format, args); }
+        public static void Info(string format, params object[] args) { Write("INFO", format, args); }
+        public static void Warn(string format, params object[] args) { Write("WARN", format, args); }
+        public static void Error(string format, params object[] args) { Write("ERROR", format, args); }
+
+        private static void Write(string level, string format, object[] args)
+        {
+            string text = args.Length == 0 ? format : string.Format(format, args);
+            Console.Error.WriteLine($"{DateTime.Now:yyyy-MM-dd HH:mm:ss} [{level}] {text}");
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+
+namespace Welritra
+{
+    // A config table held as rows of cells, row 0 the column names: what TabTextFile and TabBinFile read
+    // their file into, and the ways the rows read their cells. A cursor (line, cell) moves as cells are read
+    // in order (GetInt(), GetString(), ...): past the last cell of a line it goes on at the next line.
+    public abstract class TabFile
+    {
+        protected internal List<string[]> m_Rows = new List<string[]>();
+        protected int m_Line;
+        protected int m_Cell;
+
+        // the name of the file the table was read from
+        public string File { get; protected set; }
+
+        // sets the table read from a file, the cursor at the end of the header: the next cell read is the first of line 1
+        protected void SetRows(string fileName, List<string[]> rows)
+        {
+            File = fileName;
+            m_Rows = rows;
+            m_Line = 0;
+            m_Cell = rows.Count > 0 ? rows[0].Length : 0;
+        }
+
+        // lines of the table, the header among them
+        public int GetRows() { return m_Rows.Count; }
+        public int GetHeadLine() { return 0; }
+        public int GetLine() { return m_Line; }
+
+        // data lines only (the header aside), for SetLine
+        public int GetLineCount() { return Math.Max(0, m_Rows.Count - 1); }
+        public void SetLine(int line) { SeekLine(line + 1); }
+
+        public void SeekLine(int line)
+        {
+            m_Line = line;
+            m_Cell = 0;
+        }
+        public void GotoLineStart(int line) { SeekLine(line); }
+
+        public bool Next()
+        {
+            SeekLine(m_Line + 1);
+            return m_Line < m_Rows.Count;
+        }
+
+        public bool LoopToNextRow() { return Next(); }
+
+        // the cell of the current line in that column, "" past its end
+        public string GetString(int col)
+        {
+            string[] row = m_Line < m_Rows.Count ? m_Rows[m_Line] : null;
+            return row != null && col >= 0 && col < row.Length ? row[col] : "";
+        }
+
+        // the cell of the current line under that column name, null when the table has no such column
+        public string GetString(string key)
+        {
+            int col = m_Rows.Count > 0 ? Array.IndexOf(m_Rows[0], key) : -1;
+            return col < 0 ? null : GetString(col);
+        }
+
+        // the next cell in order
+        public string GetString()
+        {
+            while (m_Line < m_Rows.Count && m_Cell >= m_Rows[m_Line].Length)
+            {
+                SeekLine(m_Line + 1);
+            }
+            return GetString(m_Cell++);
+        }
+
+        public int GetInt() { return SType.Atoi(GetString()); }
+        public uint GetUint() { return (uint)SType.Atol(GetString()); }
+        public int GetInt(string key) { return SType.Atoi(GetString(key)); }
+        public int GetInt(int col, bool readKeyOnly) { return SType.Atoi(GetString(col)); }
+        public string GetString(int col, bool readKeyOnly) { return GetString(col); }
+
+        // the cell that column holds as a list of ints split by sep ("1|2|3")
+        public int[] GetIntArray(int col, string sep, bool readKeyOnly)
+        {
+            string text = GetString(col);
+            if (text.Length == 0)
+            {
+                return new int[0];
+            }
+            return Array.ConvertAll(text.Split(sep), SType.Atoi);
+        }
+    }
+
+    // Number parsing of table cells: an empty or unreadable cell is 0.
+    public static class SType
+    {
+        public static int Atoi(string text)
+        {
+            return (int)Atol(text);
+        }
+
+        public static long Atol(string text)
+        {
+            long value;
+            if (long.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value))
+            {
+                return value;
+            }
+            double real;
+            return double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out real) ? (long)real : 0;
+        }
+    }
+}
