@@ -75,7 +75,10 @@ namespace Welritra
 
         public int GetInt() { return SType.Atoi(GetString()); }
         public uint GetUint() { return (uint)SType.Atol(GetString()); }
+        public long GetInt64() { return SType.Atol(GetString()); }
         public int GetInt(string key) { return SType.Atoi(GetString(key)); }
+        public uint GetUint(string key) { return (uint)SType.Atol(GetString(key)); }
+        public long GetInt64(string key) { return SType.Atol(GetString(key)); }
         public int GetInt(int col, bool readKeyOnly) { return SType.Atoi(GetString(col)); }
         public string GetString(int col, bool readKeyOnly) { return GetString(col); }
 

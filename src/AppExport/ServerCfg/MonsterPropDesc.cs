@@ -64,11 +64,61 @@ public class MonsterPropDesc
     
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
+        this.id = txf.GetInt(_KEY_id);
+        if (readKeyOnly)
+            return true;
+        this.speed = txf.GetInt64(_KEY_speed);
+        this.hp = txf.GetInt64(_KEY_hp);
+        this.atk = txf.GetInt64(_KEY_atk);
+        this.def = txf.GetInt64(_KEY_def);
+        this.steal = txf.GetInt(_KEY_steal);
+        this.atkBack = txf.GetInt(_KEY_atkBack);
+        this.combo = txf.GetInt(_KEY_combo);
+        this.dodge = txf.GetInt(_KEY_dodge);
+        this.criRate = txf.GetInt(_KEY_criRate);
+        this.stun = txf.GetInt(_KEY_stun);
+        this.unSteal = txf.GetInt(_KEY_unSteal);
+        this.unAtkBack = txf.GetInt(_KEY_unAtkBack);
+        this.unCombo = txf.GetInt(_KEY_unCombo);
+        this.unDodge = txf.GetInt(_KEY_unDodge);
+        this.unCriRate = txf.GetInt(_KEY_unCriRate);
+        this.unStun = txf.GetInt(_KEY_unStun);
+        this.criPower = txf.GetInt(_KEY_criPower);
+        this.unCriPower = txf.GetInt(_KEY_unCriPower);
+        this.unSpeed = txf.GetInt(_KEY_unSpeed);
+        this.unHeal = txf.GetInt(_KEY_unHeal);
+        this.heal5 = txf.GetInt(_KEY_heal5);
+        this.bully = txf.GetInt(_KEY_bully);
         return true;
     }
     
     public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
     {
+        this.id = txf.GetInt();
+        if (readKeyOnly)
+            return true;
+        this.speed = txf.GetInt64();
+        this.hp = txf.GetInt64();
+        this.atk = txf.GetInt64();
+        this.def = txf.GetInt64();
+        this.steal = txf.GetInt();
+        this.atkBack = txf.GetInt();
+        this.combo = txf.GetInt();
+        this.dodge = txf.GetInt();
+        this.criRate = txf.GetInt();
+        this.stun = txf.GetInt();
+        this.unSteal = txf.GetInt();
+        this.unAtkBack = txf.GetInt();
+        this.unCombo = txf.GetInt();
+        this.unDodge = txf.GetInt();
+        this.unCriRate = txf.GetInt();
+        this.unStun = txf.GetInt();
+        this.criPower = txf.GetInt();
+        this.unCriPower = txf.GetInt();
+        this.unSpeed = txf.GetInt();
+        this.unHeal = txf.GetInt();
+        this.heal5 = txf.GetInt();
+        this.bully = txf.GetInt();
         return true;
     }
 }

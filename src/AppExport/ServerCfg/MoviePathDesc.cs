@@ -24,11 +24,21 @@ public class MoviePathDesc
     
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
+        this.type = txf.GetInt(_KEY_type);
+        if (readKeyOnly)
+            return true;
+        this.moviePath = txf.GetString(_KEY_moviePath);
+        this.movieShowImg = txf.GetString(_KEY_movieShowImg);
         return true;
     }
     
     public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
     {
+        this.type = txf.GetInt();
+        if (readKeyOnly)
+            return true;
+        this.moviePath = txf.GetString();
+        this.movieShowImg = txf.GetString();
         return true;
     }
 }

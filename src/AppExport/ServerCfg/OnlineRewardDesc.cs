@@ -26,11 +26,23 @@ public class OnlineRewardDesc
     
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
+        this.rewardID = txf.GetInt(_KEY_rewardID);
+        if (readKeyOnly)
+            return true;
+        this.chip = txf.GetInt(_KEY_chip);
+        this.exp = txf.GetInt(_KEY_exp);
+        this.onlineTime = txf.GetInt(_KEY_onlineTime);
         return true;
     }
     
     public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
     {
+        this.rewardID = txf.GetInt();
+        if (readKeyOnly)
+            return true;
+        this.chip = txf.GetInt();
+        this.exp = txf.GetInt();
+        this.onlineTime = txf.GetInt();
         return true;
     }
 }

@@ -24,11 +24,21 @@ public class PandoraItemDesc
     
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
+        this.itemID = txf.GetInt(_KEY_itemID);
+        if (readKeyOnly)
+            return true;
+        this.itemType = txf.GetInt(_KEY_itemType);
+        this.useType = txf.GetInt(_KEY_useType);
         return true;
     }
     
     public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
     {
+        this.itemID = txf.GetInt();
+        if (readKeyOnly)
+            return true;
+        this.itemType = txf.GetInt();
+        this.useType = txf.GetInt();
         return true;
     }
 }

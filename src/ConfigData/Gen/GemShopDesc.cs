@@ -24,11 +24,31 @@ public class GemShopDesc
     public int GetKey1() { return id; }
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
+        this.id = txf.GetInt(_KEY_id);
+        if (readKeyOnly)
+            return true;
+        this.type = txf.GetInt(_KEY_type);
+        this.rewardType1 = txf.GetInt(_KEY_rewardType1);
+        this.rewardId1 = txf.GetInt(_KEY_rewardId1);
+        this.rewardCount1 = txf.GetInt(_KEY_rewardCount1);
+        this.CostType1 = txf.GetInt(_KEY_CostType1);
+        this.CostId1 = txf.GetInt(_KEY_CostId1);
+        this.CostCount1 = txf.GetInt(_KEY_CostCount1);
         return true;
     }
 
     public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
     {
+        this.id = txf.GetInt();
+        if (readKeyOnly)
+            return true;
+        this.type = txf.GetInt();
+        this.rewardType1 = txf.GetInt();
+        this.rewardId1 = txf.GetInt();
+        this.rewardCount1 = txf.GetInt();
+        this.CostType1 = txf.GetInt();
+        this.CostId1 = txf.GetInt();
+        this.CostCount1 = txf.GetInt();
         return true;
     }
 }

@@ -20,11 +20,35 @@ public class GeneralRewardDesc
     public int GetKey1() { return id; }
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
+        this.id = txf.GetInt(_KEY_id);
+        if (readKeyOnly)
+            return true;
+        this.fixedrewardGroupID = txf.GetInt(_KEY_fixedrewardGroupID);
+        this.rewardRate = new int[3];
+        this.rewardRate[0] = txf.GetInt(_KEY_rewardRate_3_0);
+        this.rewardGroup = new int[3];
+        this.rewardGroup[0] = txf.GetInt(_KEY_rewardGroup_3_0);
+        this.rewardRate[1] = txf.GetInt(_KEY_rewardRate_3_1);
+        this.rewardGroup[1] = txf.GetInt(_KEY_rewardGroup_3_1);
+        this.rewardRate[2] = txf.GetInt(_KEY_rewardRate_3_2);
+        this.rewardGroup[2] = txf.GetInt(_KEY_rewardGroup_3_2);
         return true;
     }
 
     public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
     {
+        this.id = txf.GetInt();
+        if (readKeyOnly)
+            return true;
+        this.fixedrewardGroupID = txf.GetInt();
+        this.rewardRate = new int[3];
+        this.rewardRate[0] = txf.GetInt();
+        this.rewardGroup = new int[3];
+        this.rewardGroup[0] = txf.GetInt();
+        this.rewardRate[1] = txf.GetInt();
+        this.rewardGroup[1] = txf.GetInt();
+        this.rewardRate[2] = txf.GetInt();
+        this.rewardGroup[2] = txf.GetInt();
         return true;
     }
 }

@@ -17,11 +17,23 @@ public class GiftBagSystemRandStoreDesc
     public int GetKey2() { return index; }
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
+        this.id = txf.GetInt(_KEY_id);
+        this.index = txf.GetInt(_KEY_index);
+        if (readKeyOnly)
+            return true;
+        this.group = txf.GetInt(_KEY_group);
+        this.giftBagId = txf.GetInt(_KEY_giftBagId);
         return true;
     }
 
     public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
     {
+        this.id = txf.GetInt();
+        this.index = txf.GetInt();
+        if (readKeyOnly)
+            return true;
+        this.group = txf.GetInt();
+        this.giftBagId = txf.GetInt();
         return true;
     }
 }

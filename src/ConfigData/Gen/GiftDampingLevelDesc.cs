@@ -17,11 +17,23 @@ public class GiftDampingLevelDesc
     public int GetKey2() { return chapterID; }
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
+        this.giftLevel = txf.GetInt(_KEY_giftLevel);
+        this.chapterID = txf.GetInt(_KEY_chapterID);
+        if (readKeyOnly)
+            return true;
+        this.mainlineTimes = txf.GetInt(_KEY_mainlineTimes);
+        this.abyssTimes = txf.GetInt(_KEY_abyssTimes);
         return true;
     }
 
     public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
     {
+        this.giftLevel = txf.GetInt();
+        this.chapterID = txf.GetInt();
+        if (readKeyOnly)
+            return true;
+        this.mainlineTimes = txf.GetInt();
+        this.abyssTimes = txf.GetInt();
         return true;
     }
 }
