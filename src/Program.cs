@@ -25,6 +25,7 @@ namespace Welritra
         // Every table file of the config dir (X.txt, X.bin) into its manager, XMgr.Instance; a table that fails is told and skipped.
         private static void LoadTables(string configDir)
         {
+            ClientPath.s_ConfigPath = configDir + Path.DirectorySeparatorChar;
             Dictionary<string, Type> managers = new Dictionary<string, Type>();
             foreach (Type type in typeof(IConfigManager).Assembly.GetTypes())
             {

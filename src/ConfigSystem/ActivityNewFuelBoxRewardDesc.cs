@@ -40,6 +40,33 @@ public partial class ActivityNewFuelBoxRewardDesc
 
 	public int GetKey1 () { return actId; }
 	public int GetKey2 () { return id; }
+
+	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
+	{
+		this.actId = txf.GetInt();
+		this.id = txf.GetInt();
+		if (readKeyOnly)
+			return true;
+		this.needScore = txf.GetInt();
+		this.reward = new Reward[4];
+		this.reward[0] = new Reward();
+		this.reward[0].type = txf.GetInt();
+		this.reward[0].id = txf.GetInt();
+		this.reward[0].value = txf.GetInt();
+		this.reward[1] = new Reward();
+		this.reward[1].type = txf.GetInt();
+		this.reward[1].id = txf.GetInt();
+		this.reward[1].value = txf.GetInt();
+		this.reward[2] = new Reward();
+		this.reward[2].type = txf.GetInt();
+		this.reward[2].id = txf.GetInt();
+		this.reward[2].value = txf.GetInt();
+		this.reward[3] = new Reward();
+		this.reward[3].type = txf.GetInt();
+		this.reward[3].id = txf.GetInt();
+		this.reward[3].value = txf.GetInt();
+		return true;
+	}
 }
 
 /// <summary>

@@ -25,6 +25,18 @@ public partial class ActivityNewFuelBoxTaskDesc
 
 	public int GetKey1 () { return actId; }
 	public int GetKey2 () { return id; }
+
+	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
+	{
+		this.actId = txf.GetInt();
+		this.id = txf.GetInt();
+		if (readKeyOnly)
+			return true;
+		this.showItem = txf.GetInt();
+		this.taskid = txf.GetInt();
+		this.actDay = txf.GetInt();
+		return true;
+	}
 }
 
 /// <summary>

@@ -25,6 +25,18 @@ public partial class ActivityNewGiantTowerDesc
 
 	public int GetKey1 () { return activityId; }
 	public int GetKey2 () { return index; }
+
+	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
+	{
+		this.activityId = txf.GetInt();
+		this.index = txf.GetInt();
+		if (readKeyOnly)
+			return true;
+		this.layer = txf.GetInt();
+		this.shopGoodsIndex = txf.GetInt();
+		this.layerUnlockNum = txf.GetInt();
+		return true;
+	}
 }
 
 /// <summary>

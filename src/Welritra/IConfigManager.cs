@@ -1,6 +1,7 @@
 global using IConfigManager = Welritra.IConfigManager;
 global using TabTextFile = Welritra.TabTextFile;
 global using TabBinFile = Welritra.TabBinFile;
+global using ConfigTabBinFile = Welritra.TabBinFile;
 
 using System;
 using System.Collections;

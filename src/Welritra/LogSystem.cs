@@ -17,3 +17,9 @@ namespace Welritra
         }
     }
 }
+
+// The log as the config tables of the client's side write to it (Welritra.Log is a namespace).
+public static class Log
+{
+    public static void Error(string text) { Welritra.LogSystem.Error("{0}", text); }
+}

@@ -23,6 +23,21 @@ namespace Welritra
             Read("", fileContent);
         }
 
+        // a table file read by LoadFromBinary, named for the logs
+        public TabBinFile(string fileName, string descName)
+        {
+            File = fileName;
+        }
+
+        public bool LoadFromBinary(byte[] fileContent) { return Load(File, fileContent); }
+
+        // the rows (items) of the table, the header aside; ReadNextItem goes to the next, ItemIndex is the one it is at
+        public int ItemCount { get { return GetLineCount(); } }
+        public int Size { get { return ItemCount; } }
+        public int ItemIndex { get { return GetLine() - 1; } }
+        public bool ReadNextItem() { return Next(); }
+        public int ItemIndex2Line(int itemIndex) { return itemIndex + 1; }
+
         // lines of the table, the header among them
         public int RecordsNum { get { return GetRows(); } }
 
@@ -57,6 +72,28 @@ namespace Welritra
                 }
             }
             return Load(table, content);
+        }
+
+        // opens again a table opened before, by the path of its file (the config dir and the table's file name)
+        public bool OpenConfig(string path) { return Open(Path.GetFileNameWithoutExtension(path)); }
+
+        public bool SetPositionLine(int line)
+        {
+            SeekLine(line);
+            return line < GetRows();
+        }
+
+        // the cells of the next line (null past the last), the cursor at its start
+        public string[] ReadOneLine()
+        {
+            return Next() ? m_Rows[m_Line] : null;
+        }
+
+        public int GetCurLine() { return GetLine(); }
+
+        public void Close()
+        {
+            SetRows(File, new List<string[]>());
         }
 
         // the key (first cell) of that line

@@ -75,12 +75,26 @@ namespace Welritra
 
         public int GetInt() { return SType.Atoi(GetString()); }
         public uint GetUint() { return (uint)SType.Atol(GetString()); }
+        public uint ReadUInt() { return GetUint(); }
         public long GetInt64() { return SType.Atol(GetString()); }
+        public long GetLong() { return GetInt64(); }
+        public long GetLong(string key) { return GetInt64(key); }
         public int GetInt(string key) { return SType.Atoi(GetString(key)); }
         public uint GetUint(string key) { return (uint)SType.Atol(GetString(key)); }
         public long GetInt64(string key) { return SType.Atol(GetString(key)); }
         public int GetInt(int col, bool readKeyOnly) { return SType.Atoi(GetString(col)); }
         public string GetString(int col, bool readKeyOnly) { return GetString(col); }
+
+        // the cell under that column name as a T (int, float, string, ...)
+        public T Get<T>(string key)
+        {
+            string text = GetString(key) ?? "";
+            if (typeof(T) == typeof(string))
+            {
+                return (T)(object)text;
+            }
+            return (T)Convert.ChangeType(text.Length == 0 ? "0" : text, typeof(T), CultureInfo.InvariantCulture);
+        }
 
         // the cell that column holds as a list of ints split by sep ("1|2|3")
         public int[] GetIntArray(int col, string sep, bool readKeyOnly)

@@ -76,7 +76,7 @@ public class GiftBagSystemRandStoreDescMgr:IConfigManager
             table2 = new SortedList<int, GiftBagSystemRandStoreDesc>();
             m_ItemDescTable.Add(key1, table2);
         }
-        table2.Add(key2,item);
+        table2[key2] = item;
         table1.Remove(key2);
         return item;
     }
@@ -124,6 +124,8 @@ public class GiftBagSystemRandStoreDescMgr:IConfigManager
 
     public override int AsynReadBin(int maxTimes)
     {
+        TabBinFile txf = new TabBinFile();
+        txf.OpenConfig(ClientPath.ConfigPath() + @"GiftBagSystemRandStoreDesc.txt");
         int times = 0;
         int count2 = 0;
         foreach (var table1 in m_ItemTable)
@@ -137,7 +139,7 @@ public class GiftBagSystemRandStoreDescMgr:IConfigManager
                 if (data.ReadAlready) continue;
                 data.ReadAlready = true;
                 GiftBagSystemRandStoreDesc itemData = new GiftBagSystemRandStoreDesc();
-                if(!itemData.ReadItemBin(null, false))
+                if (!txf.SetPositionLine(data.Line) || !itemData.ReadItemBin(txf, false))
                 {
                     data.ReadAlready = false;
                     break;

@@ -62,13 +62,15 @@ public class GloryDescMgr:IConfigManager
             Log.Error("配置表GloryDesc.txt:第" + retItem.Line + "行数据存在问题！");
             return null;
         }
-        m_ItemDescTable.Add(key, item);
+        m_ItemDescTable[key] = item;
         m_ItemTable.Remove(key);
         return item;
     }
 
     public override int AsynReadBin(int maxTimes)
     {
+        TabBinFile txf = new TabBinFile();
+        txf.OpenConfig(ClientPath.ConfigPath() + @"GloryDesc.txt");
         int times = 0;
         int count = 0;
         IEnumerator<KeyValuePair<int, ItemData>> enumerator = m_ItemTable.GetEnumerator();
@@ -81,7 +83,7 @@ public class GloryDescMgr:IConfigManager
             if (per.ReadAlready) continue;
             per.ReadAlready = true;
             GloryDesc itemData = new GloryDesc();
-            if (!itemData.ReadItemBin(null, false))
+            if (!txf.SetPositionLine(per.Line) || !itemData.ReadItemBin(txf, false))
             {
                 per.ReadAlready = false;
                 break;
