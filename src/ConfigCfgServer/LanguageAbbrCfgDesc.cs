@@ -109,6 +109,10 @@ public class LanguageDescMgr : IConfigManager
 			Logger.LogError(txf.File + " txf.Open(fileName,fileContent)");
 			return false;
 		}
+		m_ItemTable = new SortedList<string, ItemData>();
+		m_ItemDescTable = new SortedList<string, LanguageDesc>();
+		Init<LanguageDesc>(fileName, fileContent);
+		ReadBin<LanguageDesc>(int.MaxValue);
 		txf.Close();
 		return true;
 	}
@@ -294,6 +298,10 @@ public class LevelAwardDescMgr : IConfigManager
 			Logger.LogError(txf.File + " txf.Open(fileName,fileContent)");
 			return false;
 		}
+		m_ItemTable = new SortedList<int, ItemData>();
+		m_ItemDescTable = new SortedList<int, LevelAwardDesc>();
+		Init<LevelAwardDesc>(fileName, fileContent);
+		ReadBin<LevelAwardDesc>(int.MaxValue);
 		txf.Close();
 		return true;
 	}
@@ -430,6 +438,10 @@ public class LevelCfgDescMgr : IConfigManager
 			Logger.LogError(txf.File + " txf.Open(fileName,fileContent)");
 			return false;
 		}
+		m_ItemTable = new SortedList<int, ItemData>();
+		m_ItemDescTable = new SortedList<int, LevelCfgDesc>();
+		Init<LevelCfgDesc>(fileName, fileContent);
+		ReadBin<LevelCfgDesc>(int.MaxValue);
 		txf.Close();
 		return true;
 	}
@@ -546,6 +558,10 @@ public class LevelDescMgr : IConfigManager
 			Logger.LogError(txf.File + " txf.Open(fileName,fileContent)");
 			return false;
 		}
+		m_ItemTable = new SortedList<int, ItemData>();
+		m_ItemDescTable = new SortedList<int, LevelDesc>();
+		Init<LevelDesc>(fileName, fileContent);
+		ReadBin<LevelDesc>(int.MaxValue);
 		txf.Close();
 		return true;
 	}
@@ -682,6 +698,10 @@ public class LineupRecommendDescMgr : IConfigManager
 			Logger.LogError(txf.File + " txf.Open(fileName,fileContent)");
 			return false;
 		}
+		m_ItemTable = new SortedList<int, ItemData>();
+		m_ItemDescTable = new SortedList<int, LineupRecommendDesc>();
+		Init<LineupRecommendDesc>(fileName, fileContent);
+		ReadBin<LineupRecommendDesc>(int.MaxValue);
 		txf.Close();
 		return true;
 	}
@@ -966,6 +986,10 @@ public class LVMathCommDescMgr : IConfigManager
 			Logger.LogError(txf.File + " txf.Open(fileName,fileContent)");
 			return false;
 		}
+		m_ItemTable = new SortedList<int, ItemData>();
+		m_ItemDescTable = new SortedList<int, LVMathCommDesc>();
+		Init<LVMathCommDesc>(fileName, fileContent);
+		ReadBin<LVMathCommDesc>(int.MaxValue);
 		txf.Close();
 		return true;
 	}
@@ -1120,6 +1144,10 @@ public class MarketShopDescMgr : IConfigManager
 			Logger.LogError(txf.File + " txf.Open(fileName,fileContent)");
 			return false;
 		}
+		m_ItemTable = new SortedList<int, ItemData>();
+		m_ItemDescTable = new SortedList<int, MarketShopDesc>();
+		Init<MarketShopDesc>(fileName, fileContent);
+		ReadBin<MarketShopDesc>(int.MaxValue);
 		txf.Close();
 		return true;
 	}
@@ -1276,6 +1304,10 @@ public class MarketShopGoodsDescMgr : IConfigManager
 			Logger.LogError(txf.File + " txf.Open(fileName,fileContent)");
 			return false;
 		}
+		m_ItemTable = new SortedList<int, SortedList<int, ItemData>>();
+		m_ItemDescTable = new SortedList<int, SortedList<int, MarketShopGoodsDesc>>();
+		Init<MarketShopGoodsDesc>(fileName, fileContent);
+		ReadBin<MarketShopGoodsDesc>(int.MaxValue);
 		txf.Close();
 		return true;
 	}
@@ -1551,6 +1583,10 @@ public class MineDescMgr : IConfigManager
 			Logger.LogError(txf.File + " txf.Open(fileName,fileContent)");
 			return false;
 		}
+		m_ItemTable = new SortedList<int, SortedList<int, ItemData>>();
+		m_ItemDescTable = new SortedList<int, SortedList<int, MineDesc>>();
+		Init<MineDesc>(fileName, fileContent);
+		ReadBin<MineDesc>(int.MaxValue);
 		txf.Close();
 		return true;
 	}

@@ -23,3 +23,9 @@ public static class Log
 {
     public static void Error(string text) { Welritra.LogSystem.Error("{0}", text); }
 }
+
+// The log as the config tables of the game server's side write to it.
+public static class Logger
+{
+    public static void LogError(string text) { Welritra.LogSystem.Error("{0}", text); }
+}

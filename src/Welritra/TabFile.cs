@@ -96,6 +96,59 @@ namespace Welritra
             return (T)Convert.ChangeType(text.Length == 0 ? "0" : text, typeof(T), CultureInfo.InvariantCulture);
         }
 
+        // the column name of the next cell in order
+        public string PeekText()
+        {
+            return m_Rows.Count > 0 && m_Cell < m_Rows[0].Length ? m_Rows[0][m_Cell] : "";
+        }
+
+        // the next cell in order as a value of that type
+        public object ReadValue(Type type)
+        {
+            string text = GetString();
+            if (type == typeof(string))
+            {
+                return text;
+            }
+            return Convert.ChangeType(text.Length == 0 ? "0" : text, type, CultureInfo.InvariantCulture);
+        }
+
+        public T ReadValue<T>(T value) { return (T)ReadValue(typeof(T)); }
+
+        // Reads a row into desc, cell after cell, in the order of its listDic (column name: type): a column
+        // "name" sets the property name, a column "name_i_field" the field of the element i of the array name.
+        public bool ReadItemSequence(object desc, bool readKeyOnly)
+        {
+            IDictionary<string, Type> columns = (IDictionary<string, Type>)desc.GetType().GetField("listDic").GetValue(desc);
+            foreach (KeyValuePair<string, Type> column in columns)
+            {
+                object value = ReadValue(column.Value);
+                System.Reflection.PropertyInfo property = desc.GetType().GetProperty(column.Key);
+                if (property != null)
+                {
+                    property.SetValue(desc, value);
+                    continue;
+                }
+                string[] parts = column.Key.Split('_');
+                property = desc.GetType().GetProperty(parts[0]);
+                Array array = (Array)property.GetValue(desc);
+                int index = int.Parse(parts[1]);
+                if (array == null || array.Length <= index)
+                {
+                    Array larger = Array.CreateInstance(property.PropertyType.GetElementType(), index + 1);
+                    array?.CopyTo(larger, 0);
+                    array = larger;
+                    property.SetValue(desc, array);
+                }
+                object element = array.GetValue(index) ?? Activator.CreateInstance(array.GetType().GetElementType());
+                element.GetType().GetProperty(parts[2]).SetValue(element, value);
+                array.SetValue(element, index);
+            }
+            return true;
+        }
+
+        public bool ReadItem(object desc, bool readKeyOnly) { return ReadItemSequence(desc, readKeyOnly); }
+
         // the cell that column holds as a list of ints split by sep ("1|2|3")
         public int[] GetIntArray(int col, string sep, bool readKeyOnly)
         {
