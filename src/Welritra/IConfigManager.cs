@@ -21,6 +21,7 @@ namespace Welritra
         public string FileName;
         public byte[] FileContent;
         protected TabBinFile _csvContent;
+        protected TabStrolePool m_TabStrolePool = new TabStrolePool();
 
         // holds the table; the manager's own InitBin reads its rows
         public virtual bool InitBin(string fileName, byte[] fileContent)
@@ -37,6 +38,11 @@ namespace Welritra
         public virtual int AsynReadBin(int maxTimes)
         {
             return 0;
+        }
+
+        // the rows are all read
+        public virtual void ReadComplete()
+        {
         }
 
         public virtual void ClearConfig()
@@ -56,7 +62,14 @@ namespace Welritra
             }
         }
 
-        // The start's way in: the manager reads a table file (.bin by InitBin, .txt by Init), then all its rows.
+        // the one manager of that type (Singleton<T>.Instance)
+        protected static IConfigManager GetInstance(Type type)
+        {
+            Type singleton = typeof(Singleton<>).MakeGenericType(type);
+            return (IConfigManager)singleton.GetProperty("Instance").GetValue(null);
+        }
+
+        // The start's way in: the manager reads a table file (.bin by InitBin, .txt by Init), then all its rows (ReadComplete).
         // Gives the table's rows, its header aside, or -1 when the manager could not read it.
         public int LoadTable(string fileName, byte[] fileContent)
         {
@@ -70,6 +83,7 @@ namespace Welritra
                 return -1;
             }
             AsynReadBin(int.MaxValue);
+            ReadComplete();
             return table.GetRows() - 1;
         }
 
