@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public partial class GmEquipmentDesc
+public partial class GmEquipmentDesc : Welritra.ConfigDesc
 {
 	public static readonly string _KEY_gruop	 = "gruop";
 	public static readonly string _KEY_index	 = "index";
@@ -28,7 +28,17 @@ public partial class GmEquipmentDesc
 	    key = this.index;
         return key;
     }
-	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly) { return true; }
+	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly)
+	{
+		this.gruop = txf.GetInt(_KEY_gruop); DES_SIZE += GetSize(this.gruop);
+		this.index = txf.GetInt(_KEY_index); DES_SIZE += GetSize(this.index);
+		if (readKeyOnly)
+			return true;
+		this.equipmentId = txf.GetInt(_KEY_equipmentId); DES_SIZE += GetSize(this.equipmentId);
+		this.level = txf.GetInt(_KEY_level); DES_SIZE += GetSize(this.level);
+		this.race = txf.GetInt(_KEY_race); DES_SIZE += GetSize(this.race);
+		return true;
+	}
 	public bool ReadItemBin(Welritra.TabBinFile txf, bool readKeyOnly) 
 	{ 
 		gruop = txf.GetInt(); DES_SIZE += GetSize(gruop);
