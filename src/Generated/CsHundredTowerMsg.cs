@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 namespace ProtoCSStruct {
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=176)]
     public struct HundredTowerRankOne : IStructMessage<HundredTowerRankOne>
     {
         public static StructMessageParser<HundredTowerRankOne> Parser = new StructMessageParser<HundredTowerRankOne>( () => new HundredTowerRankOne());
@@ -65,7 +65,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct HundredTowerRankOne
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=2904)]
     public struct HundredTowerOneChapterData : IStructMessage<HundredTowerOneChapterData>
     {
         public static StructMessageParser<HundredTowerOneChapterData> Parser = new StructMessageParser<HundredTowerOneChapterData>( () => new HundredTowerOneChapterData());
@@ -111,7 +111,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct HundredTowerOneChapterData
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=57768)]
     public struct HundredTowerOneIssueData : IStructMessage<HundredTowerOneIssueData>
     {
         public static StructMessageParser<HundredTowerOneIssueData> Parser = new StructMessageParser<HundredTowerOneIssueData>( () => new HundredTowerOneIssueData());
@@ -173,7 +173,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct HundredTowerOneIssueData
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=231088)]
     public struct HundredTowerOneRealmData : IStructMessage<HundredTowerOneRealmData>
     {
         public static StructMessageParser<HundredTowerOneRealmData> Parser = new StructMessageParser<HundredTowerOneRealmData>( () => new HundredTowerOneRealmData());
@@ -215,7 +215,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct HundredTowerOneRealmData
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=16)]
     public struct HundredEventOneBaseInfo : IStructMessage<HundredEventOneBaseInfo>
     {
         public static StructMessageParser<HundredEventOneBaseInfo> Parser = new StructMessageParser<HundredEventOneBaseInfo>( () => new HundredEventOneBaseInfo());

@@ -26,6 +26,11 @@ namespace ProtoCSStruct
 
 		public void Clear()
 		{
+			this.GiftBagType = 0;
+			this.GiftBagId = 0;
+			this.OpType = 0;
+			this.Param = 0;
+			this.ExtraParam = 0;
 		}
 
 		public void CopyFrom(ref CSGiftBagSystemOpReq other)
@@ -207,6 +212,10 @@ namespace ProtoCSStruct
 
 		public void Clear()
 		{
+			this.GiftBagId = 0;
+			this.StartTime = 0L;
+			this.EndTime = 0L;
+			this.Stats = 0;
 		}
 
 		public void CopyFrom(ref GiftBagOne other)

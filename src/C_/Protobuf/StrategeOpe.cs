@@ -23,6 +23,8 @@ namespace ProtoCSStruct
 
 		public void Clear()
 		{
+			this.StrategeId = 0L;
+			this.Index = 0;
 		}
 
 		public void CopyFrom(ref CSGetStrategeRewardReq other)

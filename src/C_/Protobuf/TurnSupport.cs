@@ -22,6 +22,7 @@ namespace ProtoCSStruct
 
 		public void Clear()
 		{
+			this.Count = 0;
 		}
 
 		public void CopyFrom(ref CSEliteBuyTicketReq other)
@@ -120,6 +121,8 @@ namespace ProtoCSStruct
 
 		public void Clear()
 		{
+			this.MainlandId = 0;
+			this.Times = 0;
 		}
 
 		public void CopyFrom(ref CSEliteMainlandRaidReq other)
@@ -279,6 +282,9 @@ namespace ProtoCSStruct
 
 		public void Clear()
 		{
+			this.ChapterId = 0;
+			this.Index = 0;
+			this.Star = 0;
 		}
 
 		public void CopyFrom(ref CSEliteChapterRewardReq other)

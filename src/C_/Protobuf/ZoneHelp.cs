@@ -172,6 +172,9 @@ namespace ProtoCSStruct
 
 		public void Clear()
 		{
+			this.Uid = 0L;
+			this.EnableTime = 0;
+			this.ReasonType = 0;
 		}
 
 		public void CopyFrom(ref SSEnableSendMsgReq other)

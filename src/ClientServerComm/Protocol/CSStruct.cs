@@ -140,17 +140,17 @@ namespace ProtoCSStruct
 					throw new Exception("error CSArenaPeakQueryFinalRes");
 				case 50:
 				{
-					input.ReadMessage(MatchSlots);  // 256
+					input.ReadMessage(ref MatchSlots);  // 256
 					break;
 				}
 				case 98:
 				{
-					input.ReadMessage(Records);  // 59360
+					input.ReadMessage(ref Records);  // 59360
 					break;
 				}
 				case 138:
 				{
-					input.ReadMessage(RankList);  // 59584
+					input.ReadMessage(ref RankList);  // 59584
 					break;
 				}
 				case 144:
@@ -489,7 +489,7 @@ namespace ProtoCSStruct
 				}
 				case 82:
 				{
-					input.ReadMessage(Self);  // 32
+					input.ReadMessage(ref Self);  // 32
 					break;
 				}
 				case 88:
@@ -700,7 +700,7 @@ namespace ProtoCSStruct
 				}
 				case 34:
 				{
-					input.ReadMessage(PlayerList);  // 7648
+					input.ReadMessage(ref PlayerList);  // 7648
 					break;
 				}
 				}
@@ -773,7 +773,7 @@ namespace ProtoCSStruct
 					throw new Exception("error CSArenaPeakRealmOpenNotify");
 				case 10:
 				{
-					input.ReadMessage(SeasonInfo);  // 24
+					input.ReadMessage(ref SeasonInfo);  // 24
 					break;
 				}
 				case 16:
@@ -1091,7 +1091,7 @@ namespace ProtoCSStruct
 				}
 				case 18:
 				{
-					input.ReadMessage(GuessList);  // 512
+					input.ReadMessage(ref GuessList);  // 512
 					break;
 				}
 				}
@@ -1248,7 +1248,7 @@ namespace ProtoCSStruct
 				}
 				case 34:
 				{
-					input.ReadMessage(Rewards);  // 176
+					input.ReadMessage(ref Rewards);  // 176
 					break;
 				}
 				}
@@ -1415,7 +1415,7 @@ namespace ProtoCSStruct
 				}
 				case 34:
 				{
-					input.ReadMessage(Rewards);  // 176
+					input.ReadMessage(ref Rewards);  // 176
 					break;
 				}
 				}
@@ -1582,7 +1582,7 @@ namespace ProtoCSStruct
 				}
 				case 18:
 				{
-					input.ReadMessage(Data);  // 6872
+					input.ReadMessage(ref Data);  // 6872
 					break;
 				}
 				}
@@ -1821,7 +1821,7 @@ namespace ProtoCSStruct
 				}
 				case 50:
 				{
-					input.ReadMessage(Items);  // 160
+					input.ReadMessage(ref Items);  // 160
 					break;
 				}
 				case 56:
@@ -1982,7 +1982,7 @@ namespace ProtoCSStruct
 				}
 				case 34:
 				{
-					input.ReadMessage(Rewards);  // 176
+					input.ReadMessage(ref Rewards);  // 176
 					break;
 				}
 				}
@@ -2127,7 +2127,7 @@ namespace ProtoCSStruct
 				}
 				case 18:
 				{
-					input.ReadMessage(Info);  // 16
+					input.ReadMessage(ref Info);  // 16
 					break;
 				}
 				}
@@ -2398,7 +2398,7 @@ namespace ProtoCSStruct
 				}
 				case 50:
 				{
-					input.ReadMessage(List);  // 34816
+					input.ReadMessage(ref List);  // 34816
 					break;
 				}
 				case 56:
@@ -2570,7 +2570,7 @@ namespace ProtoCSStruct
 				}
 				case 18:
 				{
-					input.ReadMessage(Infos);  // 256
+					input.ReadMessage(ref Infos);  // 256
 					break;
 				}
 				}
@@ -2661,12 +2661,12 @@ namespace ProtoCSStruct
 				}
 				case 18:
 				{
-					input.ReadMessage(Rewards);  // 176
+					input.ReadMessage(ref Rewards);  // 176
 					break;
 				}
 				case 26:
 				{
-					input.ReadMessage(Infos);  // 256
+					input.ReadMessage(ref Infos);  // 256
 					break;
 				}
 				case 32:
@@ -2917,7 +2917,7 @@ namespace ProtoCSStruct
 				}
 				case 26:
 				{
-					input.ReadMessage(ArenaRealmInfos);  // 1024
+					input.ReadMessage(ref ArenaRealmInfos);  // 1024
 					break;
 				}
 				}
@@ -2984,7 +2984,7 @@ namespace ProtoCSStruct
 					throw new Exception("error CSArenaPeakRewardNotify");
 				case 10:
 				{
-					input.ReadMessage(Info);  // 16
+					input.ReadMessage(ref Info);  // 16
 					break;
 				}
 				}
@@ -3129,7 +3129,7 @@ namespace ProtoCSStruct
 				}
 				case 18:
 				{
-					input.ReadMessage(SeasonInfo);  // 24
+					input.ReadMessage(ref SeasonInfo);  // 24
 					break;
 				}
 				}
@@ -3219,7 +3219,7 @@ namespace ProtoCSStruct
 				}
 				case 18:
 				{
-					input.ReadMessage(Pos);  // 20
+					input.ReadMessage(ref Pos);  // 20
 					break;
 				}
 				case 24:
@@ -3229,7 +3229,7 @@ namespace ProtoCSStruct
 				}
 				case 34:
 				{
-					input.ReadMessage(Camera);  // 20
+					input.ReadMessage(ref Camera);  // 20
 					break;
 				}
 				}
@@ -3319,7 +3319,7 @@ namespace ProtoCSStruct
 				}
 				case 18:
 				{
-					input.ReadMessage(Pos);  // 20
+					input.ReadMessage(ref Pos);  // 20
 					break;
 				}
 				case 24:
@@ -3329,7 +3329,7 @@ namespace ProtoCSStruct
 				}
 				case 42:
 				{
-					input.ReadMessage(Camera);  // 20
+					input.ReadMessage(ref Camera);  // 20
 					break;
 				}
 				}
@@ -3583,17 +3583,17 @@ namespace ProtoCSStruct
 				}
 				case 42:
 				{
-					input.ReadMessage(PlayerName);  // 33
+					input.ReadMessage(ref PlayerName);  // 33
 					break;
 				}
 				case 50:
 				{
-					input.ReadMessage(Pos);  // 20
+					input.ReadMessage(ref Pos);  // 20
 					break;
 				}
 				case 58:
 				{
-					input.ReadMessage(Props);  // 136
+					input.ReadMessage(ref Props);  // 136
 					break;
 				}
 				case 64:
@@ -3844,7 +3844,7 @@ namespace ProtoCSStruct
 				}
 				case 18:
 				{
-					input.ReadMessage(Changes);  // 256
+					input.ReadMessage(ref Changes);  // 256
 					break;
 				}
 				case 24:

@@ -30,13 +30,60 @@ namespace ProtoCSStruct
 		 * 额外参数
 		 */
 		public int ExtraParam;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CSActivityNewOpReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 24;
+		}
+
+		public string GetName()
+		{
+			return "CSActivityNewOpReq";
+		}
+
+		public int CalculateSize()
+		{
+			return 20;
+		}
+
+		public void Clear()
+		{
+			this.Type = 0;
+			this.ActId = 0;
+			this.OpType = 0;
+			this.Param = 0;
+			this.ExtraParam = 0;
+		}
+
+		public void CopyFrom(ref CSActivityNewOpReq other)
+		{
+			this.Type = other.Type;
+			this.ActId = other.ActId;
+			this.OpType = other.OpType;
+			this.Param = other.Param;
+			this.ExtraParam = other.ExtraParam;
+		}
+
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32((int)this.Type);
+			output.WriteRawInt32(this.ActId);
+			output.WriteRawInt32((int)this.OpType);
+			output.WriteRawInt32(this.Param);
+			output.WriteRawInt32(this.ExtraParam);
+		}
+
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Type = (ActivityNewType)input.ReadRawInt32();
+			this.ActId = input.ReadRawInt32();
+			this.OpType = (ActivityNewOpType)input.ReadRawInt32();
+			this.Param = input.ReadRawInt32();
+			this.ExtraParam = input.ReadRawInt32();
+		}
+
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CSActivityNewOpReq>(ref this, "CSActivityNewOpReq");
+		}
 	}
 }

@@ -15,13 +15,48 @@ namespace ProtoCSStruct
 		 * 1是任务基金 2.etc
 		 */
 		public int TaskId;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CSBaseActivityRewardReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 8;
+		}
+
+		public string GetName()
+		{
+			return "CSBaseActivityRewardReq";
+		}
+
+		public int CalculateSize()
+		{
+			return 8;
+		}
+
+		public void Clear()
+		{
+			this.Type = 0;
+			this.TaskId = 0;
+		}
+
+		public void CopyFrom(ref CSBaseActivityRewardReq other)
+		{
+			this.Type = other.Type;
+			this.TaskId = other.TaskId;
+		}
+
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32((int)this.Type);
+			output.WriteRawInt32(this.TaskId);
+		}
+
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Type = (BaseActivityType)input.ReadRawInt32();
+			this.TaskId = input.ReadRawInt32();
+		}
+
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CSBaseActivityRewardReq>(ref this, "CSBaseActivityRewardReq");
+		}
 	}
 }

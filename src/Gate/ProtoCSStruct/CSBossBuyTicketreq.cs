@@ -12,13 +12,48 @@ namespace ProtoCSStruct
 		 * 第几张地图
 		 */
 		public int Chapter;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CSBossBuyTicketreq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 8;
+		}
+
+		public string GetName()
+		{
+			return "CSBossBuyTicketreq";
+		}
+
+		public int CalculateSize()
+		{
+			return 8;
+		}
+
+		public void Clear()
+		{
+			this.Count = 0;
+			this.Chapter = 0;
+		}
+
+		public void CopyFrom(ref CSBossBuyTicketreq other)
+		{
+			this.Count = other.Count;
+			this.Chapter = other.Chapter;
+		}
+
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.Count);
+			output.WriteRawInt32(this.Chapter);
+		}
+
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Count = input.ReadRawInt32();
+			this.Chapter = input.ReadRawInt32();
+		}
+
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CSBossBuyTicketreq>(ref this, "CSBossBuyTicketreq");
+		}
 	}
 }

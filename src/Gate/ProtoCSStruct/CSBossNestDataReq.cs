@@ -10,13 +10,40 @@ namespace ProtoCSStruct
 	{
 		public static StructMessageParser<CSBossNestDataReq> Parser;
 		public const int SizeOf = 8;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CSBossNestDataReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 8;
+		}
+
+		public string GetName()
+		{
+			return "CSBossNestDataReq";
+		}
+
+		public int CalculateSize()
+		{
+			return 0;
+		}
+
+		public void Clear()
+		{
+		}
+
+		public void CopyFrom(ref CSBossNestDataReq other)
+		{
+		}
+
+		public void WriteTo(CodedOutputStream output)
+		{
+		}
+
+		public void ReadFrom(CodedInputStream input)
+		{
+		}
+
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CSBossNestDataReq>(ref this, "CSBossNestDataReq");
+		}
 	}
 }

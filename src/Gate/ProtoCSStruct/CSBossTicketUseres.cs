@@ -6,13 +6,48 @@ namespace ProtoCSStruct
 		public const int SizeOf = 560;
 		public int Ret;
 		public DBBossDataOne Data;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CSBossTicketUseres other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 560;
+		}
+
+		public string GetName()
+		{
+			return "CSBossTicketUseres";
+		}
+
+		public int CalculateSize()
+		{
+			return 4 + this.Data.CalculateSize();
+		}
+
+		public void Clear()
+		{
+			this.Ret = 0;
+			this.Data.Clear();
+		}
+
+		public void CopyFrom(ref CSBossTicketUseres other)
+		{
+			this.Ret = other.Ret;
+			this.Data.CopyFrom(ref other.Data);
+		}
+
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.Ret);
+			this.Data.WriteTo(output);
+		}
+
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Ret = input.ReadRawInt32();
+			this.Data.ReadFrom(input);
+		}
+
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CSBossTicketUseres>(ref this, "CSBossTicketUseres");
+		}
 	}
 }

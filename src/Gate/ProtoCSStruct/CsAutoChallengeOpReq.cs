@@ -12,13 +12,44 @@ namespace ProtoCSStruct
 		public static StructMessageParser<CsAutoChallengeOpReq> Parser;
 		public const int SizeOf = 8;
 		public MainlandType Type;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsAutoChallengeOpReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 8;
+		}
+
+		public string GetName()
+		{
+			return "CsAutoChallengeOpReq";
+		}
+
+		public int CalculateSize()
+		{
+			return 4;
+		}
+
+		public void Clear()
+		{
+			this.Type = 0;
+		}
+
+		public void CopyFrom(ref CsAutoChallengeOpReq other)
+		{
+			this.Type = other.Type;
+		}
+
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32((int)this.Type);
+		}
+
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Type = (MainlandType)input.ReadRawInt32();
+		}
+
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsAutoChallengeOpReq>(ref this, "CsAutoChallengeOpReq");
+		}
 	}
 }

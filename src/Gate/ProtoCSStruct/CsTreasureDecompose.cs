@@ -12,14 +12,45 @@ namespace ProtoCSStruct
 		 * id,num
 		 */
 		public RepeatedIDValue32_128 List;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsTreasureDecomposeReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 1032;
+		}
+
+		public string GetName()
+		{
+			return "CsTreasureDecomposeReq";
+		}
+
+		public int CalculateSize()
+		{
+			return this.List.CalculateSize();
+		}
+
+		public void Clear()
+		{
+			this.List.Clear();
+		}
+
+		public void CopyFrom(ref CsTreasureDecomposeReq other)
+		{
+			this.List.CopyFrom(ref other.List);
+		}
+
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.List.WriteTo(output);
+		}
+
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.List.ReadFrom(input);
+		}
+
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsTreasureDecomposeReq>(ref this, "CsTreasureDecomposeReq");
+		}
 	}
 	public struct CsTreasureDecomposeRes : IStructMessage<CsTreasureDecomposeRes>, IStructMessage
 	{
@@ -34,13 +65,52 @@ namespace ProtoCSStruct
 		 * 分解获得的奖励
 		 */
 		public RepeatedDropDataOne_32 Drops;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsTreasureDecomposeRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 1816;
+		}
+
+		public string GetName()
+		{
+			return "CsTreasureDecomposeRes";
+		}
+
+		public int CalculateSize()
+		{
+			return 4 + this.List.CalculateSize() + this.Drops.CalculateSize();
+		}
+
+		public void Clear()
+		{
+			this.Ret = 0;
+			this.List.Clear();
+			this.Drops.Clear();
+		}
+
+		public void CopyFrom(ref CsTreasureDecomposeRes other)
+		{
+			this.Ret = other.Ret;
+			this.List.CopyFrom(ref other.List);
+			this.Drops.CopyFrom(ref other.Drops);
+		}
+
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32((int)this.Ret);
+			this.List.WriteTo(output);
+			this.Drops.WriteTo(output);
+		}
+
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Ret = (CSErrCode)input.ReadRawInt32();
+			this.List.ReadFrom(input);
+			this.Drops.ReadFrom(input);
+		}
+
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsTreasureDecomposeRes>(ref this, "CsTreasureDecomposeRes");
+		}
 	}
 }

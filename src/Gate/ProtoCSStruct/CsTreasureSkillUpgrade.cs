@@ -9,14 +9,45 @@ namespace ProtoCSStruct
 		public static StructMessageParser<CsTreasureSkillUpgradeReq> Parser;
 		public const int SizeOf = 8;
 		public int TreasureId;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsTreasureSkillUpgradeReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 8;
+		}
+
+		public string GetName()
+		{
+			return "CsTreasureSkillUpgradeReq";
+		}
+
+		public int CalculateSize()
+		{
+			return 4;
+		}
+
+		public void Clear()
+		{
+			this.TreasureId = 0;
+		}
+
+		public void CopyFrom(ref CsTreasureSkillUpgradeReq other)
+		{
+			this.TreasureId = other.TreasureId;
+		}
+
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.TreasureId);
+		}
+
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.TreasureId = input.ReadRawInt32();
+		}
+
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsTreasureSkillUpgradeReq>(ref this, "CsTreasureSkillUpgradeReq");
+		}
 	}
 	public struct CsTreasureSkillUpgradeRes : IStructMessage<CsTreasureSkillUpgradeRes>, IStructMessage
 	{
@@ -25,13 +56,52 @@ namespace ProtoCSStruct
 		public CSErrCode Ret;
 		public int TreasureId;
 		public int SkillLevel;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsTreasureSkillUpgradeRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 16;
+		}
+
+		public string GetName()
+		{
+			return "CsTreasureSkillUpgradeRes";
+		}
+
+		public int CalculateSize()
+		{
+			return 12;
+		}
+
+		public void Clear()
+		{
+			this.Ret = 0;
+			this.TreasureId = 0;
+			this.SkillLevel = 0;
+		}
+
+		public void CopyFrom(ref CsTreasureSkillUpgradeRes other)
+		{
+			this.Ret = other.Ret;
+			this.TreasureId = other.TreasureId;
+			this.SkillLevel = other.SkillLevel;
+		}
+
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32((int)this.Ret);
+			output.WriteRawInt32(this.TreasureId);
+			output.WriteRawInt32(this.SkillLevel);
+		}
+
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Ret = (CSErrCode)input.ReadRawInt32();
+			this.TreasureId = input.ReadRawInt32();
+			this.SkillLevel = input.ReadRawInt32();
+		}
+
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsTreasureSkillUpgradeRes>(ref this, "CsTreasureSkillUpgradeRes");
+		}
 	}
 }

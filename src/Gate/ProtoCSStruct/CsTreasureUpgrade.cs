@@ -10,14 +10,49 @@ namespace ProtoCSStruct
 		public const int SizeOf = 8;
 		public int TreasureId;
 		public int Level;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsTreasureUpgradeReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 8;
+		}
+
+		public string GetName()
+		{
+			return "CsTreasureUpgradeReq";
+		}
+
+		public int CalculateSize()
+		{
+			return 8;
+		}
+
+		public void Clear()
+		{
+			this.TreasureId = 0;
+			this.Level = 0;
+		}
+
+		public void CopyFrom(ref CsTreasureUpgradeReq other)
+		{
+			this.TreasureId = other.TreasureId;
+			this.Level = other.Level;
+		}
+
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.TreasureId);
+			output.WriteRawInt32(this.Level);
+		}
+
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.TreasureId = input.ReadRawInt32();
+			this.Level = input.ReadRawInt32();
+		}
+
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsTreasureUpgradeReq>(ref this, "CsTreasureUpgradeReq");
+		}
 	}
 	public struct CsTreasureUpgradeRes : IStructMessage<CsTreasureUpgradeRes>, IStructMessage
 	{
@@ -26,13 +61,52 @@ namespace ProtoCSStruct
 		public CSErrCode Ret;
 		public int TreasureId;
 		public int Level;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsTreasureUpgradeRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 16;
+		}
+
+		public string GetName()
+		{
+			return "CsTreasureUpgradeRes";
+		}
+
+		public int CalculateSize()
+		{
+			return 12;
+		}
+
+		public void Clear()
+		{
+			this.Ret = 0;
+			this.TreasureId = 0;
+			this.Level = 0;
+		}
+
+		public void CopyFrom(ref CsTreasureUpgradeRes other)
+		{
+			this.Ret = other.Ret;
+			this.TreasureId = other.TreasureId;
+			this.Level = other.Level;
+		}
+
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32((int)this.Ret);
+			output.WriteRawInt32(this.TreasureId);
+			output.WriteRawInt32(this.Level);
+		}
+
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Ret = (CSErrCode)input.ReadRawInt32();
+			this.TreasureId = input.ReadRawInt32();
+			this.Level = input.ReadRawInt32();
+		}
+
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsTreasureUpgradeRes>(ref this, "CsTreasureUpgradeRes");
+		}
 	}
 }

@@ -16,13 +16,64 @@ namespace ProtoCSStruct
 		 */
 		public int FailCount;
 		public int SubType;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref OneChallengeInfo other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 3104;
+		}
+
+		public string GetName()
+		{
+			return "OneChallengeInfo";
+		}
+
+		public int CalculateSize()
+		{
+			return 24 + this.Drops.CalculateSize();
+		}
+
+		public void Clear()
+		{
+			this.Type = 0;
+			this.State = 0;
+			this.LastChallengeTime = 0L;
+			this.Drops.Clear();
+			this.FailCount = 0;
+			this.SubType = 0;
+		}
+
+		public void CopyFrom(ref OneChallengeInfo other)
+		{
+			this.Type = other.Type;
+			this.State = other.State;
+			this.LastChallengeTime = other.LastChallengeTime;
+			this.Drops.CopyFrom(ref other.Drops);
+			this.FailCount = other.FailCount;
+			this.SubType = other.SubType;
+		}
+
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32((int)this.Type);
+			output.WriteRawInt32((int)this.State);
+			output.WriteRawInt64(this.LastChallengeTime);
+			this.Drops.WriteTo(output);
+			output.WriteRawInt32(this.FailCount);
+			output.WriteRawInt32(this.SubType);
+		}
+
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Type = (MainlandType)input.ReadRawInt32();
+			this.State = (AutoChallengeState)input.ReadRawInt32();
+			this.LastChallengeTime = input.ReadRawInt64();
+			this.Drops.ReadFrom(input);
+			this.FailCount = input.ReadRawInt32();
+			this.SubType = input.ReadRawInt32();
+		}
+
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<OneChallengeInfo>(ref this, "OneChallengeInfo");
+		}
 	}
 }
