@@ -248,10 +248,11 @@ namespace Welritra
 
         public void ReadStructMessage<T>(ref T message) where T : struct, IStructMessage => ReadMessage(ref message);
 
+        // A struct made by its parser, its fields in line as its WriteTo writes them.
         public T ReadMessage<T>(ProtoCSStruct.StructMessageParser<T> parser) where T : struct, IStructMessage<T>
         {
             var message = parser.CreateTemplate();
-            ReadMessage(ref message);
+            message.ReadFrom(this);
             return message;
         }
 
