@@ -19,10 +19,18 @@ namespace Welritra
         void CopyFrom(ref T other);
     }
 
+    // A struct's Parser as MessageBroker keeps it, whatever the struct.
+    public interface IStructMessageParser
+    {
+        IStructMessage ParseFrom(byte[] data);
+    }
+
     // The same parser as ProtoCSStruct.StructMessageParser<T>, under the name some generated files declare.
-    public struct StructMessageParser<T> where T : struct, IStructMessage<T>
+    public struct StructMessageParser<T> : IStructMessageParser where T : struct, IStructMessage<T>
     {
         private ProtoCSStruct.StructMessageParser<T> m_parser;
+
+        IStructMessage IStructMessageParser.ParseFrom(byte[] data) => m_parser.ParseFrom(data);
 
         public static implicit operator ProtoCSStruct.StructMessageParser<T>(StructMessageParser<T> parser) => parser.m_parser;
         public static implicit operator StructMessageParser<T>(ProtoCSStruct.StructMessageParser<T> parser) => new StructMessageParser<T> { m_parser = parser };
@@ -62,7 +70,7 @@ namespace ProtoCSStruct
 
     // The Parser of each generated struct. A struct, so the Parser fields the generator declares without
     // a value work as they are: such a parser makes default structs.
-    public struct StructMessageParser<T> where T : struct, Welritra.IStructMessage<T>
+    public struct StructMessageParser<T> : IStructMessageParser where T : struct, Welritra.IStructMessage<T>
     {
         private readonly Func<T> m_factory;
         private readonly T m_template;
@@ -99,6 +107,8 @@ namespace ProtoCSStruct
             message.ReadFrom(new CodedInputStream(data));
             return message;
         }
+
+        Welritra.IStructMessage IStructMessageParser.ParseFrom(byte[] data) => ParseFrom(data);
 
         public void CopyFrom(ref T message, ref T other)
         {

@@ -202,7 +202,7 @@ namespace Welritra
         public long beginVisitTime;
     }
 
-    public class WaitAckStructRequest
+    public class WaitAckStructRequest : IComparable<WaitAckStructRequest>
     {
         public long UniqueID;
         public uint ServerID;
@@ -210,5 +210,14 @@ namespace Welritra
         public int TimeoutMs;
         public long SendTime;
         public MessageData Message;
+        public int iMsgID;
+        public byte[] bytes;
+        public long iObjectID;
+
+        // by send time, then by id (WaitAckStructRequestSender's queue)
+        public int CompareTo(WaitAckStructRequest other)
+        {
+            return SendTime != other.SendTime ? SendTime.CompareTo(other.SendTime) : UniqueID.CompareTo(other.UniqueID);
+        }
     }
 }

@@ -166,6 +166,13 @@ namespace Welritra
             sendRemote.SendByShort((int)dstserverID, packet, iObjectID, headserverID);
         }
 
+        // a packet already encoded, whatever struct it holds (WaitAckStructRequestSender resends these)
+        public void SendToServerByID(uint dstserverID, StructPacket packet, Int64 iObjectID)
+        {
+            if (dstserverID == 0)
+                return;
+            sendRemote.SendByShort((int)dstserverID, packet, iObjectID, 0);
+        }
         
         public void SendToServerByID<T>(uint dstserverID, Int32 iMsgID, ref T structMessage, Int64 iObjectID, uint headserverID = 0) where T : struct, IStructMessage<T>
         {

@@ -29,15 +29,15 @@ namespace Welritra
         public void BeginSendNeedResend<T>(Int64 uniqueID, uint serverID, Int32 iMsgID, ref T structMessage, Int64 iObjectID, Int32 timeout = 30000) where T : struct, IStructMessage<T>
         {
             WaitAckStructRequest req = new WaitAckStructRequest();
-            req.serverID = serverID;
-            req.uniqueID = uniqueID;
+            req.ServerID = serverID;
+            req.UniqueID = uniqueID;
             req.iMsgID = iMsgID;
             req.bytes = structMessage.ToByteBuffer();
             req.iObjectID = iObjectID;
-            req.timeout = timeout;
-            req.nextSendTime = ServerTime.Time() + 5;
+            req.TimeoutMs = timeout;
+            req.SendTime = ServerTime.Time() + 5;
 
-            m_nid2msg.Add(req.uniqueID, req);
+            m_nid2msg.Add(req.UniqueID, req);
             m_nextSendTime.Add(req);
 
             packetSender.SendToServerByID(
@@ -57,8 +57,18 @@ namespace Welritra
             }
         }
 
+        // a request not acknowledged by its send time (seconds) is sent again, and waits its timeout for the next
         public void Tick(Int64 nowMs)
         {
+            Int64 now = nowMs / 1000;
+            while (m_nextSendTime.Count > 0 && m_nextSendTime.Min.SendTime <= now)
+            {
+                WaitAckStructRequest req = m_nextSendTime.Min;
+                m_nextSendTime.Remove(req);
+                req.SendTime = now + req.TimeoutMs / 1000;
+                m_nextSendTime.Add(req);
+                packetSender.SendToServerByID(req.ServerID, new StructPacket(req.iMsgID, req.bytes.Length, req.bytes), req.iObjectID);
+            }
         }
 
         public Boolean GetRequestByUniqueID(Int64 uniqueId, out WaitAckStructRequest req)

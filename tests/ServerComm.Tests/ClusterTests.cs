@@ -1,0 +1,82 @@
+using System.Collections.Generic;
+using ProtoCSStruct;
+using Welritra;
+using Xunit;
+
+namespace ServerComm.Tests
+{
+    public class ClusterTests
+    {
+        private const short MsgID = 9001;
+
+        private static StructPacketSender JoinedSender(Cluster cluster)
+        {
+            var sender = new StructPacketSender();
+            sender.Init(ServerManager.GetInstance().RegisterServer(ServerApp.GameServer), cluster);
+            return sender;
+        }
+
+        [Fact]
+        public void StructMessageReachesTheServerOfItsKindDecodedByTheRegisteredParser()
+        {
+            MessageBroker.RegisterTopMessage<CSStructPacket>(MsgID, () => SSNoticeBackGroundsRes.Parser);
+            var cluster = new Cluster();
+            uint chatServer = ServerManager.GetInstance().RegisterServer(ServerApp.ChatServer);
+            var received = new List<CSStructPacket>();
+            cluster.AddReceiver(chatServer, received.Add);
+
+            var message = new SSNoticeBackGroundsRes { Uid = -5_000_000_000L };
+            JoinedSender(cluster).SendToChatServer(MsgID, ref message, 7);
+
+            CSStructPacket packet = Assert.Single(received);
+            Assert.Equal(7, packet.objectID);
+            var read = Assert.IsType<SSNoticeBackGroundsRes>(MessageBroker.ParseMessage(packet));
+            Assert.Equal(message.Uid, read.Uid);
+            Assert.Equal(message.ToByteBuffer(), read.ToByteBuffer());
+        }
+
+        [Fact]
+        public void NothingIsSentToServerZero()
+        {
+            var cluster = new Cluster();
+            var received = new List<CSStructPacket>();
+            cluster.AddReceiver(0, received.Add);
+            StructPacketSender sender = JoinedSender(cluster);
+
+            var message = new SSNoticeBackGroundsRes { Uid = 1 };
+            sender.SendToServerByID(0, MsgID, ref message, 1);
+            sender.SendToRankServer(MsgID, ref message, 1); // no rank server is registered: its id is 0
+            Assert.Empty(received);
+        }
+
+        [Fact]
+        public void WaitAckRequestIsResentAfterItsTimeoutUntilAcknowledged()
+        {
+            var cluster = new Cluster();
+            uint friendServer = ServerManager.GetInstance().RegisterServer(ServerApp.FriendServer);
+            var received = new List<CSStructPacket>();
+            cluster.AddReceiver(friendServer, received.Add);
+            var waitAck = new WaitAckStructRequestSender();
+            waitAck.Init(JoinedSender(cluster), 1, ServerApp.GameServer);
+
+            var message = new SSNoticeBackGroundsRes { Uid = 3 };
+            long uniqueID = waitAck.GeneratorUniqueID();
+            long now = ServerTime.Time1970ForMilleseonds();
+            waitAck.BeginSendNeedResend(uniqueID, friendServer, MsgID, ref message, 3, 10000);
+            waitAck.Tick(now);
+            Assert.Single(received);
+            waitAck.Tick(now + 5000);
+            Assert.Equal(2, received.Count);
+            Assert.Equal(received[0].bytes, received[1].bytes);
+            waitAck.Tick(now + 10000);
+            Assert.Equal(2, received.Count);
+            waitAck.Tick(now + 15000);
+            Assert.Equal(3, received.Count);
+
+            waitAck.OnReceiveSuccess(uniqueID);
+            waitAck.Tick(now + 60000);
+            Assert.Equal(3, received.Count);
+            Assert.True(waitAck.IsEmpty());
+        }
+    }
+}
