@@ -19,6 +19,9 @@ namespace Welritra
             ServerApp app = new ServerApp(kind.Type, kind.Name);
             Console.WriteLine($"{app.Name} started ({(uint)app})");
             LoadTables(args[1]);
+            ProtoRegister.Instance.RegisterAllPacket();
+            ProtoRegister.Instance.RegisterAllCSStructPacket();
+            SMProtoRegister.Instance.RegisterPacket();
             uint serverID = ServerManager.GetInstance().RegisterServer(app);
             new StructPacketSender().Init(serverID, new Cluster());
             Console.WriteLine($"server id {serverID}, {MessageBroker.Count} message parsers registered");
