@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
 
@@ -5,6 +6,13 @@ namespace Welritra
 {
     public static class CommonUtil
     {
+        // the value under that key, null when the table has none (m_ItemTable.GetValue(key))
+        public static TValue GetValue<TKey, TValue>(this SortedList<TKey, TValue> table, TKey key) where TValue : class
+        {
+            TValue value;
+            return table.TryGetValue(key, out value) ? value : null;
+        }
+
         // the object of type T an XML file holds (XmlSerializer)
         public static T DeserializeXMLFile<T>(string filePathName)
         {

@@ -23,6 +23,26 @@ namespace Welritra
         protected TabBinFile _csvContent;
         protected TabStrolePool m_TabStrolePool = new TabStrolePool();
 
+        // the same, as the data/config managers keep it, and the lines their AsynReadBin has gone through
+        protected string m_strFilePatch;
+        protected byte[] m_BinFileContent;
+        protected int m_lineReadPos;
+
+        // The schema managers' form: the kind of their table files, the key of each row they read, step by step
+        // (_KEYSET), and whether all their rows are read (SetReadAlready).
+        protected const int FileConfigBin = 0;
+        protected readonly TableKeySet _KEYSET = new TableKeySet();
+        public bool ReadAlready { get; private set; }
+
+        protected void SetReadAlready()
+        {
+            ReadAlready = true;
+        }
+
+        // where AsynReadBin is in a two-key m_ItemTable (its key1 and key2 indexes)
+        protected int m_ItemTableIterKey1;
+        protected int m_ItemTableIterKey2;
+
         // holds the table; the manager's own InitBin reads its rows
         public virtual bool InitBin(string fileName, byte[] fileContent)
         {
@@ -78,6 +98,7 @@ namespace Welritra
             TabFile table = bin ? new TabBinFile(fileContent) : new TabTextFile(fileName, text);
             FileName = fileName;
             FileContent = bin ? fileContent : TabBinFile.ToBytes(table);
+            _csvContent = null;
             if (!(bin ? InitBin(fileName, fileContent) : Init(fileName, text)))
             {
                 return -1;
@@ -114,6 +135,39 @@ namespace Welritra
         protected void AddItem(object itemData)
         {
             Put(Table("m_ItemTable"), ((dynamic)itemData).Item, itemData);
+        }
+
+        // adds an ItemData to m_ItemTable under the keys given
+        protected void AddItem(object key1, object itemData)
+        {
+            ((IDictionary)Table("m_ItemTable"))[key1] = itemData;
+        }
+
+        protected void AddItem(object key1, object key2, object itemData)
+        {
+            IDictionary table = (IDictionary)Table("m_ItemTable");
+            if (!table.Contains(key1))
+            {
+                table.Add(key1, Activator.CreateInstance(table.GetType().GetGenericArguments()[1]));
+            }
+            ((IDictionary)table[key1])[key2] = itemData;
+        }
+
+        // The row of that ItemData, read whole into m_ItemDescTable the first time it is asked for, from the table
+        // the manager was given (opened again under the table's name when its own InitBin read it).
+        protected dynamic TryRead(object itemData)
+        {
+            dynamic data = itemData;
+            if (!data.ReadAlready)
+            {
+                if (_csvContent == null)
+                {
+                    _csvContent = new TabBinFile();
+                    _csvContent.Open(GetType().Name);
+                }
+                AsynRead(itemData);
+            }
+            return data.Item;
         }
 
         // reads a row whole, from its line, into m_ItemDescTable

@@ -39,6 +39,15 @@ namespace Welritra
         public static int ThrowExcePackNum;
     }
 
+    // The keys of the rows a table manager reads, one a step (row).
+    public class TableKeySet : List<string>
+    {
+        public void AddStepFieldValue(string key)
+        {
+            Add(key);
+        }
+    }
+
     // Tells whether the hash of a table key was met before.
     public class KeyHashChecker
     {

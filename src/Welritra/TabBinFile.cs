@@ -14,6 +14,12 @@ namespace Welritra
         // the content of each table opened, by table name, for Open(name)
         private static readonly Dictionary<string, byte[]> s_Opened = new Dictionary<string, byte[]>();
 
+        // The lines of the tables read from a named file follow each other in one numbering (CurLine), by which
+        // FindBinFile finds the table again and Seek(line) goes back to the line; m_FirstLine is where this one starts.
+        private static readonly Dictionary<string, TabBinFile> s_Files = new Dictionary<string, TabBinFile>();
+        private static int s_Lines;
+        private int m_FirstLine;
+
         public TabBinFile()
         {
         }
@@ -29,12 +35,26 @@ namespace Welritra
             File = fileName;
         }
 
+        public TabBinFile(string fileName, byte[] fileContent)
+        {
+            Load(fileName, fileContent);
+        }
+
+        // (the kind of file, FileConfigBin at every call, changes nothing here: a TabBinFile is a config table in binary form)
+        public TabBinFile(int fileKind, byte[] fileContent, string fileName)
+        {
+            Load(fileName, fileContent);
+        }
+
         public bool LoadFromBinary(byte[] fileContent) { return Load(File, fileContent); }
 
         // the rows (items) of the table, the header aside; ReadNextItem goes to the next, ItemIndex is the one it is at
         public int ItemCount { get { return GetLineCount(); } }
         public int Size { get { return ItemCount; } }
         public int ItemIndex { get { return GetLine() - 1; } }
+        public int RecordsCount { get { return ItemCount; } }
+        public int LineIndex { get { return GetLine(); } }
+        public int CurLine { get { return m_FirstLine + GetLine(); } }
         public bool ReadNextItem() { return Next(); }
         public int ItemIndex2Line(int itemIndex) { return itemIndex + 1; }
 
@@ -102,6 +122,42 @@ namespace Welritra
             return line < GetRows() && m_Rows[line].Length > 0 ? SType.Atoi(m_Rows[line][0]) : 0;
         }
 
+        // the table read from a named file that holds that line of the numbering (CurLine), null when none
+        public static TabBinFile FindBinFile(int line)
+        {
+            lock (s_Files)
+            {
+                foreach (TabBinFile table in s_Files.Values)
+                {
+                    if (line >= table.m_FirstLine && line < table.m_FirstLine + table.GetRows())
+                    {
+                        return table;
+                    }
+                }
+            }
+            return null;
+        }
+
+        // goes to the start of that line of the numbering (CurLine)
+        public void Seek(int line)
+        {
+            SeekLine(line - m_FirstLine);
+        }
+
+        // goes to the start of the next line (record); gives the records left from it on, 0 past the last
+        public int GetRecordCount()
+        {
+            SeekLine(Math.Min(m_Line + 1, GetRows()));
+            return GetRows() - m_Line;
+        }
+
+        // past the last line
+        public bool eof() { return m_Line >= GetRows(); }
+
+        // the next cell in order
+        public int getCurrentFieldint() { return GetInt(); }
+        public string getCurrentFieldString() { return GetString(); }
+
         // goes to the start of that line; pos is the line reached
         public bool Seek(int line, ref long pos)
         {
@@ -136,6 +192,12 @@ namespace Welritra
             lock (s_Opened)
             {
                 s_Opened[Path.GetFileNameWithoutExtension(fileName)] = fileContent;
+            }
+            lock (s_Files)
+            {
+                m_FirstLine = s_Lines;
+                s_Lines += rows.Count;
+                s_Files[Path.GetFileNameWithoutExtension(fileName)] = this;
             }
         }
 

@@ -76,11 +76,15 @@ namespace Welritra
         public int GetInt() { return SType.Atoi(GetString()); }
         public uint GetUint() { return (uint)SType.Atol(GetString()); }
         public uint ReadUInt() { return GetUint(); }
+        public uint GetUInt() { return GetUint(); }
+        public int ReadInt() { return GetInt(); }
+        public string ReadString() { return GetString(); }
         public long GetInt64() { return SType.Atol(GetString()); }
         public long GetLong() { return GetInt64(); }
         public long GetLong(string key) { return GetInt64(key); }
         public int GetInt(string key) { return SType.Atoi(GetString(key)); }
         public uint GetUint(string key) { return (uint)SType.Atol(GetString(key)); }
+        public uint GetUInt(string key) { return GetUint(key); }
         public long GetInt64(string key) { return SType.Atol(GetString(key)); }
         public int GetInt(int col, bool readKeyOnly) { return SType.Atoi(GetString(col)); }
         public string GetString(int col, bool readKeyOnly) { return GetString(col); }
@@ -116,29 +120,37 @@ namespace Welritra
         public T ReadValue<T>(T value) { return (T)ReadValue(typeof(T)); }
 
         // Reads a row into desc, cell after cell, in the order of its listDic (column name: type): a column
-        // "name" sets the property name, a column "name_i_field" the field of the element i of the array name.
+        // "name" sets the property name, a column "name_i_field" the field of the element i of the array name,
+        // a column "name_count_i" the element i of the plain array name ('@' may stand for '_').
         public bool ReadItemSequence(object desc, bool readKeyOnly)
         {
             IDictionary<string, Type> columns = (IDictionary<string, Type>)desc.GetType().GetField("listDic").GetValue(desc);
             foreach (KeyValuePair<string, Type> column in columns)
             {
-                object value = ReadValue(column.Value);
+                object value = ReadValue(column.Value.IsArray ? column.Value.GetElementType() : column.Value);
                 System.Reflection.PropertyInfo property = desc.GetType().GetProperty(column.Key);
                 if (property != null)
                 {
                     property.SetValue(desc, value);
                     continue;
                 }
-                string[] parts = column.Key.Split('_');
+                string[] parts = column.Key.Split('_', '@');
                 property = desc.GetType().GetProperty(parts[0]);
+                Type elementType = property.PropertyType.GetElementType();
+                bool plain = elementType.IsPrimitive || elementType == typeof(string);
                 Array array = (Array)property.GetValue(desc);
-                int index = int.Parse(parts[1]);
+                int index = int.Parse(parts[plain ? 2 : 1]);
                 if (array == null || array.Length <= index)
                 {
                     Array larger = Array.CreateInstance(property.PropertyType.GetElementType(), index + 1);
                     array?.CopyTo(larger, 0);
                     array = larger;
                     property.SetValue(desc, array);
+                }
+                if (plain)
+                {
+                    array.SetValue(value, index);
+                    continue;
                 }
                 object element = array.GetValue(index) ?? Activator.CreateInstance(array.GetType().GetElementType());
                 element.GetType().GetProperty(parts[2]).SetValue(element, value);
@@ -148,6 +160,12 @@ namespace Welritra
         }
 
         public bool ReadItem(object desc, bool readKeyOnly) { return ReadItemSequence(desc, readKeyOnly); }
+
+        // the cell under that column name as a list of ints ("1|2|3")
+        public int[] GetIntArr(string key)
+        {
+            return GetIntArray(m_Rows.Count > 0 ? Array.IndexOf(m_Rows[0], key) : -1, "|", false);
+        }
 
         // the cell that column holds as a list of ints split by sep ("1|2|3")
         public int[] GetIntArray(int col, string sep, bool readKeyOnly)

@@ -7,13 +7,22 @@ using System;
 using System.Collections.Generic;
 
 public class CalPowerParamDescMgr : IConfigManager {
-	protected List<CalPowerParamDesc> m_ItemTable;
-	public static CalPowerParamDescMgr Instance {get {return null;}}
+	protected List<CalPowerParamDesc> m_ItemTable = new List<CalPowerParamDesc>();
+	public static CalPowerParamDescMgr Instance {get {return SingletonInstanceFunc<CalPowerParamDescMgr>.Instance;}}
 	public List<CalPowerParamDesc> ItemTable{get{return m_ItemTable;}}
 	public override bool Init(string fileName, string fileContent) {
-		return true;
+		return base.Init(fileName, fileContent);
 	}
 	public override bool InitBin(string fileName , byte[] fileContent) {
+		m_ItemTable.Clear();
+		TabBinFile txf = new TabBinFile();
+		if (!txf.Load(fileName, fileContent)) return false;
+		for (int line = 0; line < txf.GetLineCount(); line++) {
+			txf.SetLine(line);
+			CalPowerParamDesc item = new CalPowerParamDesc();
+			if (!item.ReadItemBin(txf, false)) return false;
+			m_ItemTable.Add(item);
+		}
 		return true;
 	}
 }

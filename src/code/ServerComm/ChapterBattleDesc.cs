@@ -7,18 +7,19 @@ using System;
 using System.Collections.Generic;
 
 public class ChapterBattleDescMgr : IConfigManager {
-	protected SortedList<Int32, ItemData> m_ItemTable;
-	protected SortedList<Int32, ChapterBattleDesc> m_ItemDescTable;
-	public static ChapterBattleDescMgr Instance {get {return null;}}
+	protected SortedList<Int32, ItemData> m_ItemTable = new SortedList<Int32, ItemData>();
+	protected SortedList<Int32, ChapterBattleDesc> m_ItemDescTable = new SortedList<Int32, ChapterBattleDesc>();
+	public static ChapterBattleDescMgr Instance {get {return SingletonInstanceFunc<ChapterBattleDescMgr>.Instance;}}
 	public SortedList<Int32, ChapterBattleDesc> ItemTable{get{return m_ItemDescTable;}}
 	public override bool InitBin(string fileName, byte[] fileContent) {
-		return true;
+		return Init<ChapterBattleDesc>(fileName, fileContent);
 	}
 	public ChapterBattleDesc GetConfig(Int32 key) {
-		return null;
+		ChapterBattleDesc item;
+		return m_ItemDescTable.TryGetValue(key, out item) ? item : null;
 	}
 	public override int AsynReadBin(int maxTimes) {
-		return 0;
+		return ReadBin<ChapterBattleDesc>(maxTimes);
 	}
 	public class ItemData {
 		public ChapterBattleDesc Item;

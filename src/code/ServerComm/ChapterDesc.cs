@@ -7,18 +7,19 @@ using System;
 using System.Collections.Generic;
 
 public class ChapterDescMgr : IConfigManager {
-	protected SortedList<Int32, ItemData> m_ItemTable;
-	protected SortedList<Int32, ChapterDesc> m_ItemDescTable;
-	public static ChapterDescMgr Instance {get {return null;}}
+	protected SortedList<Int32, ItemData> m_ItemTable = new SortedList<Int32, ItemData>();
+	protected SortedList<Int32, ChapterDesc> m_ItemDescTable = new SortedList<Int32, ChapterDesc>();
+	public static ChapterDescMgr Instance {get {return SingletonInstanceFunc<ChapterDescMgr>.Instance;}}
 	public SortedList<Int32, ChapterDesc> ItemTable{get{return m_ItemDescTable;}}
 	public override bool InitBin(string fileName, byte[] fileContent) {
-		return true;
+		return Init<ChapterDesc>(fileName, fileContent);
 	}
 	public ChapterDesc GetConfig(Int32 key) {
-		return null;
+		ChapterDesc item;
+		return m_ItemDescTable.TryGetValue(key, out item) ? item : null;
 	}
 	public override int AsynReadBin(int maxTimes) {
-		return 0;
+		return ReadBin<ChapterDesc>(maxTimes);
 	}
 	public class ItemData {
 		public ChapterDesc Item;

@@ -7,18 +7,19 @@ using System;
 using System.Collections.Generic;
 
 public class ChestDescMgr : IConfigManager {
-	protected SortedList<Int32, ItemData> m_ItemTable;
-	protected SortedList<Int32, ChestDesc> m_ItemDescTable;
-	public static ChestDescMgr Instance {get {return null;}}
+	protected SortedList<Int32, ItemData> m_ItemTable = new SortedList<Int32, ItemData>();
+	protected SortedList<Int32, ChestDesc> m_ItemDescTable = new SortedList<Int32, ChestDesc>();
+	public static ChestDescMgr Instance {get {return SingletonInstanceFunc<ChestDescMgr>.Instance;}}
 	public SortedList<Int32, ChestDesc> ItemTable{get{return m_ItemDescTable;}}
 	public override bool InitBin(string fileName, byte[] fileContent) {
-		return true;
+		return Init<ChestDesc>(fileName, fileContent);
 	}
 	public ChestDesc GetConfig(Int32 key) {
-		return null;
+		ChestDesc item;
+		return m_ItemDescTable.TryGetValue(key, out item) ? item : null;
 	}
 	public override int AsynReadBin(int maxTimes) {
-		return 0;
+		return ReadBin<ChestDesc>(maxTimes);
 	}
 	public class ItemData {
 		public ChestDesc Item;

@@ -8,18 +8,19 @@ using System.Collections.Generic;
 using System.Text;
 
 public class CommParamDescMgr : IConfigManager {
-	protected SortedList<Int32, ItemData> m_ItemTable;
-	protected SortedList<Int32, CommParamDesc> m_ItemDescTable;
-	public static CommParamDescMgr Instance {get {return null;}}
+	protected SortedList<Int32, ItemData> m_ItemTable = new SortedList<Int32, ItemData>();
+	protected SortedList<Int32, CommParamDesc> m_ItemDescTable = new SortedList<Int32, CommParamDesc>();
+	public static CommParamDescMgr Instance {get {return SingletonInstanceFunc<CommParamDescMgr>.Instance;}}
 	public SortedList<Int32, CommParamDesc> ItemTable{get{return m_ItemDescTable;}}
 	public override bool InitBin(string fileName, byte[] fileContent) {
-		return true;
+		return Init<CommParamDesc>(fileName, fileContent);
 	}
 	public CommParamDesc GetConfig(Int32 key) {
-		return null;
+		CommParamDesc item;
+		return m_ItemDescTable.TryGetValue(key, out item) ? item : null;
 	}
 	public override int AsynReadBin(int maxTimes) {
-		return 0;
+		return ReadBin<CommParamDesc>(maxTimes);
 	}
 	public class ItemData {
 		public CommParamDesc Item;

@@ -8,18 +8,19 @@ using System.Collections.Generic;
 using System.Text;
 
 public class CountryAreaNameMapDescMgr : IConfigManager {
-	protected SortedList<String, ItemData> m_ItemTable;
-	protected SortedList<String, CountryAreaNameMapDesc> m_ItemDescTable;
-	public static CountryAreaNameMapDescMgr Instance {get {return null;}}
+	protected SortedList<String, ItemData> m_ItemTable = new SortedList<String, ItemData>();
+	protected SortedList<String, CountryAreaNameMapDesc> m_ItemDescTable = new SortedList<String, CountryAreaNameMapDesc>();
+	public static CountryAreaNameMapDescMgr Instance {get {return SingletonInstanceFunc<CountryAreaNameMapDescMgr>.Instance;}}
 	public SortedList<String, CountryAreaNameMapDesc> ItemTable{get{return m_ItemDescTable;}}
 	public override bool InitBin(string fileName, byte[] fileContent) {
-		return true;
+		return Init<CountryAreaNameMapDesc>(fileName, fileContent);
 	}
 	public CountryAreaNameMapDesc GetConfig(String key) {
-		return null;
+		CountryAreaNameMapDesc item;
+		return m_ItemDescTable.TryGetValue(key, out item) ? item : null;
 	}
 	public override int AsynReadBin(int maxTimes) {
-		return 0;
+		return ReadBin<CountryAreaNameMapDesc>(maxTimes);
 	}
 	public class ItemData {
 		public CountryAreaNameMapDesc Item;

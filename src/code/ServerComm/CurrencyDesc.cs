@@ -7,27 +7,31 @@ using System;
 using System.Collections.Generic;
 
 public class CurrencyDescMgr : IConfigManager {
-	protected SortedList<Int32, SortedList<Int32, ItemData>> m_ItemTable;
-	protected SortedList<Int32, SortedList<Int32, CurrencyDesc>> m_ItemDescTable;
-	public static CurrencyDescMgr Instance {get {return null;}}
+	protected SortedList<Int32, SortedList<Int32, ItemData>> m_ItemTable = new SortedList<Int32, SortedList<Int32, ItemData>>();
+	protected SortedList<Int32, SortedList<Int32, CurrencyDesc>> m_ItemDescTable = new SortedList<Int32, SortedList<Int32, CurrencyDesc>>();
+	public static CurrencyDescMgr Instance {get {return SingletonInstanceFunc<CurrencyDescMgr>.Instance;}}
 	public SortedList<Int32, SortedList<Int32, CurrencyDesc>> ItemTable{get{return m_ItemDescTable;}}
 	public override bool InitBin(string fileName, byte[] fileContent) {
-		return true;
+		return Init<CurrencyDesc>(fileName, fileContent);
 	}
 	public CurrencyDesc GetConfig(Int32 key1 , Int32 key2) {
-		return null;
+		SortedList<Int32, CurrencyDesc> group = GetGroup(key1);
+		CurrencyDesc item;
+		return group != null && group.TryGetValue(key2, out item) ? item : null;
 	}
 	public Int32 GetCountKey1(Int32 key1) {
-		return 0;
+		SortedList<Int32, CurrencyDesc> group = GetGroup(key1);
+		return group != null ? group.Count : 0;
 	}
 	public SortedList<Int32, CurrencyDesc> GetGroup(Int32 key1) {
-		return null;
+		SortedList<Int32, CurrencyDesc> group;
+		return m_ItemDescTable.TryGetValue(key1, out group) ? group : null;
 	}
 	public bool Has(Int32 key1 , Int32 key2) {
-		return false;
+		return GetConfig(key1, key2) != null;
 	}
 	public override int AsynReadBin(int maxTimes) {
-		return 0;
+		return ReadBin<CurrencyDesc>(maxTimes);
 	}
 	public class ItemData {
 		public CurrencyDesc Item;

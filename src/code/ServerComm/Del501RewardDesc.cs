@@ -7,18 +7,19 @@ using System;
 using System.Collections.Generic;
 
 public class Del501RewardDescMgr : IConfigManager {
-	protected SortedList<Int32, ItemData> m_ItemTable;
-	protected SortedList<Int32, Del501RewardDesc> m_ItemDescTable;
-	public static Del501RewardDescMgr Instance {get {return null;}}
+	protected SortedList<Int32, ItemData> m_ItemTable = new SortedList<Int32, ItemData>();
+	protected SortedList<Int32, Del501RewardDesc> m_ItemDescTable = new SortedList<Int32, Del501RewardDesc>();
+	public static Del501RewardDescMgr Instance {get {return SingletonInstanceFunc<Del501RewardDescMgr>.Instance;}}
 	public SortedList<Int32, Del501RewardDesc> ItemTable{get{return m_ItemDescTable;}}
 	public override bool InitBin(string fileName, byte[] fileContent) {
-		return true;
+		return Init<Del501RewardDesc>(fileName, fileContent);
 	}
 	public Del501RewardDesc GetConfig(Int32 key) {
-		return null;
+		Del501RewardDesc item;
+		return m_ItemDescTable.TryGetValue(key, out item) ? item : null;
 	}
 	public override int AsynReadBin(int maxTimes) {
-		return 0;
+		return ReadBin<Del501RewardDesc>(maxTimes);
 	}
 	public class ItemData {
 		public Del501RewardDesc Item;

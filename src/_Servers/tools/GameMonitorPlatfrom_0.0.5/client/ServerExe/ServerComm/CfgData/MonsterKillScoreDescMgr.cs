@@ -19,6 +19,7 @@ public partial class MonsterKillScoreDescMgr : IConfigManager
         while (i < txf.ItemCount)
         {
             var item = new MonsterKillScoreDesc();
+            txf.SetLine(i);
             if (!item.ReadItemBin(txf, true))
             {
                 Debug.Assert(false, $"{typeof(MonsterKillScoreDescMgr).Name} failed when reading line {txf.LineIndex}");
