@@ -16,6 +16,12 @@ namespace Welritra
             Console.Error.WriteLine($"{DateTime.Now:yyyy-MM-dd HH:mm:ss} [{level}] {text}");
         }
     }
+
+    // The log as the data bin managers write to it.
+    public static class LogSys
+    {
+        public static void Warn(string str) { LogSystem.Warn("{0}", str); }
+    }
 }
 
 // The log as the config tables of the client's side write to it (Welritra.Log is a namespace).

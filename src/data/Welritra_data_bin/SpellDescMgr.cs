@@ -36,11 +36,12 @@ public partial class SpellDescMgr : IConfigManager
     public override bool InitBin(string fileName, byte[] fileContent)
     {
         if (null == fileContent || fileContent.Length <= 0) return true;
-        TabBinFile txf = TabBinFile.Load(fileName, fileContent);
+        TabBinFile txf = new TabBinFile(fileName, fileContent);
         if (null == txf) return false;
         for (int lineIndex = 0; lineIndex < txf.RecordsCount; ++lineIndex)
         {
             SpellDesc ConfigItem = new SpellDesc();
+            txf.SetLine(lineIndex);
             if (!ConfigItem.ReadItemBin(txf, true)) return false;
             int key1 = ConfigItem.GetKey1();
             int key2 = ConfigItem.GetKey2();
