@@ -6,14 +6,14 @@ public class ArenaRankChallengeDescMgr : IConfigManager
 {
     protected List<ArenaRankChallengeDesc> m_ItemTable = new List<ArenaRankChallengeDesc>();
 
-    static ArenaRankChallengeDescMgr g_Instance = null;
+    static ArenaRankChallengeDescMgr g_Instance = new ArenaRankChallengeDescMgr();
     public static ArenaRankChallengeDescMgr Instance { get { return g_Instance; } }
 
     public List<ArenaRankChallengeDesc> ItemTable { get { return m_ItemTable; } }
 
     public override bool Init(string fileName, string fileContent)
     {
-        return true;
+        return base.Init(fileName, fileContent);
     }
 
     public override bool InitBin(string fileName, byte[] fileContent)
@@ -21,6 +21,15 @@ public class ArenaRankChallengeDescMgr : IConfigManager
 
         TabBinFile txf = new TabBinFile(FileConfigBin, fileContent, fileName);
 
+        while (txf.GetRecordCount() != 0)
+        {
+            ArenaRankChallengeDesc ins = new ArenaRankChallengeDesc();
+
+            if (!ins.ReadItemBin(txf, txf.eof()))
+                return false;
+
+            m_ItemTable.Add(ins);
+        }
         return true;
     }
 }

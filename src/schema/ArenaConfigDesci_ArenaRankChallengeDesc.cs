@@ -49,6 +49,19 @@ public class ArenaRankChallengeDesc {
 
         RankID = txf.getCurrentFieldint();
 
+        region = new Region[5];
+
+        for (int i = 0; i < region.Length; i++)
+        {
+            region[i] = new Region();
+
+            region[i].direction = txf.getCurrentFieldint();
+
+            region[i].leftdis = txf.getCurrentFieldint();
+
+            region[i].lenth = txf.getCurrentFieldint();
+
+        }
 
         return true;
     }

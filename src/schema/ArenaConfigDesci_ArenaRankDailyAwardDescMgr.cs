@@ -15,7 +15,7 @@ public class ArenaRankDailyAwardDescMgr : IConfigManager
         public bool ReadAlready;
     };
 
-    static ArenaRankDailyAwardDescMgr g_Instance = null;
+    static ArenaRankDailyAwardDescMgr g_Instance = new ArenaRankDailyAwardDescMgr();
     public static ArenaRankDailyAwardDescMgr Instance { get { return g_Instance; } }
 
     public SortedList<int, ArenaRankDailyAwardDesc> ItemTable { get { return m_ItemDescTable; } }
@@ -109,7 +109,7 @@ public class ArenaRankDescMgr : IConfigManager
         public bool ReadAlready;
     };
 
-    static ArenaRankDescMgr g_Instance = null;
+    static ArenaRankDescMgr g_Instance = new ArenaRankDescMgr();
     public static ArenaRankDescMgr Instance { get { return g_Instance; } }
 
     public SortedList<int, ArenaRankDesc> ItemTable { get { return m_ItemDescTable; } }

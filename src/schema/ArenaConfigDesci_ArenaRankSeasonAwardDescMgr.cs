@@ -15,7 +15,7 @@ public class ArenaRankSeasonAwardDescMgr : IConfigManager
         public bool ReadAlready;
     };
 
-    static ArenaRankSeasonAwardDescMgr g_Instance = null;
+    static ArenaRankSeasonAwardDescMgr g_Instance = new ArenaRankSeasonAwardDescMgr();
     public static ArenaRankSeasonAwardDescMgr Instance { get { return g_Instance; } }
 
     public SortedList<int, ArenaRankSeasonAwardDesc> ItemTable { get { return m_ItemDescTable; } }

@@ -15,7 +15,7 @@ public class ArenaRankSeasonOldAwardDescMgr : IConfigManager
         public bool ReadAlready;
     };
 
-    static ArenaRankSeasonOldAwardDescMgr g_Instance = null;
+    static ArenaRankSeasonOldAwardDescMgr g_Instance = new ArenaRankSeasonOldAwardDescMgr();
     public static ArenaRankSeasonOldAwardDescMgr Instance { get { return g_Instance; } }
 
     public SortedList<int, ArenaRankSeasonOldAwardDesc> ItemTable { get { return m_ItemDescTable; } }

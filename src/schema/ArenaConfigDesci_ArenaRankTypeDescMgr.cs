@@ -15,7 +15,7 @@ public class ArenaRankTypeDescMgr : IConfigManager
         public bool ReadAlready;
     };
 
-    static ArenaRankTypeDescMgr g_Instance = null;
+    static ArenaRankTypeDescMgr g_Instance = new ArenaRankTypeDescMgr();
     public static ArenaRankTypeDescMgr Instance { get { return g_Instance; } }
 
     public SortedList<int, ArenaRankTypeDesc> ItemTable { get { return m_ItemDescTable; } }

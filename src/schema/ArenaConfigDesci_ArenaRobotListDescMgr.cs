@@ -15,7 +15,7 @@ public class ArenaRobotListDescMgr : IConfigManager
         public bool ReadAlready;
     };
 
-    static ArenaRobotListDescMgr g_Instance = null;
+    static ArenaRobotListDescMgr g_Instance = new ArenaRobotListDescMgr();
     public static ArenaRobotListDescMgr Instance { get { return g_Instance; } }
 
     public SortedList<int, ArenaRobotListDesc> ItemTable { get { return m_ItemDescTable; } }

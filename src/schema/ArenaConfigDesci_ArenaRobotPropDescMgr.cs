@@ -15,7 +15,7 @@ public class ArenaRobotPropDescMgr : IConfigManager
         public bool ReadAlready;
     };
 
-    static ArenaRobotPropDescMgr g_Instance = null;
+    static ArenaRobotPropDescMgr g_Instance = new ArenaRobotPropDescMgr();
     public static ArenaRobotPropDescMgr Instance { get { return g_Instance; } }
 
     public SortedList<int, ArenaRobotPropDesc> ItemTable { get { return m_ItemDescTable; } }

@@ -15,7 +15,7 @@ public class ArenaRobotTeamDescMgr : IConfigManager
         public bool ReadAlready;
     };
 
-    static ArenaRobotTeamDescMgr g_Instance = null;
+    static ArenaRobotTeamDescMgr g_Instance = new ArenaRobotTeamDescMgr();
     public static ArenaRobotTeamDescMgr Instance { get { return g_Instance; } }
 
     public SortedList<int, ArenaRobotTeamDesc> ItemTable { get { return m_ItemDescTable; } }
