@@ -214,7 +214,7 @@ namespace Welritra
         }
 
         // table[key1] = value, or table[key1][key2] = value in a two-key table
-        private static void Put(object table, dynamic item, object value)
+        internal static void Put(object table, dynamic item, object value)
         {
             IDictionary dictionary = (IDictionary)table;
             Type valueType = table.GetType().GetGenericArguments()[1];

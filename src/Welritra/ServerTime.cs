@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Welritra
 {
@@ -13,6 +14,20 @@ namespace Welritra
         public static long Time1970ForMilleseonds()
         {
             return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+        }
+    }
+
+    // The times of the config tables' date cells ("2024-01-01 10:00:00"): seconds since 1970-01-01 UTC, 0 for an empty or unreadable cell.
+    public static class TimeUtility
+    {
+        public static int GetTimeByDateStr(string dateStr)
+        {
+            DateTime time;
+            if (!DateTime.TryParse(dateStr, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out time))
+            {
+                return 0;
+            }
+            return (int)new DateTimeOffset(time, TimeSpan.Zero).ToUnixTimeSeconds();
         }
     }
 }

@@ -201,6 +201,37 @@ namespace Welritra
             }
         }
 
+        // The data/config managers' way: reads every row of the table whole (the row type's own ReadItemBin, cell after
+        // cell) into the ItemData table and the row table, by the row's keys; listDic names the columns, in their order.
+        public static bool ReadObjectBin<TKey, TData, TDesc>(Type type, string fileName, byte[] fileContent,
+            ref SortedList<TKey, TData> itemTable, ref SortedList<TKey, TDesc> itemDescTable, Dictionary<string, Type> listDic)
+        {
+            TabBinFile txf = new TabBinFile();
+            if (!txf.Load(fileName, fileContent))
+            {
+                return false;
+            }
+            Type dataType = typeof(TData).IsGenericType ? typeof(TData).GetGenericArguments()[1] : typeof(TData);
+            itemTable.Clear();
+            itemDescTable.Clear();
+            for (int line = txf.GetHeadLine() + 1; line < txf.GetRows(); line++)
+            {
+                txf.SeekLine(line);
+                dynamic item = Activator.CreateInstance(type);
+                if (!item.ReadItemBin(txf, false))
+                {
+                    return false;
+                }
+                dynamic itemData = Activator.CreateInstance(dataType);
+                itemData.Item = item;
+                itemData.Line = line;
+                itemData.ReadAlready = true;
+                IConfigManager.Put(itemTable, item, itemData);
+                IConfigManager.Put(itemDescTable, item, item);
+            }
+            return true;
+        }
+
         // the binary form of a table
         public static byte[] ToBytes(TabFile table)
         {

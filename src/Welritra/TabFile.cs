@@ -179,6 +179,13 @@ namespace Welritra
         }
     }
 
+    // The column names of the data/config rows' listDic: a field, or the field of the element index of an array (name@index@field).
+    public static class padt
+    {
+        public static string GetKey(string name) { return name; }
+        public static string GetKey(string name, int index, string field) { return name + "@" + index + "@" + field; }
+    }
+
     // Number parsing of table cells: an empty or unreadable cell is 0.
     public static class SType
     {

@@ -11,7 +11,7 @@ public class ABTestRuleDescMgr : IConfigManager
     public static ABTestRuleDescMgr Instance
     {
         get; private set;
-    }
+    } = new ABTestRuleDescMgr();
 
     public SortedList<int, ABTestRuleDesc> ItemTable
     {
@@ -79,7 +79,7 @@ public class ABTestRuleDescMgr : IConfigManager
                 if (++m_lineReadPos >= 5)
                 {
                     TabTextFile txf = new TabTextFile(strLine, null);
-                    ret = TabTextFile.ReadObject<ABTestRuleDesc>(txf, ref m_ItemTable, listDic);
+                    ret = TabTextFile.ReadObject(txf, ref m_ItemTable, listDic);
                     ++count;
                     if (count < maxTimes)
                     {

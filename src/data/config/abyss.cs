@@ -11,7 +11,7 @@ public class AbyssEventDescMgr : IConfigManager
     public static AbyssEventDescMgr Instance
     {
         get; private set;
-    }
+    } = new AbyssEventDescMgr();
 
     public SortedList<int, AbyssEventDesc> ItemTable
     {
@@ -65,7 +65,7 @@ public class AbyssEventDescMgr : IConfigManager
                 if (++m_lineReadPos >= 5)
                 {
                     TabTextFile txf = new TabTextFile(strLine, null);
-                    ret = TabTextFile.ReadObject<AbyssEventDesc>(txf, ref m_ItemTable, listDic);
+                    ret = TabTextFile.ReadObject(txf, ref m_ItemTable, listDic);
                     ++count;
                     if (count < maxTimes)
                     {

@@ -117,7 +117,7 @@ public class PayItemStockCfgDescMgr : IConfigManager
     public static PayItemStockCfgDescMgr Instance
     {
         get; private set;
-    }
+    } = new PayItemStockCfgDescMgr();
 
     public SortedList<string, PayItemStockCfgDesc> ItemTable
     {
@@ -211,7 +211,7 @@ public class PayItemStockCfgDescMgr : IConfigManager
                 if (++m_lineReadPos >= 5)
                 {
                     TabTextFile txf = new TabTextFile(strLine, null);
-                    ret = TabTextFile.ReadObject<PayItemStockCfgDesc>(txf, ref m_ItemTable, listDic);
+                    ret = TabTextFile.ReadObject(txf, ref m_ItemTable, listDic);
                     ++count;
                     if (count < maxTimes)
                     {

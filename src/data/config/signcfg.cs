@@ -135,7 +135,7 @@ public class SignCfgDescMgr : IConfigManager
     public static SignCfgDescMgr Instance
     {
         get; private set;
-    }
+    } = new SignCfgDescMgr();
 
     public SortedList<int, SignCfgDesc> ItemTable
     {
@@ -237,7 +237,7 @@ public class SignCfgDescMgr : IConfigManager
                 if (++m_lineReadPos >= 5)
                 {
                     TabTextFile txf = new TabTextFile(strLine, null);
-                    ret = TabTextFile.ReadObject<SignCfgDesc>(txf, ref m_ItemTable, listDic);
+                    ret = TabTextFile.ReadObject(txf, ref m_ItemTable, listDic);
                     ++count;
                     if (count < maxTimes)
                     {

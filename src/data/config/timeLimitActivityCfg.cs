@@ -132,7 +132,7 @@ public class TimeLimitActivityCfg
         public static TimeLimitActivityCfgMgr Instance
         {
             get; private set;
-        }
+        } = new TimeLimitActivityCfgMgr();
     
         public SortedList<int, TimeLimitActivityCfg> ItemTable
         {
@@ -232,7 +232,7 @@ public class TimeLimitActivityCfg
                     if (++m_lineReadPos >= 5)
                     {
                         TabTextFile txf = new TabTextFile(strLine, null);
-                        ret = TabTextFile.ReadObject<TimeLimitActivityCfg>(txf, ref m_ItemTable, listDic);
+                        ret = TabTextFile.ReadObject(txf, ref m_ItemTable, listDic);
                         ++count;
                         if (count < maxTimes)
                         {

@@ -31,7 +31,7 @@ public class TimeLimitActivityMainlandMgr : IConfigManager
     public static TimeLimitActivityMainlandMgr Instance
     {
         get; private set;
-    }
+    } = new TimeLimitActivityMainlandMgr();
 
     public SortedList<int, SortedList<int, TimeLimitActivityMainland>> ItemTable
     {
@@ -126,7 +126,7 @@ public class TimeLimitActivityMainlandMgr : IConfigManager
                 if (++m_lineReadPos >= 5)
                 {
                     TabTextFile txf = new TabTextFile(strLine, null);
-                    ret = TabTextFile.ReadObject<TimeLimitActivityMainland>(txf, ref m_ItemTable, listDic);
+                    ret = TabTextFile.ReadObject(txf, ref m_ItemTable, listDic);
                     ++count;
                     if (count < maxTimes)
                     {
