@@ -23,16 +23,7 @@ namespace Welritra
         
         public override bool InitBin(string fileName, byte[] fileContent)
         {
-            ItemData itemData = new ItemData();
-            itemData.Line = 0;
-			itemData.Item = new UnionBossDesc();
-			itemData.ReadAlready = false;
-
-
-            m_ItemTable.Add(itemData.Line, itemData);
-            m_ItemDescTable.Add(itemData.Line, itemData.Item);
-
-            return true;
+            return Init<UnionBossDesc>(fileName, fileContent);
         }
         
 
@@ -65,6 +56,8 @@ namespace Welritra
                     break;
 
                 }
+
+                AsynRead(itemData);
 
                 ++successTimes;
             }

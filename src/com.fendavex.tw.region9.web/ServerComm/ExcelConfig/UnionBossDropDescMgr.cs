@@ -23,17 +23,7 @@ namespace Welritra
         
         public override bool InitBin(string fileName, byte[] fileContent)
         {
-           
-            ItemData itemData = new ItemData();
-            itemData.Line = 0;
-			itemData.Item = new UnionBossDropDesc();
-			itemData.ReadAlready = false;
-            m_ItemTable.Add(itemData.Line, new SortedList<int, ItemData>());
-            m_ItemTable[itemData.Line].Add(itemData.Item.GetKey2(), itemData);
-            m_ItemDescTable.Add(itemData.Line, new SortedList<int, UnionBossDropDesc>());
-            m_ItemDescTable[itemData.Line].Add(itemData.Item.GetKey2(), itemData.Item);
-
-            return true;
+            return Init<UnionBossDropDesc>(fileName, fileContent);
         }
         
 
@@ -100,6 +90,8 @@ namespace Welritra
                     {
                         break;
                     }
+
+                    AsynRead(itemData);
 
                     ++successTimes;
                     
