@@ -31,6 +31,20 @@ public partial class ActivityNewHeroCultivateRewardDesc
 
 	public int GetKey1 () { return actId; }
 	public int GetKey2 () { return hero_star; }
+
+	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
+	{
+		this.actId = txf.GetInt();
+		this.hero_star = txf.GetInt();
+		if (readKeyOnly)
+			return true;
+		this.signItem_type = txf.GetInt();
+		this.signItem_id = txf.GetInt();
+		this.signItem_value = txf.GetInt();
+		this.pay_itemID = txf.GetString();
+		this.needHeroStar = txf.GetInt();
+		return true;
+	}
 }
 
 /// <summary>

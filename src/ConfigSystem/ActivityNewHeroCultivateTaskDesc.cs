@@ -35,6 +35,21 @@ public partial class ActivityNewHeroCultivateTaskDesc
 
 	public int GetKey1 () { return actId; }
 	public int GetKey2 () { return id; }
+
+	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
+	{
+		this.actId = txf.GetInt();
+		this.id = txf.GetInt();
+		if (readKeyOnly)
+			return true;
+		this.completeEndAct = txf.GetInt();
+		this.preTaskIndex = new int[8];
+		for (int i = 0; i < 8; i++)
+			this.preTaskIndex[i] = txf.GetInt();
+		this.isExTask = txf.GetInt();
+		this.taskid = txf.GetInt();
+		return true;
+	}
 }
 
 /// <summary>

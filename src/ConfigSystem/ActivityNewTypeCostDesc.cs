@@ -37,6 +37,25 @@ public partial class ActivityNewTypeCostDesc
 
 	public int GetKey1 () { return type; }
 	public int GetKey2 () { return index; }
+
+	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
+	{
+		this.type = txf.GetInt();
+		this.index = txf.GetInt();
+		if (readKeyOnly)
+			return true;
+		this.exdropId = txf.GetInt();
+		this.addScore = txf.GetInt();
+		this.cost = new Cost[2];
+		for (int i = 0; i < 2; i++)
+		{
+			this.cost[i] = new Cost();
+			this.cost[i].type = txf.GetInt();
+			this.cost[i].id = txf.GetInt();
+			this.cost[i].value = txf.GetInt();
+		}
+		return true;
+	}
 }
 
 /// <summary>

@@ -23,6 +23,22 @@ public partial class ActivityOnlineInTimeDesc
 		{"pushMessage",typeof(string)},
 	};
 
+	public bool ReadItem(TabTextFile txf, bool readKeyOnly)
+	{
+		this.startTime = txf.GetString(_KEY_startTime);
+		this.endTime = txf.GetString(_KEY_endTime);
+		this.pushMessage = txf.GetString(_KEY_pushMessage);
+		return true;
+	}
+
+	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
+	{
+		this.startTime = txf.GetString();
+		this.endTime = txf.GetString();
+		this.pushMessage = txf.GetString();
+		return true;
+	}
+
 }
 
 /// <summary>

@@ -68,6 +68,28 @@ public partial class ActivityPointDesc
 
 	public int GetKey1 () { return id; }
 	public int GetKey2 () { return pointType; }
+
+	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
+	{
+		this.id = txf.GetInt();
+		this.pointType = txf.GetInt();
+		if (readKeyOnly)
+			return true;
+		this.seq = txf.GetInt();
+		this.point = txf.GetInt();
+		this.pointLimit = txf.GetInt();
+		this.items = new Items[3];
+		for (int i = 0; i < 3; i++)
+		{
+			this.items[i] = new Items();
+			this.items[i].name = txf.GetString();
+			this.items[i].desc = txf.GetString();
+			this.items[i].Bg = txf.GetString();
+		}
+		this.JumpType = txf.GetInt();
+		this.JumpParam = txf.GetInt();
+		return true;
+	}
 }
 
 /// <summary>

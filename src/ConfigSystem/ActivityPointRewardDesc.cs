@@ -65,6 +65,26 @@ public partial class ActivityPointRewardDesc
 
 	public int GetKey1 () { return id; }
 	public int GetKey2 () { return pointType; }
+
+	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
+	{
+		this.id = txf.GetInt();
+		this.pointType = txf.GetInt();
+		if (readKeyOnly)
+			return true;
+		this.rewardType = txf.GetInt();
+		this.pointindex = txf.GetInt();
+		this.point = txf.GetInt();
+		this.reward = new Reward[4];
+		for (int i = 0; i < 4; i++)
+		{
+			this.reward[i] = new Reward();
+			this.reward[i].type = txf.GetInt();
+			this.reward[i].id = txf.GetInt();
+			this.reward[i].value = txf.GetInt();
+		}
+		return true;
+	}
 }
 
 /// <summary>

@@ -40,6 +40,15 @@ namespace Welritra
             return 0;
         }
 
+        // what AsynReadBin answers once every row is read (as the ConfigSystem managers answer too); no cap on the rows of a table
+        public const int _RESULT_ASYN_READ_FINISH = 1;
+        protected const int _CONFIG_MAX_NUM_ = int.MaxValue;
+
+        protected static bool HasKey(IDictionary table, object key)
+        {
+            return table.Contains(key);
+        }
+
         // the rows are all read
         public virtual void ReadComplete()
         {
@@ -90,8 +99,14 @@ namespace Welritra
         // reads the keys of every row of the table into m_ItemTable; AsynRead reads a row whole
         protected bool Init<T>(string fileName, byte[] fileContent) where T : new()
         {
+            return InitBin(null, fileName, fileContent);
+        }
+
+        // the same, with that reader (a new one when null); the rows are of the type of ItemData.Item
+        protected bool InitBin(TabBinFile txf, string fileName, byte[] fileContent)
+        {
             Clear();
-            if (!Hold(fileName, fileContent))
+            if (!Hold(fileName, fileContent, txf))
             {
                 return false;
             }
@@ -99,7 +114,7 @@ namespace Welritra
             for (int line = _csvContent.GetHeadLine() + 1; line < _csvContent.GetRows(); line++)
             {
                 _csvContent.SeekLine(line);
-                dynamic item = new T();
+                dynamic item = Activator.CreateInstance(dataType.GetField("Item").FieldType);
                 item.ReadItemBin(_csvContent, true);
                 dynamic itemData = Activator.CreateInstance(dataType);
                 itemData.Item = item;
@@ -126,6 +141,72 @@ namespace Welritra
             Put(Table("m_ItemDescTable"), data.Item, data.Item);
         }
 
+        protected void SetItemReadAlready(object itemData)
+        {
+            AsynRead(itemData);
+        }
+
+        // The Controller/XLS managers' form: the manager made on first use reads its table ItemDescName from the
+        // config dir (InitBin(loadTicks), loadTicks the ticks spent before), the keys of its rows; LoadItemKey reads
+        // the rows whole the first time one is asked for, and tells whether the table has that row (or group: key2 left out).
+        public string ItemDescName;
+
+        public bool InitBin(long loadTicks)
+        {
+            string path = ClientPath.ConfigPath() + ItemDescName;
+            path = System.IO.File.Exists(path) ? path : System.IO.Path.ChangeExtension(path, ".txt");
+            return System.IO.File.Exists(path) && LoadTable(path, System.IO.File.ReadAllBytes(path)) >= 0;
+        }
+
+        protected bool LoadItemKey(object key1, object key2 = null)
+        {
+            IDictionary table = (IDictionary)Table("m_ItemDescTable");
+            if (table == null)
+            {
+                return false;
+            }
+            TabBinFile txf = new TabBinFile();
+            if (table.Count == 0 && txf.OpenConfig(ItemDescName))
+            {
+                Type rowType = GetType().GetNestedType("ItemData").GetField("Item").FieldType;
+                for (int line = txf.GetHeadLine() + 1; line < txf.GetRows(); line++)
+                {
+                    txf.SeekLine(line);
+                    dynamic item = Activator.CreateInstance(rowType);
+                    if (item.ReadItemBin(txf, false))
+                    {
+                        Put(table, item, item);
+                    }
+                }
+            }
+            return table.Contains(key1) && (key2 == null || ((IDictionary)table[key1]).Contains(key2));
+        }
+
+        protected void Infoprint(string text)
+        {
+            LogSystem.Info("{0}", text);
+        }
+
+        // The Script/Generated managers' form: the row types of the table by name, the table file read last,
+        // the tables whose rows are logged when asked for, and where AsynReadBin is in m_ItemTable.
+        protected Dictionary<string, Type> listDic;
+        protected string _LastFileName { get { return FileName; } }
+        protected static readonly HashSet<string> _ReferTable = new HashSet<string>();
+        protected int m_CurAsynIndex;
+        protected int m_CurAsynKey;
+        protected object m_CurAsynIter;
+        protected bool m_bLogProcess;
+
+        protected void LogLine(string text)
+        {
+            LogSystem.Info("{0}", text);
+        }
+
+        protected void LogDevLine(string text)
+        {
+            LogSystem.Debug("{0}", text);
+        }
+
         // reads rows left unread, maxTimes at most; gives how many it read
         protected int ReadBin<T>(int maxTimes)
         {
@@ -145,11 +226,11 @@ namespace Welritra
             return readTimes;
         }
 
-        private bool Hold(string fileName, byte[] fileContent)
+        private bool Hold(string fileName, byte[] fileContent, TabBinFile txf = null)
         {
             FileName = fileName;
             FileContent = fileContent;
-            _csvContent = new TabBinFile();
+            _csvContent = txf ?? new TabBinFile();
             return _csvContent.Load(fileName, fileContent);
         }
 

@@ -16,6 +16,43 @@ namespace Welritra
             Console.Error.WriteLine($"{DateTime.Now:yyyy-MM-dd HH:mm:ss} [{level}] {text}");
         }
     }
+
+    // Other names of the log, as the config tables write to it.
+    public enum LOG_TYPE
+    {
+        INFO,
+        ERROR,
+    }
+
+    public static class LogSys
+    {
+        public static void Log(LOG_TYPE type, string text)
+        {
+            if (type == LOG_TYPE.ERROR)
+            {
+                LogSystem.Error("{0}", text);
+            }
+            else
+            {
+                LogSystem.Info("{0}", text);
+            }
+        }
+    }
+
+    public static class LogMgr
+    {
+        public static void Log(string text) { LogSystem.Info("{0}", text); }
+    }
+
+    public static class TxtTableDescSerializer
+    {
+        public static readonly TableLog log = new TableLog();
+    }
+
+    public class TableLog
+    {
+        public void Warn(string text) { LogSystem.Warn("{0}", text); }
+    }
 }
 
 // The log as the config tables of the client's side write to it (Welritra.Log is a namespace).

@@ -29,14 +29,12 @@ namespace Welritra
             File = fileName;
         }
 
-        public bool LoadFromBinary(byte[] fileContent) { return Load(File, fileContent); }
+        public TabBinFile(string fileName, byte[] fileContent)
+        {
+            Load(fileName, fileContent);
+        }
 
-        // the rows (items) of the table, the header aside; ReadNextItem goes to the next, ItemIndex is the one it is at
-        public int ItemCount { get { return GetLineCount(); } }
-        public int Size { get { return ItemCount; } }
-        public int ItemIndex { get { return GetLine() - 1; } }
-        public bool ReadNextItem() { return Next(); }
-        public int ItemIndex2Line(int itemIndex) { return itemIndex + 1; }
+        public bool LoadFromBinary(byte[] fileContent) { return Load(File, fileContent); }
 
         // lines of the table, the header among them
         public int RecordsNum { get { return GetRows(); } }
@@ -58,6 +56,10 @@ namespace Welritra
         public bool Init(string fileName, byte[] fileContent) { return Load(fileName, fileContent); }
         public bool Open(string fileName, byte[] fileContent) { return Load(fileName, fileContent); }
         public bool OpenFile(string fileName, byte[] fileContent) { return Load(fileName, fileContent); }
+        public bool Open(byte[] fileContent) { return Load("", fileContent); }
+        public bool Reset(string fileName, byte[] fileContent) { return Load(fileName, fileContent); }
+        // (the third argument, false at every call, changes nothing here)
+        public bool LoadFile(string fileName, byte[] fileContent, bool unused) { return Load(fileName, fileContent); }
 
         // opens again a table opened before, by its name or its manager's ("MoviePathDesc", "MoviePathDescMgr")
         public bool Open(string name)
@@ -82,6 +84,9 @@ namespace Welritra
             SeekLine(line);
             return line < GetRows();
         }
+
+        // goes to the start of that data line (0 the first after the header)
+        public void SetCurLine(int line) { SetLine(line); }
 
         // the cells of the next line (null past the last), the cursor at its start
         public string[] ReadOneLine()

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Text.RegularExpressions;
 
 namespace Welritra
 {
@@ -48,6 +49,27 @@ namespace Welritra
         }
 
         public bool LoopToNextRow() { return Next(); }
+        public bool NextRow() { return Next(); }
+        public bool NextBinRow() { return Next(); }
+        public bool MoveNext() { return Next(); }
+
+        // the rows (items) of the table, the header aside; ReadNextItem goes to the next, ItemIndex is the one it is at
+        public int ItemCount { get { return GetLineCount(); } }
+        public int Size { get { return ItemCount; } }
+        public int RecordsCount { get { return ItemCount; } }
+        public int ItemIndex { get { return GetLine() - 1; } }
+        public bool ReadNextItem() { return Next(); }
+        public int ItemIndex2Line(int itemIndex) { return itemIndex + 1; }
+
+        // the line the cursor is at; GotoBegin goes back to its first cell, Read(line) to another line
+        public int m_CurPos { get { return m_Line; } }
+        public void GotoBegin() { SeekLine(m_Line); }
+
+        public bool Read(int line)
+        {
+            SeekLine(line);
+            return line < GetRows();
+        }
 
         // the cell of the current line in that column, "" past its end
         public string GetString(int col)
@@ -66,15 +88,38 @@ namespace Welritra
         // the next cell in order
         public string GetString()
         {
+            string text;
+            NextCell(out text);
+            return text;
+        }
+
+        // the next cell in order; false past the last line
+        private bool NextCell(out string text)
+        {
             while (m_Line < m_Rows.Count && m_Cell >= m_Rows[m_Line].Length)
             {
                 SeekLine(m_Line + 1);
             }
-            return GetString(m_Cell++);
+            text = GetString(m_Cell++);
+            return m_Line < m_Rows.Count;
+        }
+
+        // the column of that name, -1 when the table has none
+        public int GetColIndex(string key)
+        {
+            return m_Rows.Count > 0 ? Array.IndexOf(m_Rows[0], key) : -1;
+        }
+
+        // the cell index columns after the column of that name, null when there is none
+        private string GetCell(string key, int index)
+        {
+            int col = GetColIndex(key);
+            return col < 0 ? null : GetString(col + index);
         }
 
         public int GetInt() { return SType.Atoi(GetString()); }
         public uint GetUint() { return (uint)SType.Atol(GetString()); }
+        public uint GetUInt() { return GetUint(); }
         public uint ReadUInt() { return GetUint(); }
         public long GetInt64() { return SType.Atol(GetString()); }
         public long GetLong() { return GetInt64(); }
@@ -84,6 +129,133 @@ namespace Welritra
         public long GetInt64(string key) { return SType.Atol(GetString(key)); }
         public int GetInt(int col, bool readKeyOnly) { return SType.Atoi(GetString(col)); }
         public string GetString(int col, bool readKeyOnly) { return GetString(col); }
+
+        // the cell under that column name, or index columns after it; defaultValue when it is missing or empty
+        public int GetInt(string key, int defaultValue) { return GetInt(key, 0, defaultValue); }
+        public string Get(string key) { return Get(key, 0, ""); }
+
+        public int GetInt(string key, int index, int defaultValue)
+        {
+            string text = GetCell(key, index);
+            return string.IsNullOrEmpty(text) ? defaultValue : SType.Atoi(text);
+        }
+
+        public string Get(string key, int index, string defaultValue)
+        {
+            string text = GetCell(key, index);
+            return string.IsNullOrEmpty(text) ? defaultValue : text;
+        }
+
+        // count cells from the column of that name on
+        public int[] GetIntArray(string key, int count) { return GetIntArray(key, count, 0); }
+
+        public int[] GetIntArray(string key, int count, int defaultValue)
+        {
+            int[] values = new int[count];
+            for (int i = 0; i < count; i++)
+            {
+                values[i] = GetInt(key, i, defaultValue);
+            }
+            return values;
+        }
+
+        // The readers that tell whether the cell was there: by column name (false when the table has no such
+        // column), or the next cell in order (false past the last line).
+        public bool GetInteger(string key, ref int value)
+        {
+            string text = GetString(key);
+            value = SType.Atoi(text);
+            return text != null;
+        }
+
+        public bool GetInt64(string key, ref long value)
+        {
+            string text = GetString(key);
+            value = SType.Atol(text);
+            return text != null;
+        }
+
+        public bool GetIntegerArray(string key, int[] values, int count)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                string text = GetCell(key, i);
+                if (text == null)
+                {
+                    return false;
+                }
+                values[i] = SType.Atoi(text);
+            }
+            return true;
+        }
+
+        public bool GetInteger(ref int value)
+        {
+            string text;
+            bool found = NextCell(out text);
+            value = SType.Atoi(text);
+            return found;
+        }
+
+        public bool GetInt64(ref long value)
+        {
+            string text;
+            bool found = NextCell(out text);
+            value = SType.Atol(text);
+            return found;
+        }
+
+        public bool GetIntegerArray(ref int[] values, int count)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                if (!GetInteger(ref values[i]))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        // the next cell in order, or the cell under that column name: false when it is empty or not a number
+        public bool GetIntCellValue(out int value)
+        {
+            return int.TryParse(GetString(), NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
+        }
+
+        public bool GetIntCellValue(string key, out int value)
+        {
+            return int.TryParse(GetString(key), NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
+        }
+
+        public bool GetStringCellValue(out string value)
+        {
+            value = GetString();
+            return value.Length > 0;
+        }
+
+        public void LogNullCell(string name)
+        {
+            LogSystem.Warn("{0} line {1}: no value for {2}", File, m_Line, name);
+        }
+
+        // the text of the next cell: the table keeps every text as it is, whatever its language or coding
+        public string GetCn2LanString(string language) { return GetString(); }
+        public string GetStringMy() { return GetString(); }
+        public string GetDecodeString() { return GetString(); }
+
+        // The array whose elements the next cells hold (columns name_0_field, name_1_field, ...): readElement
+        // reads one element; the elements go on while the next column is of that array.
+        public T[] GetArray<T>(Func<T> readElement)
+        {
+            List<T> elements = new List<T>();
+            Match array = Regex.Match(PeekText(), @"^(.*)_\d+_");
+            while (array.Success && m_Cell < m_Rows[0].Length && PeekText().StartsWith(array.Groups[1].Value + "_"))
+            {
+                elements.Add(readElement());
+            }
+            return elements.ToArray();
+        }
 
         // the cell under that column name as a T (int, float, string, ...)
         public T Get<T>(string key)

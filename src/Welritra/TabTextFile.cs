@@ -14,6 +14,18 @@ namespace Welritra
             Load(fileName, fileContent);
         }
 
+        // a table opened before (TabBinFile.OpenConfig), by the path of its file
+        public TabTextFile(string path)
+        {
+            TabBinFile table = new TabBinFile();
+            table.OpenConfig(path);
+            SetRows(path, table.m_Rows);
+        }
+
+        public bool LoadFromText(string fileContent) { return Load(File, fileContent); }
+        // (the third argument, true at its call, changes nothing here: row 0 is always the column names)
+        public bool Reset(string fileName, string fileContent, bool unused) { return Load(fileName, fileContent); }
+
         public bool Load(string fileName, string fileContent)
         {
             List<string[]> rows = new List<string[]>();

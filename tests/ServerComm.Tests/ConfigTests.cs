@@ -66,6 +66,47 @@ namespace ServerComm.Tests
         }
 
         [Fact]
+        public void KeysFirstTableReadsItsRowsByColumnNameAfterwards()
+        {
+            SubSchoolDescMgr manager = SubSchoolDescMgr.Instance;
+            string text = "level\tid\tmaxLevel\n1\t5\t9\n2\t5\t\n";
+            Assert.Equal(2, manager.LoadTable("SubSchoolDesc.txt", Encoding.UTF8.GetBytes(text)));
+
+            Assert.Equal(9, manager.GetConfig(5, 1).maxLevel);
+            Assert.Equal(0, manager.GetConfig(5, 2).maxLevel);
+            Assert.Equal(new[] { 1, 2 }, manager.GetGroup(5).Keys);
+        }
+
+        [Fact]
+        public void InOrderTableReadsRowsUntilTheTableEnds()
+        {
+            string text = "timeBlockID\tstartYears\tstartMonth\tstartDay\tstartHour\tstartMinute\tendYears\tendMonth\tendDay\tendHour\tendMinute\topenDays\n"
+                + "3\t2024\t1\t1\t0\t0\t2024\t2\t1\t0\t0\t7\n4\t2025\t1\t1\t0\t0\t2025\t3\t1\t0\t0\t9\n";
+            TimeBlockDescMgr manager = TimeBlockDescMgr.Instance;
+            Assert.Equal(2, manager.LoadTable("TimeBlockDesc.txt", Encoding.UTF8.GetBytes(text)));
+
+            TimeBlockDesc block = manager.GetConfig(3);
+            Assert.Equal(new[] { 2024, 2, 7 }, new[] { block.endYears, block.endMonth, block.openDays });
+            Assert.Equal(9, manager.GetConfig(4).openDays);
+            Assert.Null(manager.GetConfig(5));
+        }
+
+        [Fact]
+        public void XlsTableReadsItsRowsWhenFirstAskedItsArraysAsLongAsItsColumns()
+        {
+            PlotTaskDescMgr manager = PlotTaskDescMgr.Instance;
+            string text = "Id\topenMainline\tplotTask_0_mainline\tplotTask_0_unlockSystem\tplotTask_0_DropId\tplotTask_1_mainline\tplotTask_1_unlockSystem\tplotTask_1_DropId\n"
+                + "7\t1\t10\t11\t12\t20\t21\t22\n8\t0\t30\t31\t32\t0\t0\t0\n";
+            Assert.Equal(2, manager.LoadTable("PlotTaskDesc.txt", Encoding.UTF8.GetBytes(text)));
+            Assert.Empty(manager.ItemTable);
+
+            PlotTaskDesc row = manager.GetConfig(7);
+            Assert.Equal(new[] { 10, 20 }, Array.ConvertAll(row.plotTask, task => task.mainline));
+            Assert.Equal(22, row.plotTask[1].DropId);
+            Assert.Equal(2, manager.ItemTable.Count);
+        }
+
+        [Fact]
         public void ReadOneConfigThrowsOnAMissingOrEmptyTable()
         {
             string dir = Directory.CreateTempSubdirectory().FullName;

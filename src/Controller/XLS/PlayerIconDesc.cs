@@ -7,6 +7,7 @@ public partial class PlayerIconDescMgr : IConfigManager
 {
 	protected SortedList<string, ItemData> m_ItemTable;
 	protected SortedList<string, PlayerIconDesc> m_ItemDescTable;
+	private static PlayerIconDescMgr _Instance;
 
 	public static PlayerIconDescMgr Instance
 	{
@@ -39,7 +40,7 @@ public partial class PlayerIconDescMgr : IConfigManager
         ms = new MemoryStream(fileContent);
         byte[] bytes = ms.ToArray();
         TabBinFile tabdelearnematch = new TabBinFile();
-        tabdelearnematch.Reset(this.ItemDescName, bytes);        
+        result = tabdelearnematch.Reset(this.ItemDescName, bytes);        
 		while(tabdelearnematch.NextBinRow())
 		{        
 			string iDKey = tabdelearnematch.GetStringMy();

@@ -7,6 +7,7 @@ public partial class PlayerInitItemDescMgr : IConfigManager
 {
 	protected SortedList<int, ItemData> m_ItemTable;
 	protected SortedList<int, PlayerInitItemDesc> m_ItemDescTable;
+	private static PlayerInitItemDescMgr _Instance;
 
 	public static PlayerInitItemDescMgr Instance
 	{
@@ -39,7 +40,7 @@ public partial class PlayerInitItemDescMgr : IConfigManager
         ms = new MemoryStream(fileContent);
         byte[] bytes = ms.ToArray();
         TabBinFile tabdelearnematch = new TabBinFile();
-        tabdelearnematch.Reset(this.ItemDescName, bytes);        
+        result = tabdelearnematch.Reset(this.ItemDescName, bytes);        
 		while(tabdelearnematch.NextBinRow())
 		{        
 			int iDKey = tabdelearnematch.GetInt();

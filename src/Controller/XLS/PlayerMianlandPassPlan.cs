@@ -5,6 +5,7 @@ using System.IO;
 public partial class PlayerMianlandPassPlanMgr : IConfigManager
 {
 	protected List<PlayerMianlandPassPlan> m_ItemTable;
+	private static PlayerMianlandPassPlanMgr _Instance;
 
 	public static PlayerMianlandPassPlanMgr Instance
 	{
@@ -31,7 +32,7 @@ public partial class PlayerMianlandPassPlanMgr : IConfigManager
             m_ItemTable = new List<PlayerMianlandPassPlan>();
         m_ItemTable.Clear();
         TabTextFile tabdelearnematch = new TabTextFile();
-        tabdelearnematch.Reset(this.ItemDescName, fileContent, true);      
+        result = tabdelearnematch.Reset(this.ItemDescName, fileContent, true);      
                 
         while(tabdelearnematch.NextRow())
 		{        
@@ -54,7 +55,7 @@ public partial class PlayerMianlandPassPlanMgr : IConfigManager
         ms = new MemoryStream(fileContent);
         byte[] bytes = ms.ToArray();
         TabBinFile tabdelearnematch = new TabBinFile();
-        tabdelearnematch.Reset(this.ItemDescName, bytes);        
+        result = tabdelearnematch.Reset(this.ItemDescName, bytes);        
 		while(tabdelearnematch.NextBinRow())
 		{        
 			PlayerMianlandPassPlan newItem = new PlayerMianlandPassPlan();

@@ -7,6 +7,7 @@ public partial class PreRegistrationDescMgr : IConfigManager
 {
 	protected SortedList<int, ItemData> m_ItemTable;
 	protected SortedList<int, PreRegistrationDesc> m_ItemDescTable;
+	private static PreRegistrationDescMgr _Instance;
 
 	public static PreRegistrationDescMgr Instance
 	{
@@ -39,7 +40,7 @@ public partial class PreRegistrationDescMgr : IConfigManager
         ms = new MemoryStream(fileContent);
         byte[] bytes = ms.ToArray();
         TabBinFile tabdelearnematch = new TabBinFile();
-        tabdelearnematch.Reset(this.ItemDescName, bytes);        
+        result = tabdelearnematch.Reset(this.ItemDescName, bytes);        
 		while(tabdelearnematch.NextBinRow())
 		{        
 			int iDKey = tabdelearnematch.GetInt();

@@ -6,6 +6,7 @@ public partial class PreRegistrationFBListMgr : IConfigManager
 {
 	protected SortedList<string, ItemData> m_ItemTable;
 	protected SortedList<string, PreRegistrationFBList> m_ItemDescTable;
+	private static PreRegistrationFBListMgr _Instance;
 
 	public static PreRegistrationFBListMgr Instance
 	{
@@ -38,7 +39,7 @@ public partial class PreRegistrationFBListMgr : IConfigManager
         ms = new MemoryStream(fileContent);
         byte[] bytes = ms.ToArray();
         TabBinFile tabdelearnematch = new TabBinFile();
-        tabdelearnematch.Reset(this.ItemDescName, bytes);        
+        result = tabdelearnematch.Reset(this.ItemDescName, bytes);        
 		while(tabdelearnematch.NextBinRow())
 		{        
 			string iDKey = tabdelearnematch.GetStringMy();

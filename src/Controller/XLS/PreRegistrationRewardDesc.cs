@@ -6,6 +6,7 @@ public partial class PreRegistrationRewardDescMgr : IConfigManager
 {
 	protected SortedList<int, SortedList<int, ItemData>> m_ItemTable;
 	protected SortedList<int, SortedList<int, PreRegistrationRewardDesc>> m_ItemDescTable;
+	private static PreRegistrationRewardDescMgr _Instance;
 
 	public static PreRegistrationRewardDescMgr Instance
 	{
@@ -38,7 +39,7 @@ public partial class PreRegistrationRewardDescMgr : IConfigManager
         ms = new MemoryStream(fileContent);
         byte[] bytes = ms.ToArray();
         TabBinFile tabdelearnematch = new TabBinFile();
-        tabdelearnematch.Reset(this.ItemDescName, bytes);        
+        result = tabdelearnematch.Reset(this.ItemDescName, bytes);        
 		while(tabdelearnematch.NextBinRow())
 		{        
 			int iKey1 = tabdelearnematch.GetInt();

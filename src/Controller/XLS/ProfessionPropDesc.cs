@@ -6,6 +6,7 @@ public partial class ProfessionPropDescMgr : IConfigManager
 {
 	protected SortedList<int, SortedList<int, ItemData>> m_ItemTable;
 	protected SortedList<int, SortedList<int, ProfessionPropDesc>> m_ItemDescTable;
+	private static ProfessionPropDescMgr _Instance;
 
 	public static ProfessionPropDescMgr Instance
 	{
@@ -38,7 +39,7 @@ public partial class ProfessionPropDescMgr : IConfigManager
         ms = new MemoryStream(fileContent);
         byte[] bytes = ms.ToArray();
         TabBinFile tabdelearnematch = new TabBinFile();
-        tabdelearnematch.Reset(this.ItemDescName, bytes);        
+        result = tabdelearnematch.Reset(this.ItemDescName, bytes);        
 		while(tabdelearnematch.NextBinRow())
 		{        
 			int iKey1 = tabdelearnematch.GetInt();

@@ -6,6 +6,7 @@ public partial class PropTipTypeDescMgr : IConfigManager
 {
 	protected SortedList<int, ItemData> m_ItemTable;
 	protected SortedList<int, PropTipTypeDesc> m_ItemDescTable;
+	private static PropTipTypeDescMgr _Instance;
 
 	public static PropTipTypeDescMgr Instance
 	{
@@ -38,7 +39,7 @@ public partial class PropTipTypeDescMgr : IConfigManager
         ms = new MemoryStream(fileContent);
         byte[] bytes = ms.ToArray();
         TabBinFile tabdelearnematch = new TabBinFile();
-        tabdelearnematch.Reset(this.ItemDescName, bytes);        
+        result = tabdelearnematch.Reset(this.ItemDescName, bytes);        
 		while(tabdelearnematch.NextBinRow())
 		{        
 			int iDKey = tabdelearnematch.GetInt();

@@ -6,6 +6,7 @@ public partial class ProvingGroundsRewardDescMgr : IConfigManager
 {
 	protected SortedList<int, ItemData> m_ItemTable;
 	protected SortedList<int, ProvingGroundsRewardDesc> m_ItemDescTable;
+	private static ProvingGroundsRewardDescMgr _Instance;
 
 	public static ProvingGroundsRewardDescMgr Instance
 	{
@@ -38,7 +39,7 @@ public partial class ProvingGroundsRewardDescMgr : IConfigManager
         ms = new MemoryStream(fileContent);
         byte[] bytes = ms.ToArray();
         TabBinFile tabdelearnematch = new TabBinFile();
-        tabdelearnematch.Reset(this.ItemDescName, bytes);        
+        result = tabdelearnematch.Reset(this.ItemDescName, bytes);        
 		while(tabdelearnematch.NextBinRow())
 		{        
 			int iDKey = tabdelearnematch.GetInt();

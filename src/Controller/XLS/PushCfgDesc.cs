@@ -7,6 +7,7 @@ public partial class PushCfgDescMgr : IConfigManager
 {
 	protected SortedList<int, ItemData> m_ItemTable;
 	protected SortedList<int, PushCfgDesc> m_ItemDescTable;
+	private static PushCfgDescMgr _Instance;
 
 	public static PushCfgDescMgr Instance
 	{
@@ -39,7 +40,7 @@ public partial class PushCfgDescMgr : IConfigManager
         ms = new MemoryStream(fileContent);
         byte[] bytes = ms.ToArray();
         TabBinFile tabdelearnematch = new TabBinFile();
-        tabdelearnematch.Reset(this.ItemDescName, bytes);        
+        result = tabdelearnematch.Reset(this.ItemDescName, bytes);        
 		while(tabdelearnematch.NextBinRow())
 		{        
 			int iDKey = tabdelearnematch.GetInt();

@@ -5,6 +5,7 @@ public partial class QuestEXDescMgr : IConfigManager
 {
 	protected SortedList<int, ItemData> m_ItemTable;
 	protected SortedList<int, QuestEXDesc> m_ItemDescTable;
+	private static QuestEXDescMgr _Instance;
 
 	public static QuestEXDescMgr Instance
 	{
@@ -37,7 +38,7 @@ public partial class QuestEXDescMgr : IConfigManager
         ms = new MemoryStream(fileContent);
         byte[] bytes = ms.ToArray();
         TabBinFile tabdelearnematch = new TabBinFile();
-        tabdelearnematch.Reset(this.ItemDescName, bytes);        
+        result = tabdelearnematch.Reset(this.ItemDescName, bytes);        
 		while(tabdelearnematch.NextBinRow())
 		{        
 			int iDKey = tabdelearnematch.GetInt();

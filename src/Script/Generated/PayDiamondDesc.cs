@@ -317,6 +317,12 @@ public class PayDiamondDesc
     {
         endTimeInt = endTime;
     }
+    // logs the row when its table is among those the manager logs the rows of
+    public void LogIfContains(HashSet<string> tables)
+    {
+        if (tables.Contains("PayDiamondDesc"))
+            LogSystem.Debug("PayDiamondDesc ({0},{1})", payType, itemID);
+    }
     public int GetKey1()
     {
         return payType;
@@ -328,13 +334,153 @@ public class PayDiamondDesc
 
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-
+        payType = txf.GetInt(_KEY_payType);
+        itemID = txf.GetString(_KEY_itemID);
+        if (readKeyOnly)
+            return true;
+        version = txf.GetInt(_KEY_version);
+        shopType = txf.GetInt(_KEY_shopType);
+        pageId = txf.GetInt(_KEY_pageId);
+        linkActivityId = txf.GetInt(_KEY_linkActivityId);
+        showInShop = txf.GetInt(_KEY_showInShop);
+        showSortIndex = txf.GetInt(_KEY_showSortIndex);
+        showSortTab = txf.GetInt(_KEY_showSortTab);
+        showVipLevel = txf.GetInt(_KEY_showVipLevel);
+        itemName = txf.GetString(_KEY_itemName);
+        icon = txf.GetString(_KEY_icon);
+        pack_bg = txf.GetString(_KEY_pack_bg);
+        itemDesc = txf.GetString(_KEY_itemDesc);
+        isPop = txf.GetInt(_KEY_isPop);
+        popTemplate = txf.GetInt(_KEY_popTemplate);
+        isShow = txf.GetInt(_KEY_isShow);
+        money_dollar = txf.GetUint(_KEY_money_dollar);
+        chip = txf.GetInt(_KEY_chip);
+        diamond = txf.GetUint(_KEY_diamond);
+        vipExp = txf.GetInt(_KEY_vipExp);
+        heroExpPool = txf.GetInt(_KEY_heroExpPool);
+        heroId = txf.GetInt(_KEY_heroId);
+        giveItem = new GiveItem[9];
+        for (int i = 0; i < 9; i++)
+        {
+            giveItem[i] = new GiveItem();
+            giveItem[i].type = txf.GetInt("giveItem_" + i + "_type");
+            giveItem[i].id = txf.GetInt("giveItem_" + i + "_id");
+            giveItem[i].count = txf.GetInt("giveItem_" + i + "_count");
+        }
+        vipCardType = txf.GetInt(_KEY_vipCardType);
+        firstPayDiamondExtraRate = txf.GetInt(_KEY_firstPayDiamondExtraRate);
+        buyCountLimit = txf.GetInt(_KEY_buyCountLimit);
+        dailyLimit = txf.GetInt(_KEY_dailyLimit);
+        weeklyLimit = txf.GetInt(_KEY_weeklyLimit);
+        weeklyFreshDay = txf.GetInt(_KEY_weeklyFreshDay);
+        monthlyLimit = txf.GetInt(_KEY_monthlyLimit);
+        vipLevelLimit = txf.GetInt(_KEY_vipLevelLimit);
+        playerLevelLimit = txf.GetInt(_KEY_playerLevelLimit);
+        mainlandIdLimit = txf.GetInt(_KEY_mainlandIdLimit);
+        lastItemID = txf.GetString(_KEY_lastItemID);
+        nextItemID = txf.GetString(_KEY_nextItemID);
+        sysFuncId = txf.GetInt(_KEY_sysFuncId);
+        startTime = txf.GetString(_KEY_startTime);
+        endTime = txf.GetString(_KEY_endTime);
+        timeLimitType = txf.GetInt(_KEY_timeLimitType);
+        timeLimitParam = txf.GetInt(_KEY_timeLimitParam);
+        timeLimitParam2 = txf.GetInt(_KEY_timeLimitParam2);
+        triggerCond = txf.GetInt(_KEY_triggerCond);
+        validTimeSecond = txf.GetInt(_KEY_validTimeSecond);
+        useDayStartTime = txf.GetInt(_KEY_useDayStartTime);
+        overtimeFreeItemId = txf.GetString(_KEY_overtimeFreeItemId);
+        hideMainlandId = txf.GetInt(_KEY_hideMainlandId);
+        timeLimitGroupID = txf.GetInt(_KEY_timeLimitGroupID);
+        consumeItemId = txf.GetInt(_KEY_consumeItemId);
+        consumeItemCount = txf.GetInt(_KEY_consumeItemCount);
+        discountId = txf.GetInt(_KEY_discountId);
+        give = txf.GetString(_KEY_give);
+        reductionRate = txf.GetInt(_KEY_reductionRate);
+        reductionRate_Abtest = txf.GetUint(_KEY_reductionRate_Abtest);
+        originalPrice = txf.GetUint(_KEY_originalPrice);
+        itemTag = txf.GetInt(_KEY_itemTag);
+        associatedId = txf.GetInt(_KEY_associatedId);
+        bdc_product_type = txf.GetInt(_KEY_bdc_product_type);
+        dampingLevel = txf.GetInt(_KEY_dampingLevel);
+        NotSale = txf.GetInt(_KEY_NotSale);
+        includeRealmGroup = txf.GetInt(_KEY_includeRealmGroup);
+        excludeRealmGroup = txf.GetInt(_KEY_excludeRealmGroup);
         return true;
     }
 
     public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
     {
-
+        payType = txf.GetInt();
+        itemID = txf.GetString();
+        if (readKeyOnly)
+            return true;
+        version = txf.GetInt();
+        shopType = txf.GetInt();
+        pageId = txf.GetInt();
+        linkActivityId = txf.GetInt();
+        showInShop = txf.GetInt();
+        showSortIndex = txf.GetInt();
+        showSortTab = txf.GetInt();
+        showVipLevel = txf.GetInt();
+        itemName = txf.GetString();
+        icon = txf.GetString();
+        pack_bg = txf.GetString();
+        itemDesc = txf.GetString();
+        isPop = txf.GetInt();
+        popTemplate = txf.GetInt();
+        isShow = txf.GetInt();
+        money_dollar = txf.GetUint();
+        chip = txf.GetInt();
+        diamond = txf.GetUint();
+        vipExp = txf.GetInt();
+        heroExpPool = txf.GetInt();
+        heroId = txf.GetInt();
+        giveItem = new GiveItem[9];
+        for (int i = 0; i < 9; i++)
+        {
+            giveItem[i] = new GiveItem();
+            giveItem[i].type = txf.GetInt();
+            giveItem[i].id = txf.GetInt();
+            giveItem[i].count = txf.GetInt();
+        }
+        vipCardType = txf.GetInt();
+        firstPayDiamondExtraRate = txf.GetInt();
+        buyCountLimit = txf.GetInt();
+        dailyLimit = txf.GetInt();
+        weeklyLimit = txf.GetInt();
+        weeklyFreshDay = txf.GetInt();
+        monthlyLimit = txf.GetInt();
+        vipLevelLimit = txf.GetInt();
+        playerLevelLimit = txf.GetInt();
+        mainlandIdLimit = txf.GetInt();
+        lastItemID = txf.GetString();
+        nextItemID = txf.GetString();
+        sysFuncId = txf.GetInt();
+        startTime = txf.GetString();
+        endTime = txf.GetString();
+        timeLimitType = txf.GetInt();
+        timeLimitParam = txf.GetInt();
+        timeLimitParam2 = txf.GetInt();
+        triggerCond = txf.GetInt();
+        validTimeSecond = txf.GetInt();
+        useDayStartTime = txf.GetInt();
+        overtimeFreeItemId = txf.GetString();
+        hideMainlandId = txf.GetInt();
+        timeLimitGroupID = txf.GetInt();
+        consumeItemId = txf.GetInt();
+        consumeItemCount = txf.GetInt();
+        discountId = txf.GetInt();
+        give = txf.GetString();
+        reductionRate = txf.GetInt();
+        reductionRate_Abtest = txf.GetUint();
+        originalPrice = txf.GetUint();
+        itemTag = txf.GetInt();
+        associatedId = txf.GetInt();
+        bdc_product_type = txf.GetInt();
+        dampingLevel = txf.GetInt();
+        NotSale = txf.GetInt();
+        includeRealmGroup = txf.GetInt();
+        excludeRealmGroup = txf.GetInt();
         return true;
     }
 };
@@ -373,6 +519,7 @@ public class PayDiamondDescMgr : IConfigManager
         base.ReadComplete();
 
     }
+    private static PayDiamondDescMgr _Instance;
     public static PayDiamondDescMgr Instance
     {
         get
@@ -439,7 +586,7 @@ public class PayDiamondDescMgr : IConfigManager
                 return null;
             }
             System.Diagnostics.Contracts.Contract.Assert(!m_ItemTable[key1][key2].ReadAlready, "逻辑错误，ItemDesc[" + key1 + "," + key2 + "]有错误的行号或者已经读过但被释放");
-            TabFile txf = new TabFile(_LastFileName);
+            TabTextFile txf = new TabTextFile(_LastFileName);
             if (!txf.Read(m_ItemTable[key1][key2].Line))
             {
                 LogDevLine("能正确读key行，但却无法读第" + m_ItemTable[key1][key2].Line + "行!!!");
@@ -525,6 +672,7 @@ public class PayDiamondDescMgr : IConfigManager
         public PayDiamondDesc Item;
         public int Line;
         public bool ReadAlready;
+        public bool ReadItem(TabBinFile txf, bool readKeyOnly) { Item = new PayDiamondDesc(); return Item.ReadItemBin(txf, readKeyOnly); }
     };
 
 

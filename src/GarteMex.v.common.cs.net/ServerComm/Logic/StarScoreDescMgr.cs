@@ -109,6 +109,21 @@ public class StarScoreDescMgr : IConfigManager
 	}
 	public override int AsynReadBin(int maxTimes)
 	{
+		TabBinFile txf = new TabBinFile(FileContent);
+		int readTimes = 0;
+		foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
+		{
+			if (pair.Value.ReadAlready)
+				continue;
+			if (readTimes >= maxTimes)
+				return 0;
+			txf.SetLine(pair.Value.Line);
+			pair.Value.Item = new StarScoreDesc();
+			pair.Value.Item.ReadItemBin(txf, false);
+			pair.Value.ReadAlready = true;
+			m_ItemDescTable[pair.Key] = pair.Value.Item;
+			++readTimes;
+		}
 		return IConfigManager._RESULT_ASYN_READ_FINISH;
 	}
 	public class ItemData

@@ -153,6 +153,26 @@ public class SummonSpellMapDescMgr : IConfigManager
 	}
 	public override int AsynReadBin(int maxTimes)
 	{
+		TabBinFile txf = new TabBinFile(FileContent);
+		int readTimes = 0;
+		foreach (KeyValuePair<int, SortedList<int, ItemData>> group in m_ItemTable)
+		{
+			foreach (KeyValuePair<int, ItemData> pair in group.Value)
+			{
+				if (pair.Value.ReadAlready)
+					continue;
+				if (readTimes >= maxTimes)
+					return 0;
+				txf.SetLine(pair.Value.Line);
+				pair.Value.Item = new SummonSpellMapDesc();
+				pair.Value.Item.ReadItemBin(txf, false);
+				pair.Value.ReadAlready = true;
+				if (!HasKey(m_ItemDescTable, group.Key))
+					m_ItemDescTable[group.Key] = new SortedList<int, SummonSpellMapDesc>();
+				m_ItemDescTable[group.Key][pair.Key] = pair.Value.Item;
+				++readTimes;
+			}
+		}
 		return IConfigManager._RESULT_ASYN_READ_FINISH;
 	}
 	public class ItemData

@@ -11,6 +11,7 @@ public partial class EquipmentIntensifyDescMgr : IConfigManager
 	};
 
 	protected SortedList<int, SortedList<int, EquipmentIntensifyDesc>> m_ItemDescTable = new SortedList<int, SortedList<int, EquipmentIntensifyDesc>>();
+	private static EquipmentIntensifyDescMgr sm_Instance = new EquipmentIntensifyDescMgr();
 	public static EquipmentIntensifyDescMgr Instance
 	{
 		get

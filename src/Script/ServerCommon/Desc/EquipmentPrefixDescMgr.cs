@@ -11,6 +11,7 @@ public partial class EquipmentPrefixDescMgr : IConfigManager
 	};
 
 	protected SortedList<int, SortedList<int, EquipmentPrefixDesc>> m_ItemDescTable = new SortedList<int, SortedList<int, EquipmentPrefixDesc>>();
+	private static EquipmentPrefixDescMgr sm_Instance = new EquipmentPrefixDescMgr();
 	public static EquipmentPrefixDescMgr Instance
 	{
 		get

@@ -11,6 +11,7 @@ public partial class EquipmentSkillRefreshDescMgr : IConfigManager
 	};
 
 	protected SortedList<int, EquipmentSkillRefreshDesc> m_ItemDescTable = new SortedList<int, EquipmentSkillRefreshDesc>();
+	private static EquipmentSkillRefreshDescMgr sm_Instance = new EquipmentSkillRefreshDescMgr();
 	public static EquipmentSkillRefreshDescMgr Instance
 	{
 		get

@@ -11,6 +11,7 @@ public partial class EquipmentSuitRandDescMgr : IConfigManager
 	};
 
 	protected SortedList<int, SortedList<int, EquipmentSuitRandDesc>> m_ItemDescTable = new SortedList<int, SortedList<int, EquipmentSuitRandDesc>>();
+	private static EquipmentSuitRandDescMgr sm_Instance = new EquipmentSuitRandDescMgr();
 	public static EquipmentSuitRandDescMgr Instance
 	{
 		get

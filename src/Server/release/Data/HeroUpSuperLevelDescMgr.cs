@@ -8,7 +8,7 @@ public class HeroUpSuperLevelDescMgr : IConfigManager
 
     protected SortedList<int, SortedList<int, HeroUpSuperLevelDesc>> m_ItemDescTable;
 
-    public static HeroUpSuperLevelDescMgr Instance { get; }
+    public static HeroUpSuperLevelDescMgr Instance { get; } = new HeroUpSuperLevelDescMgr();
 
     public class ItemData
     {

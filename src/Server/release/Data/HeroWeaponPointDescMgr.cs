@@ -7,7 +7,7 @@ public class HeroWeaponPointDescMgr : IConfigManager
 
     protected SortedList<int, HeroWeaponPointDesc> m_ItemDescTable;
 
-    public static HeroWeaponPointDescMgr Instance { get; }
+    public static HeroWeaponPointDescMgr Instance { get; } = new HeroWeaponPointDescMgr();
 
     public class ItemData
     {

@@ -8,7 +8,7 @@ public class HomeDescMgr : IConfigManager
 
     protected SortedList<int, HomeDesc> m_ItemDescTable;
 
-    public static HomeDescMgr Instance { get; }
+    public static HomeDescMgr Instance { get; } = new HomeDescMgr();
 
     public class ItemData
     {

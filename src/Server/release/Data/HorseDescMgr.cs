@@ -8,7 +8,7 @@ public class HorseDescMgr : IConfigManager
 
     protected SortedList<int, HorseDesc> m_ItemDescTable;
 
-    public static HorseDescMgr Instance { get; }
+    public static HorseDescMgr Instance { get; } = new HorseDescMgr();
 
     public class ItemData
     {

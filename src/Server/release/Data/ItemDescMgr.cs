@@ -8,7 +8,7 @@ public class ItemDescMgr : IConfigManager
 
     protected SortedList<int, ItemDesc> m_ItemDescTable;
 
-    public static ItemDescMgr Instance { get; }
+    public static ItemDescMgr Instance { get; } = new ItemDescMgr();
 
     public class ItemData
     {

@@ -12,6 +12,7 @@ public partial class GmTreasureGroupDescMgr: IConfigManager
 	protected System.Collections.Generic.SortedList<int, System.Collections.Generic.SortedList<int, ItemData>> m_ItemTable = new System.Collections.Generic.SortedList<int, System.Collections.Generic.SortedList<int, ItemData>>();
 	protected System.Collections.Generic.SortedList<int, System.Collections.Generic.SortedList<int, GmTreasureGroupDesc>> m_ItemDescTable = new System.Collections.Generic.SortedList<int, System.Collections.Generic.SortedList<int, GmTreasureGroupDesc>>();
 
+	private static GmTreasureGroupDescMgr _ins = new GmTreasureGroupDescMgr();
 	static public GmTreasureGroupDescMgr Instance
 	{
 		get { return _ins; }

@@ -12,6 +12,7 @@ public partial class HangupBattetyDescMgr: IConfigManager
 	protected System.Collections.Generic.SortedList<int, ItemData> m_ItemTable = new System.Collections.Generic.SortedList<int, ItemData>();
 	protected System.Collections.Generic.SortedList<int, HangupBattetyDesc> m_ItemDescTable = new System.Collections.Generic.SortedList<int, HangupBattetyDesc>();
 
+	private static HangupBattetyDescMgr _ins = new HangupBattetyDescMgr();
 	static public HangupBattetyDescMgr Instance
 	{
 		get { return _ins; }

@@ -12,6 +12,7 @@ public partial class HangupBoxRewardDescMgr: IConfigManager
 	protected System.Collections.Generic.SortedList<int, ItemData> m_ItemTable = new System.Collections.Generic.SortedList<int, ItemData>();
 	protected System.Collections.Generic.SortedList<int, HangupBoxRewardDesc> m_ItemDescTable = new System.Collections.Generic.SortedList<int, HangupBoxRewardDesc>();
 
+	private static HangupBoxRewardDescMgr _ins = new HangupBoxRewardDescMgr();
 	static public HangupBoxRewardDescMgr Instance
 	{
 		get { return _ins; }

@@ -12,6 +12,7 @@ public partial class HangupMainlandDescMgr: IConfigManager
 	protected System.Collections.Generic.SortedList<int, ItemData> m_ItemTable = new System.Collections.Generic.SortedList<int, ItemData>();
 	protected System.Collections.Generic.SortedList<int, HangupMainlandDesc> m_ItemDescTable = new System.Collections.Generic.SortedList<int, HangupMainlandDesc>();
 
+	private static HangupMainlandDescMgr _ins = new HangupMainlandDescMgr();
 	static public HangupMainlandDescMgr Instance
 	{
 		get { return _ins; }
@@ -35,6 +36,7 @@ public partial class HangupMainlandDescMgr: IConfigManager
 		for (int i = txf.GetHeadLine() + 1; i < rows; i++)
 		{
 			HangupMainlandDesc item = new HangupMainlandDesc();
+			txf.SeekLine(i);
 			item.ReadItemBin(txf, false);
 
 			ItemData itemData = new ItemData();

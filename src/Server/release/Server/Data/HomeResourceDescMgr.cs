@@ -7,7 +7,7 @@ public class HomeResourceDescMgr : IConfigManager
 
     protected SortedList<int, HomeResourceDesc> m_ItemDescTable;
 
-    public static HomeResourceDescMgr Instance { get; }
+    public static HomeResourceDescMgr Instance { get; } = new HomeResourceDescMgr();
 
     public class ItemData
     {

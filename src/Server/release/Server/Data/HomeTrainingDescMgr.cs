@@ -6,7 +6,7 @@ public class HomeTrainingDescMgr : IConfigManager
     protected SortedList<int, ItemData> m_ItemTable;
     protected SortedList<int, HomeTrainingDesc> m_ItemDescTable;
 
-    public static HomeTrainingDescMgr Instance { get; }
+    public static HomeTrainingDescMgr Instance { get; } = new HomeTrainingDescMgr();
 
     public class ItemData
     {

@@ -7,7 +7,7 @@ public class LanguageAbbrCfgDescMgr : IConfigManager
 
 	protected SortedList<int, LanguageAbbrCfgDesc> m_ItemDescTable;
 
-	public static LanguageAbbrCfgDescMgr Instance { get; }
+	public static LanguageAbbrCfgDescMgr Instance { get; } = new LanguageAbbrCfgDescMgr();
 
     public class ItemData
 	{

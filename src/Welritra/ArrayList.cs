@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Welritra
+{
+    // The list the config rows gather their array elements in (Add, then ToArray).
+    public class ArrayList<T> : List<T>
+    {
+    }
+}
