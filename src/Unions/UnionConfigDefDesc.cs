@@ -574,6 +574,8 @@ public class UnionConfigDefDesc
 
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
      {
+        if (txf.Eof())
+            return false;
         if (readKeyOnly)
         {
             return true;
@@ -635,11 +637,14 @@ public class UnionConfigDefDesc
          MaxGuildUpgradeExp = txf.GetInt(_KEY_MaxGuildUpgradeExp);
          openScienceUnionLevel = txf.GetInt(_KEY_openScienceUnionLevel);
 
+            txf.Next();
             return true;
     }
     
     public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
     {
+        if (txf.Eof())
+            return false;
 
          maxLevel = txf.GetInt();
          openAdvancedShopLevel = txf.GetInt();

@@ -29,10 +29,13 @@ namespace Welritra
             return Hold(fileName, fileContent);
         }
 
-        // a table given as text reads as the same table in binary form
+        // a table given as text reads as the same table in binary form; a manager that reads the text itself
+        // (its own Init) has it held, as base.InitBin holds a table
         public virtual bool Init(string fileName, string fileContent)
         {
-            return InitBin(fileName, TabBinFile.ToBytes(new TabTextFile(fileName, fileContent)));
+            byte[] content = TabBinFile.ToBytes(new TabTextFile(fileName, fileContent));
+            bool ownInit = GetType().GetMethod("Init", new[] { typeof(string), typeof(string) }).DeclaringType != typeof(IConfigManager);
+            return ownInit ? Hold(fileName, content) : InitBin(fileName, content);
         }
 
         public virtual int AsynReadBin(int maxTimes)
@@ -87,6 +90,7 @@ namespace Welritra
             TabFile table = bin ? new TabBinFile(fileContent) : new TabTextFile(fileName, text);
             FileName = fileName;
             FileContent = bin ? fileContent : TabBinFile.ToBytes(table);
+            new TabBinFile(fileName, FileContent); // kept by the table's name, for the managers that open it again
             if (!(bin ? InitBin(fileName, fileContent) : Init(fileName, text)))
             {
                 return -1;
@@ -205,6 +209,31 @@ namespace Welritra
         protected void LogDevLine(string text)
         {
             LogSystem.Debug("{0}", text);
+        }
+
+        // The other managers' names of the table file they read (FullPath, ConfigName: the last one, where they skip
+        // reading it again) and of its content (m_BinData); SetKeyItem keeps the index of a list table's row by key;
+        // the rows read by line (CacheNoKeyConfig, GetNoKeyConfig: null when not read).
+        protected string FullPath { get { return FileName; } }
+        protected string ConfigName;
+        protected TabBinFile m_BinData { get { return new TabBinFile(FileContent); } }
+        protected readonly Dictionary<int, int> m_KeyItem = new Dictionary<int, int>();
+        private readonly Dictionary<int, object> m_NoKeyConfigs = new Dictionary<int, object>();
+
+        protected void SetKeyItem(int key, int index)
+        {
+            m_KeyItem[key] = index;
+        }
+
+        public dynamic GetNoKeyConfig(int line)
+        {
+            object row;
+            return m_NoKeyConfigs.TryGetValue(line, out row) ? row : null;
+        }
+
+        public void CacheNoKeyConfig(int line, object row)
+        {
+            m_NoKeyConfigs[line] = row;
         }
 
         // reads rows left unread, maxTimes at most; gives how many it read

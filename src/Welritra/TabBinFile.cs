@@ -9,7 +9,7 @@ namespace Welritra
     // (row 0 the column names), each cell kept as its text. All numbers are little-endian int32:
     //   int32 rows; then for each row: int32 cells; then for each cell: int32 byte count, its UTF-8 bytes.
     // Rows read their cells in order (GetInt(), GetString(), ...) after SeekLine(i).
-    public class TabBinFile : TabFile
+    public class TabBinFile : TabFile, IDisposable
     {
         // the content of each table opened, by table name, for Open(name)
         private static readonly Dictionary<string, byte[]> s_Opened = new Dictionary<string, byte[]>();
@@ -36,6 +36,14 @@ namespace Welritra
 
         public bool LoadFromBinary(byte[] fileContent) { return Load(File, fileContent); }
 
+        // the rows (items) of the table, the header aside; ReadNextItem goes to the next, ItemIndex is the one it is at
+        public int ItemCount { get { return GetLineCount(); } }
+        public int Size { get { return ItemCount; } }
+        public int ItemIndex { get { return GetLine() - 1; } }
+        public int RecordsCount { get { return ItemCount; } }
+        public bool ReadNextItem() { return Next(); }
+        public int ItemIndex2Line(int itemIndex) { return itemIndex + 1; }
+
         // lines of the table, the header among them
         public int RecordsNum { get { return GetRows(); } }
 
@@ -60,6 +68,46 @@ namespace Welritra
         public bool Reset(string fileName, byte[] fileContent) { return Load(fileName, fileContent); }
         // (the third argument, false at every call, changes nothing here)
         public bool LoadFile(string fileName, byte[] fileContent, bool unused) { return Load(fileName, fileContent); }
+        public bool CreateFromFileMemory(string fileName, byte[] fileContent) { return Load(fileName, fileContent); }
+
+        // reads the table, the cursor at its first row (line 1)
+        public bool OpenBin(string fileName, byte[] fileContent, out int line)
+        {
+            line = GetHeadLine() + 1;
+            return Load(fileName, fileContent);
+        }
+
+        // the table read, null when it could not be
+        public static TabBinFile OpenBin(string fileName, byte[] fileContent)
+        {
+            TabBinFile table = new TabBinFile();
+            return table.Load(fileName, fileContent) ? table : null;
+        }
+
+        // reads the table, gives its rows (header aside), -1 when it could not be read
+        public int ReadFile(string fileName, byte[] fileContent)
+        {
+            return Load(fileName, fileContent) ? GetLineCount() : -1;
+        }
+
+        // opens again the table of that file, the cursor at the start of that row (0 the first); -1 when there is none
+        public int ReadFile(string path, int line)
+        {
+            if (!OpenConfig(path) || line >= GetLineCount())
+            {
+                return -1;
+            }
+            SetLine(line);
+            return line;
+        }
+
+        // reads the table, the cursor at the start of the last of its fieldLines heading lines (the column names),
+        // which the rows' readers read first and their manager skips
+        public void OpenContentThenSkipFields(byte[] fileContent, int fieldLines)
+        {
+            Load("", fileContent);
+            SeekLine(fieldLines - 1);
+        }
 
         // opens again a table opened before, by its name or its manager's ("MoviePathDesc", "MoviePathDescMgr")
         public bool Open(string name)
@@ -87,6 +135,37 @@ namespace Welritra
 
         // goes to the start of that data line (0 the first after the header)
         public void SetCurLine(int line) { SetLine(line); }
+        public void SetPos(int line) { SetLine(line); }
+
+        // the line the cursor is at; ReadLine goes to another
+        public int Line { get { return GetLine(); } }
+
+        public bool ReadLine(int line)
+        {
+            SeekLine(line);
+            return line < GetRows();
+        }
+
+        public int FindColumn(string key) { return GetColIndex(key); }
+        public int GetRecordsNum() { return GetLineCount(); }
+
+        // where the cursor is in the table's binary form, in bytes
+        public int Position
+        {
+            get
+            {
+                int position = sizeof(int);
+                for (int i = 0; i <= m_Line && i < m_Rows.Count; i++)
+                {
+                    position += sizeof(int);
+                    for (int j = 0; j < m_Rows[i].Length && (i < m_Line || j < m_Cell); j++)
+                    {
+                        position += sizeof(int) + Encoding.UTF8.GetByteCount(m_Rows[i][j]);
+                    }
+                }
+                return position;
+            }
+        }
 
         // the cells of the next line (null past the last), the cursor at its start
         public string[] ReadOneLine()
@@ -100,6 +179,8 @@ namespace Welritra
         {
             SetRows(File, new List<string[]>());
         }
+
+        public void Dispose() { Close(); }
 
         // the key (first cell) of that line
         public int GetInt(int line)

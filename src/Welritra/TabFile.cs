@@ -53,14 +53,6 @@ namespace Welritra
         public bool NextBinRow() { return Next(); }
         public bool MoveNext() { return Next(); }
 
-        // the rows (items) of the table, the header aside; ReadNextItem goes to the next, ItemIndex is the one it is at
-        public int ItemCount { get { return GetLineCount(); } }
-        public int Size { get { return ItemCount; } }
-        public int RecordsCount { get { return ItemCount; } }
-        public int ItemIndex { get { return GetLine() - 1; } }
-        public bool ReadNextItem() { return Next(); }
-        public int ItemIndex2Line(int itemIndex) { return itemIndex + 1; }
-
         // the line the cursor is at; GotoBegin goes back to its first cell, Read(line) to another line
         public int m_CurPos { get { return m_Line; } }
         public void GotoBegin() { SeekLine(m_Line); }
@@ -119,16 +111,31 @@ namespace Welritra
 
         public int GetInt() { return SType.Atoi(GetString()); }
         public uint GetUint() { return (uint)SType.Atol(GetString()); }
-        public uint GetUInt() { return GetUint(); }
         public uint ReadUInt() { return GetUint(); }
+        public uint GetUInt() { return GetUint(); }
+        public int ReadInt() { return GetInt(); }
+        public string ReadString() { return GetString(); }
         public long GetInt64() { return SType.Atol(GetString()); }
         public long GetLong() { return GetInt64(); }
+        public long ReadLong() { return GetInt64(); }
         public long GetLong(string key) { return GetInt64(key); }
         public int GetInt(string key) { return SType.Atoi(GetString(key)); }
         public uint GetUint(string key) { return (uint)SType.Atol(GetString(key)); }
         public long GetInt64(string key) { return SType.Atol(GetString(key)); }
         public int GetInt(int col, bool readKeyOnly) { return SType.Atoi(GetString(col)); }
         public string GetString(int col, bool readKeyOnly) { return GetString(col); }
+        public string GetStr() { return GetString(); }
+        public string GetStr(string key) { return GetString(key) ?? ""; }
+
+        // no cell left to read in order
+        public bool Eof()
+        {
+            while (m_Line < m_Rows.Count && m_Cell >= m_Rows[m_Line].Length)
+            {
+                SeekLine(m_Line + 1);
+            }
+            return m_Line >= m_Rows.Count;
+        }
 
         // the cell under that column name, or index columns after it; defaultValue when it is missing or empty
         public int GetInt(string key, int defaultValue) { return GetInt(key, 0, defaultValue); }
@@ -148,6 +155,15 @@ namespace Welritra
 
         // count cells from the column of that name on
         public int[] GetIntArray(string key, int count) { return GetIntArray(key, count, 0); }
+        public int[] GetIntBin(string key, int count, int defaultValue) { return GetIntArray(key, count, defaultValue); }
+
+        // the cells under those three column names
+        public void GetInts(string[] keys, out int value1, out int value2, out int value3)
+        {
+            value1 = GetInt(keys[0]);
+            value2 = GetInt(keys[1]);
+            value3 = GetInt(keys[2]);
+        }
 
         public int[] GetIntArray(string key, int count, int defaultValue)
         {

@@ -9,6 +9,11 @@ namespace Welritra
         {
         }
 
+        // (the argument, false at its call, changes nothing here)
+        public TabTextFile(bool unused)
+        {
+        }
+
         public TabTextFile(string fileName, string fileContent)
         {
             Load(fileName, fileContent);
@@ -23,8 +28,35 @@ namespace Welritra
         }
 
         public bool LoadFromText(string fileContent) { return Load(File, fileContent); }
+
+        // the rows (items) of the table, the header aside; ReadNextItem goes to the next
+        public int ItemCount { get { return GetLineCount(); } }
+        public int Size { get { return ItemCount; } }
+        public bool ReadNextItem() { return Next(); }
+
         // (the third argument, true at its call, changes nothing here: row 0 is always the column names)
         public bool Reset(string fileName, string fileContent, bool unused) { return Load(fileName, fileContent); }
+
+        // reads the table, gives its rows (header aside), -1 when it has none
+        public int ReadText(string fileName, string fileContent)
+        {
+            return Load(fileName, fileContent) ? GetLineCount() : -1;
+        }
+
+        // reads the table, the cursor at the start of the last of its fieldLines heading lines (the column names),
+        // which the rows' readers read first and their manager skips
+        public void OpenContentThenSkipFields(string fileContent, int fieldLines)
+        {
+            Load(File ?? "", fileContent);
+            SeekLine(fieldLines - 1);
+        }
+
+        public void Close() { SetRows(File, new List<string[]>()); }
+
+        // the cell of the current line in that column
+        public int GetInt(int col) { return SType.Atoi(GetString(col)); }
+        public long GetInt64(int col) { return SType.Atol(GetString(col)); }
+        public string GetStr(int col) { return GetString(col); }
 
         public bool Load(string fileName, string fileContent)
         {

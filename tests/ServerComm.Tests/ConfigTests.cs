@@ -107,6 +107,49 @@ namespace ServerComm.Tests
         }
 
         [Fact]
+        public void InOrderKeysTableReadsEachRowAgainFromTheTableOfItsName()
+        {
+            PayMoneyDescMgr manager = PayMoneyDescMgr.Instance;
+            Assert.Equal(2, manager.LoadTable("PayMoneyDesc.bin", Bin("money\tpaymentId\tpaymentId_us", "99\tgem_99\tus_99", "499\tgem_499\tus_499")));
+
+            Assert.Equal("gem_499", manager.GetConfig(499u).paymentId);
+            Assert.Equal("us_99", manager.GetConfig(99u).paymentId_us);
+            Assert.Null(manager.GetConfig(5u));
+        }
+
+        [Fact]
+        public void LazyTableReadsItsRowsAgainFromItsFileIntoGroups()
+        {
+            BaseActivityTimeDescMgr manager = BaseActivityTimeDescMgr.Instance;
+            string text = "type\tidx\tstartDay\tduration\n1\t1\t3\t7\n1\t2\t10\t5\n2\t1\t0\t1\n";
+            Assert.Equal(3, manager.LoadTable("BaseActivityTimeDesc.txt", Encoding.UTF8.GetBytes(text)));
+
+            Assert.Equal(new[] { 1, 2 }, manager.GetGroup(1).Keys);
+            Assert.Equal(10, manager.GetConfig(1, 2).startDay);
+            Assert.Null(manager.GetConfig(2, 2));
+        }
+
+        [Fact]
+        public void PooledTableReadsARowAtItsLineWhenAsked()
+        {
+            UnionHuntBossDescMgr manager = UnionHuntBossDescMgr.Instance;
+            Assert.Equal(2, manager.LoadTable("UnionHuntBossDesc.bin", Bin("bossId\tmainlandId\tbossMonsterId", "4\t40\t400", "5\t50\t500")));
+
+            Assert.Equal(500, manager.GetConfig(5).bossMonsterId);
+            Assert.Equal(40, manager.ItemTable[4].mainlandId);
+            Assert.Null(manager.GetConfig(6));
+        }
+
+        [Fact]
+        public void ManagerReadingTheTextItselfReadsEachRowOnce()
+        {
+            string text = "index\tseason\tlevelLow\tlevelHigh\theroNum\theroLvLow\theroLvHigh\n1\t1\t1\t10\t5\t1\t10\n2\t1\t11\t20\t5\t10\t20\n";
+            Assert.Equal(2, ArenaPeakRobotTeamMgr.Instance.LoadTable("ArenaPeakRobotTeam.txt", Encoding.UTF8.GetBytes(text)));
+
+            Assert.Equal(new[] { 10, 20 }, ArenaPeakRobotTeamMgr.Instance.ItemTable.ConvertAll(team => team.levelHigh));
+        }
+
+        [Fact]
         public void ReadOneConfigThrowsOnAMissingOrEmptyTable()
         {
             string dir = Directory.CreateTempSubdirectory().FullName;

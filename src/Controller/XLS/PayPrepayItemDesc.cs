@@ -55,7 +55,11 @@ public class PayPrepayItemDesc
 	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
     {
         if (readKeyOnly)
+        {
+            id = txf.GetInt();
+            day = txf.GetInt();
             return true;
+        }
         id = txf.GetInt();
 		day = txf.GetInt();
 		itemName = txf.GetString();

@@ -41,6 +41,8 @@ public class SpellEffectDescMgr:IConfigManager {
 			item.Item=new SpellEffectDesc();
 			item.Line=i;
 			item.ReadAlready=false;
+			binFile.SetLine(i);
+			item.Item.ReadItemBin(binFile,true);
 
 			int key1=item.Item.GetKey1();
 			int key2=item.Item.GetKey2();
@@ -116,7 +118,31 @@ public class SpellEffectDescMgr:IConfigManager {
 	}
 
 	public override int AsynReadBin(int maxTimes) {
-		return 0;
+		TabBinFile binFile=new TabBinFile(this.FileContent);
+		if (this.m_ItemDescTable==null) {
+			this.m_ItemDescTable=new SortedList<int,SortedList<int,SpellEffectDesc>>();
+		}
+
+		int readTimes=0;
+		foreach (KeyValuePair<int,SortedList<int,SpellEffectDescMgr.ItemData>> group in this.m_ItemTable) {
+			foreach (KeyValuePair<int,SpellEffectDescMgr.ItemData> pair in group.Value) {
+				if (pair.Value.ReadAlready) {
+					continue;
+				}
+				if (readTimes>=maxTimes) {
+					return readTimes;
+				}
+				binFile.SetLine(pair.Value.Line);
+				pair.Value.Item.ReadItemBin(binFile,false);
+				pair.Value.ReadAlready=true;
+				if (!this.m_ItemDescTable.ContainsKey(group.Key)) {
+					this.m_ItemDescTable.Add(group.Key,new SortedList<int,SpellEffectDesc>());
+				}
+				this.m_ItemDescTable[group.Key][pair.Key]=pair.Value.Item;
+				++readTimes;
+			}
+		}
+		return readTimes;
 	}
 
 	public class ItemData {

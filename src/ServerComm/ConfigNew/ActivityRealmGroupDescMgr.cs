@@ -5,7 +5,7 @@ using Welritra;
 public partial class ActivityRealmGroupDescMgr : IConfigManager
 {
     #region singleton implementation
-    private static ActivityRealmGroupDescMgr m_Instance = null;
+    private static ActivityRealmGroupDescMgr m_Instance = new ActivityRealmGroupDescMgr();
     public static ActivityRealmGroupDescMgr Instance
     {
         get { return ActivityRealmGroupDescMgr.m_Instance; }

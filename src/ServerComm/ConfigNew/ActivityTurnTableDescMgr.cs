@@ -5,7 +5,7 @@ using Welritra;
 public partial class ActivityTurnTableDescMgr : IConfigManager
 {
     #region singleton implementation
-    private static ActivityTurnTableDescMgr m_Instance = null;
+    private static ActivityTurnTableDescMgr m_Instance = new ActivityTurnTableDescMgr();
     public static ActivityTurnTableDescMgr Instance
     {
         get { return ActivityTurnTableDescMgr.m_Instance; }

@@ -5,7 +5,7 @@ using Welritra;
 public partial class ActivityTurnTableRewardDescMgr : IConfigManager
 {
     #region singleton implementation
-    private static ActivityTurnTableRewardDescMgr m_Instance = null;
+    private static ActivityTurnTableRewardDescMgr m_Instance = new ActivityTurnTableRewardDescMgr();
     public static ActivityTurnTableRewardDescMgr Instance
     {
         get { return ActivityTurnTableRewardDescMgr.m_Instance; }

@@ -5,7 +5,7 @@ using Welritra;
 public partial class ArenaIntegralDescMgr : IConfigManager
 {
     #region singleton implementation
-    private static ArenaIntegralDescMgr m_Instance = null;
+    private static ArenaIntegralDescMgr m_Instance = new ArenaIntegralDescMgr();
     public static ArenaIntegralDescMgr Instance
     {
         get { return ArenaIntegralDescMgr.m_Instance; }

@@ -5,7 +5,7 @@ using Welritra;
 public partial class ArenaIntegralRewardDescMgr : IConfigManager
 {
     #region singleton implementation
-    private static ArenaIntegralRewardDescMgr m_Instance = null;
+    private static ArenaIntegralRewardDescMgr m_Instance = new ArenaIntegralRewardDescMgr();
     public static ArenaIntegralRewardDescMgr Instance
     {
         get { return ArenaIntegralRewardDescMgr.m_Instance; }

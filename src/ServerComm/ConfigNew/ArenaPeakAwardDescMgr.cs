@@ -5,7 +5,7 @@ using Welritra;
 public partial class ArenaPeakAwardDescMgr : IConfigManager
 {
     #region singleton implementation
-    private static ArenaPeakAwardDescMgr m_Instance = null;
+    private static ArenaPeakAwardDescMgr m_Instance = new ArenaPeakAwardDescMgr();
     public static ArenaPeakAwardDescMgr Instance
     {
         get { return ArenaPeakAwardDescMgr.m_Instance; }

@@ -5,7 +5,7 @@ using Welritra;
 public partial class ArenaPeakDescMgr : IConfigManager
 {
     #region singleton implementation
-    private static ArenaPeakDescMgr m_Instance = null;
+    private static ArenaPeakDescMgr m_Instance = new ArenaPeakDescMgr();
     public static ArenaPeakDescMgr Instance
     {
         get { return ArenaPeakDescMgr.m_Instance; }

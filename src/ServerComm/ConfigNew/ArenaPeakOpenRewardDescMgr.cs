@@ -5,7 +5,7 @@ using Welritra;
 public partial class ArenaPeakOpenRewardDescMgr : IConfigManager
 {
     #region singleton implementation
-    private static ArenaPeakOpenRewardDescMgr m_Instance = null;
+    private static ArenaPeakOpenRewardDescMgr m_Instance = new ArenaPeakOpenRewardDescMgr();
     public static ArenaPeakOpenRewardDescMgr Instance
     {
         get { return ArenaPeakOpenRewardDescMgr.m_Instance; }

@@ -5,7 +5,7 @@ using Welritra;
 public class ArenaPeakRobotTeamMgr : IConfigManager
 {
     #region singleton implementation
-    private static ArenaPeakRobotTeamMgr m_Instance = null;
+    private static ArenaPeakRobotTeamMgr m_Instance = new ArenaPeakRobotTeamMgr();
     public static ArenaPeakRobotTeamMgr Instance
     {
         get { return ArenaPeakRobotTeamMgr.m_Instance; }

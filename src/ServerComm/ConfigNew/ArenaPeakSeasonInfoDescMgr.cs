@@ -5,7 +5,7 @@ using Welritra;
 public partial class ArenaPeakSeasonInfoDescMgr : IConfigManager
 {
     #region singleton implementation
-    private static ArenaPeakSeasonInfoDescMgr m_Instance = null;
+    private static ArenaPeakSeasonInfoDescMgr m_Instance = new ArenaPeakSeasonInfoDescMgr();
     public static ArenaPeakSeasonInfoDescMgr Instance
     {
         get { return ArenaPeakSeasonInfoDescMgr.m_Instance; }

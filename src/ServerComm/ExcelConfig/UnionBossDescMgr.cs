@@ -107,7 +107,7 @@ namespace Welritra
 
         public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
         {
-            return true;
+            return txf.ReadNextItem() && txf.ReadItemSequence(this, readKeyOnly);
         }
 
         /// <summary>

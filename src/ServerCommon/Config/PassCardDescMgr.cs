@@ -44,6 +44,7 @@ public class PassCardDescMgr : IConfigManager
         {
             ItemData data = new ItemData();
             data.Line = line;
+            if (!txf.SetPositionLine(line++)) break;
 
             if (!task.colItem.ReadItemBin(txf, true))
             {

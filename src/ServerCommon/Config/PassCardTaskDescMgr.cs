@@ -42,6 +42,7 @@ public class PassCardTaskDescMgr : IConfigManager
         {
             ItemData data = new ItemData();
             data.Line = line;
+            if (!txf.SetPositionLine(line++)) break;
 
             if (!task.colItem.ReadItemBin(txf, true))
             {

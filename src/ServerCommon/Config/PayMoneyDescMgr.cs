@@ -43,6 +43,7 @@ public class PayMoneyDescMgr : IConfigManager
         {
             ItemData data = new ItemData();
             data.Line = line;
+            if (!txf.SetPositionLine(line++)) break;
 
             if (!task.colItem.ReadItemBin(txf, true))
             {

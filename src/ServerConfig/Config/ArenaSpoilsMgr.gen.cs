@@ -35,6 +35,8 @@ public class ArenaSpoilsMgr : IConfigManager
 
         for (int i = 0; i < Line; i++)
         {
+
+            txf.SetLine(i);
             ArenaSpoils item = new ArenaSpoils();
             if (item.ReadItem(txf, false) == false)
             {
@@ -58,6 +60,8 @@ public class ArenaSpoilsMgr : IConfigManager
 
         for (int i = 0; i < Line; i++)
         {
+
+            txf.SetLine(i);
             ArenaSpoils item = new ArenaSpoils();
             if (item.ReadItemBin(txf, false) == false)
             {

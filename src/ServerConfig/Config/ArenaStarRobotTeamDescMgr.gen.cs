@@ -35,6 +35,8 @@ public class ArenaStarRobotTeamDescMgr : IConfigManager
 
         for (int i = 0; i < Line; i++)
         {
+
+            txf.SetLine(i);
             ArenaStarRobotTeamDesc item = new ArenaStarRobotTeamDesc();
             if (item.ReadItem(txf, false) == false)
             {
@@ -58,6 +60,8 @@ public class ArenaStarRobotTeamDescMgr : IConfigManager
 
         for (int i = 0; i < Line; i++)
         {
+
+            txf.SetLine(i);
             ArenaStarRobotTeamDesc item = new ArenaStarRobotTeamDesc();
             if (item.ReadItemBin(txf, false) == false)
             {

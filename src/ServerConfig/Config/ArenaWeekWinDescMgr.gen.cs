@@ -37,6 +37,8 @@ public class ArenaWeekWinDescMgr : IConfigManager
 
         for (int i = 0; i < Line; i++)
         {
+
+            txf.SetLine(i);
             ArenaWeekWinDesc item = new ArenaWeekWinDesc();
             if (item.ReadItemBin(txf, true) == false)
             {
@@ -89,7 +91,25 @@ public class ArenaWeekWinDescMgr : IConfigManager
     //减轻压力是一次只读一个，必须重写这个函数
     override public int AsynReadBin(int maxTimes)
     {
-        return maxTimes;
+        int readTimes = 0;
+        foreach (int key in new List<int>(m_ItemTable.Keys))
+        {
+            if (readTimes >= maxTimes)
+            {
+                break;
+            }
+            if (m_ItemDescTable.ContainsKey(key))
+            {
+                continue;
+            }
+            ArenaWeekWinDesc item = GetConfig(key);
+            if (item != null)
+            {
+                m_ItemDescTable[key] = item;
+            }
+            ++readTimes;
+        }
+        return readTimes;
     }
 
     public class ItemData

@@ -37,6 +37,8 @@ public class ArtifactPropDescMgr : IConfigManager
 
         for (int i = 0; i < Line; i++)
         {
+
+            txf.SetLine(i);
             ArtifactPropDesc item = new ArtifactPropDesc();
             if (item.ReadItemBin(txf, true) == false)
             {
@@ -116,7 +118,32 @@ public class ArtifactPropDescMgr : IConfigManager
     //减轻压力是一次只读一个，必须重写这个函数
     override public int AsynReadBin(int maxTimes)
     {
-        return maxTimes;
+        int readTimes = 0;
+        foreach (KeyValuePair<int, SortedList<int, ItemData>> group1 in m_ItemTable)
+        {
+            foreach (int key2 in new List<int>(group1.Value.Keys))
+            {
+                if (readTimes >= maxTimes)
+                {
+                    return readTimes;
+                }
+                if (m_ItemDescTable.ContainsKey(group1.Key) && m_ItemDescTable[group1.Key].ContainsKey(key2))
+                {
+                    continue;
+                }
+                ArtifactPropDesc item = GetConfig(group1.Key, key2);
+                if (item != null)
+                {
+                    if (!m_ItemDescTable.ContainsKey(group1.Key))
+                    {
+                        m_ItemDescTable.Add(group1.Key, new SortedList<int, ArtifactPropDesc>());
+                    }
+                    m_ItemDescTable[group1.Key][key2] = item;
+                }
+                ++readTimes;
+            }
+        }
+        return readTimes;
     }
 
     public class ItemData

@@ -5,6 +5,7 @@ public class ActivityPointCfgMgr : IConfigManager
     protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
     protected SortedList<int, ActivityPointCfg> m_ItemDescTable = new SortedList<int, ActivityPointCfg>();
     public override void ReadComplete() { }
+    private static ActivityPointCfgMgr mInstance = new ActivityPointCfgMgr();
     public static ActivityPointCfgMgr Instance { get { return (ActivityPointCfgMgr)mInstance; } }
 
     public SortedList<int, ActivityPointCfg> ItemTable
