@@ -49,15 +49,27 @@ namespace Welritra
             return Hold(fileName, fileContent);
         }
 
-        // a table given as text reads as the same table in binary form
+        // a table given as text reads as the same table in binary form; a manager that reads the text itself
+        // (its own Init) has it held, as base.InitBin holds a table
         public virtual bool Init(string fileName, string fileContent)
         {
-            return InitBin(fileName, TabBinFile.ToBytes(new TabTextFile(fileName, fileContent)));
+            byte[] content = TabBinFile.ToBytes(new TabTextFile(fileName, fileContent));
+            bool ownInit = GetType().GetMethod("Init", new[] { typeof(string), typeof(string) }).DeclaringType != typeof(IConfigManager);
+            return ownInit ? Hold(fileName, content) : InitBin(fileName, content);
         }
 
         public virtual int AsynReadBin(int maxTimes)
         {
             return 0;
+        }
+
+        // what AsynReadBin answers once every row is read (as the ConfigSystem managers answer too); no cap on the rows of a table
+        public const int _RESULT_ASYN_READ_FINISH = 1;
+        protected const int _CONFIG_MAX_NUM_ = int.MaxValue;
+
+        protected static bool HasKey(IDictionary table, object key)
+        {
+            return table.Contains(key);
         }
 
         // the rows are all read
@@ -99,6 +111,7 @@ namespace Welritra
             FileName = fileName;
             FileContent = bin ? fileContent : TabBinFile.ToBytes(table);
             _csvContent = null;
+            new TabBinFile(fileName, FileContent); // kept by the table's name, for the managers that open it again
             if (!(bin ? InitBin(fileName, fileContent) : Init(fileName, text)))
             {
                 return -1;
@@ -111,8 +124,14 @@ namespace Welritra
         // reads the keys of every row of the table into m_ItemTable; AsynRead reads a row whole
         protected bool Init<T>(string fileName, byte[] fileContent) where T : new()
         {
+            return InitBin(null, fileName, fileContent);
+        }
+
+        // the same, with that reader (a new one when null); the rows are of the type of ItemData.Item
+        protected bool InitBin(TabBinFile txf, string fileName, byte[] fileContent)
+        {
             Clear();
-            if (!Hold(fileName, fileContent))
+            if (!Hold(fileName, fileContent, txf))
             {
                 return false;
             }
@@ -120,7 +139,7 @@ namespace Welritra
             for (int line = _csvContent.GetHeadLine() + 1; line < _csvContent.GetRows(); line++)
             {
                 _csvContent.SeekLine(line);
-                dynamic item = new T();
+                dynamic item = Activator.CreateInstance(dataType.GetField("Item").FieldType);
                 item.ReadItemBin(_csvContent, true);
                 dynamic itemData = Activator.CreateInstance(dataType);
                 itemData.Item = item;
@@ -180,6 +199,97 @@ namespace Welritra
             Put(Table("m_ItemDescTable"), data.Item, data.Item);
         }
 
+        protected void SetItemReadAlready(object itemData)
+        {
+            AsynRead(itemData);
+        }
+
+        // The Controller/XLS managers' form: the manager made on first use reads its table ItemDescName from the
+        // config dir (InitBin(loadTicks), loadTicks the ticks spent before), the keys of its rows; LoadItemKey reads
+        // the rows whole the first time one is asked for, and tells whether the table has that row (or group: key2 left out).
+        public string ItemDescName;
+
+        public bool InitBin(long loadTicks)
+        {
+            string path = ClientPath.ConfigPath() + ItemDescName;
+            path = System.IO.File.Exists(path) ? path : System.IO.Path.ChangeExtension(path, ".txt");
+            return System.IO.File.Exists(path) && LoadTable(path, System.IO.File.ReadAllBytes(path)) >= 0;
+        }
+
+        protected bool LoadItemKey(object key1, object key2 = null)
+        {
+            IDictionary table = (IDictionary)Table("m_ItemDescTable");
+            if (table == null)
+            {
+                return false;
+            }
+            TabBinFile txf = new TabBinFile();
+            if (table.Count == 0 && txf.OpenConfig(ItemDescName))
+            {
+                Type rowType = GetType().GetNestedType("ItemData").GetField("Item").FieldType;
+                for (int line = txf.GetHeadLine() + 1; line < txf.GetRows(); line++)
+                {
+                    txf.SeekLine(line);
+                    dynamic item = Activator.CreateInstance(rowType);
+                    if (item.ReadItemBin(txf, false))
+                    {
+                        Put(table, item, item);
+                    }
+                }
+            }
+            return table.Contains(key1) && (key2 == null || ((IDictionary)table[key1]).Contains(key2));
+        }
+
+        protected void Infoprint(string text)
+        {
+            LogSystem.Info("{0}", text);
+        }
+
+        // The Script/Generated managers' form: the row types of the table by name, the table file read last,
+        // the tables whose rows are logged when asked for, and where AsynReadBin is in m_ItemTable.
+        protected Dictionary<string, Type> listDic;
+        protected string _LastFileName { get { return FileName; } }
+        protected static readonly HashSet<string> _ReferTable = new HashSet<string>();
+        protected int m_CurAsynIndex;
+        protected int m_CurAsynKey;
+        protected object m_CurAsynIter;
+        protected bool m_bLogProcess;
+
+        protected void LogLine(string text)
+        {
+            LogSystem.Info("{0}", text);
+        }
+
+        protected void LogDevLine(string text)
+        {
+            LogSystem.Debug("{0}", text);
+        }
+
+        // The other managers' names of the table file they read (FullPath, ConfigName: the last one, where they skip
+        // reading it again) and of its content (m_BinData); SetKeyItem keeps the index of a list table's row by key;
+        // the rows read by line (CacheNoKeyConfig, GetNoKeyConfig: null when not read).
+        protected string FullPath { get { return FileName; } }
+        protected string ConfigName;
+        protected TabBinFile m_BinData { get { return new TabBinFile(FileContent); } }
+        protected readonly Dictionary<int, int> m_KeyItem = new Dictionary<int, int>();
+        private readonly Dictionary<int, object> m_NoKeyConfigs = new Dictionary<int, object>();
+
+        protected void SetKeyItem(int key, int index)
+        {
+            m_KeyItem[key] = index;
+        }
+
+        public dynamic GetNoKeyConfig(int line)
+        {
+            object row;
+            return m_NoKeyConfigs.TryGetValue(line, out row) ? row : null;
+        }
+
+        public void CacheNoKeyConfig(int line, object row)
+        {
+            m_NoKeyConfigs[line] = row;
+        }
+
         // reads rows left unread, maxTimes at most; gives how many it read
         protected int ReadBin<T>(int maxTimes)
         {
@@ -199,11 +309,11 @@ namespace Welritra
             return readTimes;
         }
 
-        private bool Hold(string fileName, byte[] fileContent)
+        private bool Hold(string fileName, byte[] fileContent, TabBinFile txf = null)
         {
             FileName = fileName;
             FileContent = fileContent;
-            _csvContent = new TabBinFile();
+            _csvContent = txf ?? new TabBinFile();
             return _csvContent.Load(fileName, fileContent);
         }
 

@@ -17,10 +17,43 @@ namespace Welritra
         }
     }
 
-    // The log as the data bin managers write to it.
+    // Other names of the log, as the config tables and the data bin managers write to it.
+    public enum LOG_TYPE
+    {
+        INFO,
+        ERROR,
+    }
+
     public static class LogSys
     {
         public static void Warn(string str) { LogSystem.Warn("{0}", str); }
+
+        public static void Log(LOG_TYPE type, string text)
+        {
+            if (type == LOG_TYPE.ERROR)
+            {
+                LogSystem.Error("{0}", text);
+            }
+            else
+            {
+                LogSystem.Info("{0}", text);
+            }
+        }
+    }
+
+    public static class LogMgr
+    {
+        public static void Log(string text) { LogSystem.Info("{0}", text); }
+    }
+
+    public static class TxtTableDescSerializer
+    {
+        public static readonly TableLog log = new TableLog();
+    }
+
+    public class TableLog
+    {
+        public void Warn(string text) { LogSystem.Warn("{0}", text); }
     }
 }
 

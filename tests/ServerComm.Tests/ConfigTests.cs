@@ -66,6 +66,90 @@ namespace ServerComm.Tests
         }
 
         [Fact]
+        public void KeysFirstTableReadsItsRowsByColumnNameAfterwards()
+        {
+            SubSchoolDescMgr manager = SubSchoolDescMgr.Instance;
+            string text = "level\tid\tmaxLevel\n1\t5\t9\n2\t5\t\n";
+            Assert.Equal(2, manager.LoadTable("SubSchoolDesc.txt", Encoding.UTF8.GetBytes(text)));
+
+            Assert.Equal(9, manager.GetConfig(5, 1).maxLevel);
+            Assert.Equal(0, manager.GetConfig(5, 2).maxLevel);
+            Assert.Equal(new[] { 1, 2 }, manager.GetGroup(5).Keys);
+        }
+
+        [Fact]
+        public void InOrderTableReadsRowsUntilTheTableEnds()
+        {
+            string text = "timeBlockID\tstartYears\tstartMonth\tstartDay\tstartHour\tstartMinute\tendYears\tendMonth\tendDay\tendHour\tendMinute\topenDays\n"
+                + "3\t2024\t1\t1\t0\t0\t2024\t2\t1\t0\t0\t7\n4\t2025\t1\t1\t0\t0\t2025\t3\t1\t0\t0\t9\n";
+            TimeBlockDescMgr manager = TimeBlockDescMgr.Instance;
+            Assert.Equal(2, manager.LoadTable("TimeBlockDesc.txt", Encoding.UTF8.GetBytes(text)));
+
+            TimeBlockDesc block = manager.GetConfig(3);
+            Assert.Equal(new[] { 2024, 2, 7 }, new[] { block.endYears, block.endMonth, block.openDays });
+            Assert.Equal(9, manager.GetConfig(4).openDays);
+            Assert.Null(manager.GetConfig(5));
+        }
+
+        [Fact]
+        public void XlsTableReadsItsRowsWhenFirstAskedItsArraysAsLongAsItsColumns()
+        {
+            PlotTaskDescMgr manager = PlotTaskDescMgr.Instance;
+            string text = "Id\topenMainline\tplotTask_0_mainline\tplotTask_0_unlockSystem\tplotTask_0_DropId\tplotTask_1_mainline\tplotTask_1_unlockSystem\tplotTask_1_DropId\n"
+                + "7\t1\t10\t11\t12\t20\t21\t22\n8\t0\t30\t31\t32\t0\t0\t0\n";
+            Assert.Equal(2, manager.LoadTable("PlotTaskDesc.txt", Encoding.UTF8.GetBytes(text)));
+            Assert.Empty(manager.ItemTable);
+
+            PlotTaskDesc row = manager.GetConfig(7);
+            Assert.Equal(new[] { 10, 20 }, Array.ConvertAll(row.plotTask, task => task.mainline));
+            Assert.Equal(22, row.plotTask[1].DropId);
+            Assert.Equal(2, manager.ItemTable.Count);
+        }
+
+        [Fact]
+        public void InOrderKeysTableReadsEachRowAgainFromTheTableOfItsName()
+        {
+            PayMoneyDescMgr manager = PayMoneyDescMgr.Instance;
+            Assert.Equal(2, manager.LoadTable("PayMoneyDesc.bin", Bin("money\tpaymentId\tpaymentId_us", "99\tgem_99\tus_99", "499\tgem_499\tus_499")));
+
+            Assert.Equal("gem_499", manager.GetConfig(499u).paymentId);
+            Assert.Equal("us_99", manager.GetConfig(99u).paymentId_us);
+            Assert.Null(manager.GetConfig(5u));
+        }
+
+        [Fact]
+        public void LazyTableReadsItsRowsAgainFromItsFileIntoGroups()
+        {
+            BaseActivityTimeDescMgr manager = BaseActivityTimeDescMgr.Instance;
+            string text = "type\tidx\tstartDay\tduration\n1\t1\t3\t7\n1\t2\t10\t5\n2\t1\t0\t1\n";
+            Assert.Equal(3, manager.LoadTable("BaseActivityTimeDesc.txt", Encoding.UTF8.GetBytes(text)));
+
+            Assert.Equal(new[] { 1, 2 }, manager.GetGroup(1).Keys);
+            Assert.Equal(10, manager.GetConfig(1, 2).startDay);
+            Assert.Null(manager.GetConfig(2, 2));
+        }
+
+        [Fact]
+        public void PooledTableReadsARowAtItsLineWhenAsked()
+        {
+            UnionHuntBossDescMgr manager = UnionHuntBossDescMgr.Instance;
+            Assert.Equal(2, manager.LoadTable("UnionHuntBossDesc.bin", Bin("bossId\tmainlandId\tbossMonsterId", "4\t40\t400", "5\t50\t500")));
+
+            Assert.Equal(500, manager.GetConfig(5).bossMonsterId);
+            Assert.Equal(40, manager.ItemTable[4].mainlandId);
+            Assert.Null(manager.GetConfig(6));
+        }
+
+        [Fact]
+        public void ManagerReadingTheTextItselfReadsEachRowOnce()
+        {
+            string text = "index\tseason\tlevelLow\tlevelHigh\theroNum\theroLvLow\theroLvHigh\n1\t1\t1\t10\t5\t1\t10\n2\t1\t11\t20\t5\t10\t20\n";
+            Assert.Equal(2, ArenaPeakRobotTeamMgr.Instance.LoadTable("ArenaPeakRobotTeam.txt", Encoding.UTF8.GetBytes(text)));
+
+            Assert.Equal(new[] { 10, 20 }, ArenaPeakRobotTeamMgr.Instance.ItemTable.ConvertAll(team => team.levelHigh));
+        }
+
+        [Fact]
         public void ReadOneConfigThrowsOnAMissingOrEmptyTable()
         {
             string dir = Directory.CreateTempSubdirectory().FullName;
