@@ -1,8 +1,38 @@
 using System.Text;
 namespace ProtoCSStruct
 {
-    public partial struct FixedStructString256
+    public partial struct FixedStructString256 : IStructMessage<FixedStructString256>
     {
+        public static StructMessageParser<FixedStructString256> Parser = new StructMessageParser<FixedStructString256>();
+        public const int SizeOf = 516;
+        /// <summary>
+        /// NewString
+        /// </summary>
+        public static FixedStructString256 NewString() 
+        {
+            return new FixedStructString256();
+        }
+        /// <summary>
+        /// Create
+        /// </summary>
+        public static FixedStructString256 Create() 
+        {
+            return new FixedStructString256();
+        }
+        /// <summary>
+        /// StructSizeof
+        /// </summary>
+        public int StructSizeof() 
+        {
+            return SizeOf;
+        }
+        /// <summary>
+        /// GetName
+        /// </summary>
+        public string GetName() 
+        {
+            return "FixedStructString256";
+        }
         /// <summary>
         /// CalculateSize
         /// </summary>
@@ -38,6 +68,28 @@ namespace ProtoCSStruct
         public void ReadFrom(CodedInputStream input) 
         {
             input.ReadFixedStructString256(ref this);
+        }
+        /// <summary>
+        /// The text as a string of this length; a longer text is cut to BuffSize chars.
+        /// </summary>
+        public static unsafe implicit operator FixedStructString256(string value) 
+        {
+            var ret = new FixedStructString256();
+            if (value == null) return ret;
+            ret.Count = System.Math.Min(value.Length, BuffSize);
+            for (int i = 0; i < ret.Count; ++i) ret.m_buff[i] = value[i];
+            return ret;
+        }
+        /// <summary>
+        /// A string equals another string of the same text; it is never null.
+        /// </summary>
+        public static bool operator ==(FixedStructString256 a, object b) 
+        {
+            return b is FixedStructString256 other && a.ToString() == other.ToString();
+        }
+        public static bool operator !=(FixedStructString256 a, object b) 
+        {
+            return !(a == b);
         }
     }
 }

@@ -1,8 +1,38 @@
 using System.Text;
 namespace ProtoCSStruct
 {
-    public partial struct FixedStructString64
+    public partial struct FixedStructString64 : IStructMessage<FixedStructString64>
     {
+        public static StructMessageParser<FixedStructString64> Parser = new StructMessageParser<FixedStructString64>();
+        public const int SizeOf = 132;
+        /// <summary>
+        /// NewString
+        /// </summary>
+        public static FixedStructString64 NewString() 
+        {
+            return new FixedStructString64();
+        }
+        /// <summary>
+        /// Create
+        /// </summary>
+        public static FixedStructString64 Create() 
+        {
+            return new FixedStructString64();
+        }
+        /// <summary>
+        /// StructSizeof
+        /// </summary>
+        public int StructSizeof() 
+        {
+            return SizeOf;
+        }
+        /// <summary>
+        /// GetName
+        /// </summary>
+        public string GetName() 
+        {
+            return "FixedStructString64";
+        }
         /// <summary>
         /// CalculateSize
         /// </summary>
@@ -38,6 +68,28 @@ namespace ProtoCSStruct
         public void ReadFrom(CodedInputStream input) 
         {
             input.ReadFixedStructString64(ref this);
+        }
+        /// <summary>
+        /// The text as a string of this length; a longer text is cut to BuffSize chars.
+        /// </summary>
+        public static unsafe implicit operator FixedStructString64(string value) 
+        {
+            var ret = new FixedStructString64();
+            if (value == null) return ret;
+            ret.Count = System.Math.Min(value.Length, BuffSize);
+            for (int i = 0; i < ret.Count; ++i) ret.m_buff[i] = value[i];
+            return ret;
+        }
+        /// <summary>
+        /// A string equals another string of the same text; it is never null.
+        /// </summary>
+        public static bool operator ==(FixedStructString64 a, object b) 
+        {
+            return b is FixedStructString64 other && a.ToString() == other.ToString();
+        }
+        public static bool operator !=(FixedStructString64 a, object b) 
+        {
+            return !(a == b);
         }
     }
 }

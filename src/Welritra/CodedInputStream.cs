@@ -15,6 +15,10 @@ namespace Welritra
         private int m_limit;
         private readonly Stack<int> m_limits = new Stack<int>();
         private uint m_lastTag;
+        // Set by the generated packed readers before a PushLimit they never pop: that limit ends by
+        // itself once the reads reach it.
+        public bool Raw;
+        private readonly Stack<bool> m_rawLimits = new Stack<bool>();
 
         public CodedInputStream(byte[] buffer)
         {
@@ -23,8 +27,20 @@ namespace Welritra
         }
 
         #region raw bytes
+        // Drops the self-ending limits the position has reached.
+        private void EndRawLimits()
+        {
+            while (m_rawLimits.Count > 0 && m_rawLimits.Peek() && Position >= m_limit)
+            {
+                m_rawLimits.Pop();
+                m_limit = m_limits.Pop();
+            }
+        }
+
         private void CheckAvailable(int count)
         {
+            if (count > 0 && Position + count > m_limit)
+                EndRawLimits();
             if (count < 0 || Position + count > m_limit)
                 throw new InvalidDataException("Struct message truncated: " + count + " bytes wanted at " + Position + ", limit " + m_limit + ".");
         }
@@ -126,6 +142,7 @@ namespace Welritra
         // The next tag, or 0 at the end of the buffer or of the current limit.
         public uint ReadTag()
         {
+            EndRawLimits();
             m_lastTag = Position >= m_limit ? 0 : ReadRawVarint32();
             return m_lastTag;
         }
@@ -174,14 +191,21 @@ namespace Welritra
             CheckAvailable(length);
             int oldLimit = m_limit;
             m_limits.Push(oldLimit);
+            m_rawLimits.Push(Raw);
+            Raw = false;
             m_limit = Position + length;
             return oldLimit;
         }
 
-        public void PopLimit() => m_limit = m_limits.Pop();
+        public void PopLimit()
+        {
+            m_rawLimits.Pop();
+            m_limit = m_limits.Pop();
+        }
 
         public void PopLimit(int oldLimit)
         {
+            m_rawLimits.Pop();
             m_limits.Pop();
             m_limit = oldLimit;
         }
@@ -211,6 +235,7 @@ namespace Welritra
         public void ReadFixedStructString256(ref FixedStructString256 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString256.BuffSize); }
         public void ReadFixedStructString1024(ref FixedStructString1024 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString1024.BuffSize); }
         public void ReadFixedStructString2048(ref FixedStructString2048 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString2048.BuffSize); }
+        public void ReadFixedStructString4096(ref FixedStructString4096 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString4096.BuffSize); }
         public void ReadFixedStructString8192(ref FixedStructString8192 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString8192.BuffSize); }
 
         public FixedStructString32 ReadFixedStructString32()
@@ -254,6 +279,20 @@ namespace Welritra
             var message = parser.CreateTemplate();
             message.ReadFrom(this);
             return message;
+        }
+
+        // The repeated container of up to 8 (128, 512) parser's structs, as the container's WriteTo writes
+        // it. The container is the generator's Repeated<T>_<N> beside T; the caller's field has its type.
+        public dynamic ReadStructList8<T>(ProtoCSStruct.StructMessageParser<T> parser) where T : struct, IStructMessage<T> => ReadStructList<T>(8);
+        public dynamic ReadStructList128<T>(ProtoCSStruct.StructMessageParser<T> parser) where T : struct, IStructMessage<T> => ReadStructList<T>(128);
+        public dynamic ReadStructList512<T>(ProtoCSStruct.StructMessageParser<T> parser) where T : struct, IStructMessage<T> => ReadStructList<T>(512);
+
+        private object ReadStructList<T>(int maxCount)
+        {
+            var type = typeof(T).Assembly.GetType(typeof(T).Namespace + ".Repeated" + typeof(T).Name + "_" + maxCount, true);
+            object repeated = Activator.CreateInstance(type);
+            type.GetMethod("ReadFrom", new[] { typeof(CodedInputStream) }).Invoke(repeated, System.Reflection.BindingFlags.DoNotWrapExceptions, null, new object[] { this }, null);
+            return repeated;
         }
 
         public TRepeated ReadRepeatedMessage<T, TRepeated>() where TRepeated : struct, IStructMessage

@@ -1,0 +1,120 @@
+using System;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Text;
+using Welritra;
+
+namespace ProtoCSStruct
+{
+    // The helpers the generated struct files call besides the streams.
+
+    // The message forms of the generated repeated containers (proto/ProtocStruct): each element as a
+    // tag and a length-delimited message (CodedOutputStream.WriteMessage), read back by ReadMessageArray.
+    public static class CodeUtil
+    {
+        // What WriteMessage writes for the message: its 5-byte length and its body.
+        public static int CalculateMessageSize<T>(T message) where T : IStructMessage => 5 + message.CalculateSize();
+
+        public static void ToMessage<T>(CodedOutputStream output, T message) where T : IStructMessage => output.WriteMessage(message);
+
+        // Element index of a container's fixed buffer, as a T. The buffer is a field of the container the
+        // caller returns it from, so the reference may leave the call.
+        public static ref T As<TBuffer, T>(this scoped ref TBuffer buffer, int index) where TBuffer : struct where T : struct
+        {
+            return ref Unsafe.Add(ref Unsafe.As<TBuffer, T>(ref Unsafe.AsRef(in buffer)), index);
+        }
+
+        // Two structs of plain data are equal when their bytes are.
+        public static bool StructEquals<T>(ref T a, ref T b) where T : struct
+        {
+            return MemoryMarshal.AsBytes(MemoryMarshal.CreateSpan(ref a, 1)).SequenceEqual(MemoryMarshal.AsBytes(MemoryMarshal.CreateSpan(ref b, 1)));
+        }
+    }
+
+    // A struct message whose input does not match its definition.
+    public class InvalidProtocolBufferException : IOException
+    {
+        public InvalidProtocolBufferException(string message) : base(message)
+        {
+        }
+    }
+
+    // A repeated container written in line by the message that holds it.
+    public interface IRepeatedStruct
+    {
+        void WriteTo(CodedOutputStream output);
+    }
+
+    // Messages that encode themselves as their plain memory (NetworkComm): every field is fixed-size,
+    // so the struct's bytes are its wire form; ToBytes is its JSON text for logs.
+    public static unsafe class StructMessageHelper
+    {
+        public static int CalculateSize<T>(T message) where T : struct => Unsafe.SizeOf<T>();
+
+        public static void WriteTo<T>(T message, CodedOutputStream output) where T : struct
+        {
+            output.WriteRawBytes((byte*)Unsafe.AsPointer(ref message), Unsafe.SizeOf<T>());
+        }
+
+        public static void ReadFrom<T>(ref T message, CodedInputStream input) where T : struct
+        {
+            input.ReadRawBytes((byte*)Unsafe.AsPointer(ref message), Unsafe.SizeOf<T>());
+        }
+
+        public static byte[] ToBytes<T>(T message) where T : struct => Encoding.UTF8.GetBytes(message.ToJson());
+    }
+
+    // Collects the fields a message's ToString prints, one after another.
+    public class ObjectPrinter
+    {
+        private readonly StringBuilder m_text = new StringBuilder();
+
+        public void Print(object value)
+        {
+            if (m_text.Length > 0)
+                m_text.Append(", ");
+            m_text.Append(value);
+        }
+
+        public override string ToString() => m_text.ToString();
+    }
+
+    public static class StructPrintExtensions
+    {
+        public static void Print<T>(this T value, ObjectPrinter printer) => printer.Print(value);
+
+        // The debugger's text of a message: its name and its fields as JSON.
+        public static string DebuggerDisplay<T>(this T message) where T : struct, IStructMessage => message.GetName() + " " + message.ToJson();
+    }
+
+    public static class ProtobufJsonSerializer
+    {
+        public static string ToJson<T>(T message) => message.ToJson();
+    }
+
+    public static class DataFormat
+    {
+        public static string InitData(object value) => value.ToJson();
+    }
+}
+
+namespace Welritra.LitJson
+{
+    public static class JsonMapper
+    {
+        public static string ToJson(object value) => ProtoCSStruct.StructJsonExtensions.ToJson(value);
+    }
+}
+
+namespace Welritra
+{
+    public static unsafe class SAllocUtils
+    {
+        // Copies count bytes of the value buffer src to dst.
+        public static void MemCopyValue(void* dst, void* src, int count)
+        {
+            Buffer.MemoryCopy(src, dst, count, count);
+        }
+    }
+}
