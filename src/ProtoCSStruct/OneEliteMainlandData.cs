@@ -6,6 +6,8 @@ namespace ProtoCSStruct
 	public struct OneEliteMainlandData : IStructMessage<OneEliteMainlandData>, IStructMessage
 	{
 		public static StructMessageParser<OneEliteMainlandData> Parser;
+		public static bool operator ==(OneEliteMainlandData a, OneEliteMainlandData b) => CodeUtil.StructEquals(ref a, ref b);
+		public static bool operator !=(OneEliteMainlandData a, OneEliteMainlandData b) => !(a == b);
 		public const int SizeOf = 16;
 		public int StructSizeof()
 		{

@@ -32,6 +32,12 @@ namespace ProtoCSStruct
         }
     }
 
+    // The type of the null that generated files (proto/) assign to a struct field: the struct's implicit
+    // conversion from it gives the default struct. A struct is never null, so its == null is false.
+    public sealed class StructNull
+    {
+    }
+
     // A struct message whose input does not match its definition.
     public class InvalidProtocolBufferException : IOException
     {

@@ -5,6 +5,8 @@ namespace ProtoCSStruct
 	public struct DBHorseOne : IStructMessage<DBHorseOne>, IStructMessage
 	{
 		public static StructMessageParser<DBHorseOne> Parser = new StructMessageParser<DBHorseOne>();
+		public static bool operator ==(DBHorseOne a, DBHorseOne b) => CodeUtil.StructEquals(ref a, ref b);
+		public static bool operator !=(DBHorseOne a, DBHorseOne b) => !(a == b);
 		public const int SizeOf = 120;
 		public int SerialNum;
 		public int DescId;
@@ -2047,6 +2049,8 @@ namespace ProtoCSStruct
 	public struct DBGemOne : IStructMessage<DBGemOne>, IStructMessage
 	{
 		public static StructMessageParser<DBGemOne> Parser = new StructMessageParser<DBGemOne>();
+		public static bool operator ==(DBGemOne a, DBGemOne b) => CodeUtil.StructEquals(ref a, ref b);
+		public static bool operator !=(DBGemOne a, DBGemOne b) => !(a == b);
 		public const int SizeOf = 32;
 		public int SerialNum;
 		public int DescId;
@@ -2125,6 +2129,8 @@ namespace ProtoCSStruct
 	public struct DBGemPlanOne : IStructMessage<DBGemPlanOne>, IStructMessage
 	{
 		public static StructMessageParser<DBGemPlanOne> Parser = new StructMessageParser<DBGemPlanOne>();
+		public static bool operator ==(DBGemPlanOne a, DBGemPlanOne b) => CodeUtil.StructEquals(ref a, ref b);
+		public static bool operator !=(DBGemPlanOne a, DBGemPlanOne b) => !(a == b);
 		public const int SizeOf = 1056;
 		public RepeatedGemNode_26 GemNodes;
 		public int PictureId;

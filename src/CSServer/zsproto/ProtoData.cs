@@ -383,6 +383,8 @@ namespace ProtoCSStruct
         public void WriteTo(CodedOutputStream output) => throw null;
         public void ReadFrom(CodedInputStream input) => throw null;
         public static StructMessageParser<TypeIDCount32> Parser;
+        public static bool operator ==(TypeIDCount32 a, TypeIDCount32 b) => CodeUtil.StructEquals(ref a, ref b);
+        public static bool operator !=(TypeIDCount32 a, TypeIDCount32 b) => !(a == b);
         public override string ToString() => throw null;
     }
     /// <summary>

@@ -11,6 +11,8 @@ namespace ProtoCSStruct
     {
 
         public static StructMessageParser<IDValue32> Parser = new StructMessageParser<IDValue32>();
+        public static bool operator ==(IDValue32 a, IDValue32 b) => CodeUtil.StructEquals(ref a, ref b);
+        public static bool operator !=(IDValue32 a, IDValue32 b) => !(a == b);
 
         public int Id;		// id	min:-2147483648, max:2147483647, def:0
         public int Value;		// Value	min:-2147483648, max:2147483647, def:0

@@ -11,6 +11,8 @@ namespace ProtoCSStruct
     {
 
         public static StructMessageParser<IDValue64> Parser = new StructMessageParser<IDValue64>();
+        public static bool operator ==(IDValue64 a, IDValue64 b) => CodeUtil.StructEquals(ref a, ref b);
+        public static bool operator !=(IDValue64 a, IDValue64 b) => !(a == b);
 
         public long Id;		// id	min:-9223372036854775808, max:9223372036854775807, def:0
         public long Value;		// Value	min:-9223372036854775808, max:9223372036854775807, def:0
