@@ -254,24 +254,24 @@ namespace Welritra
 
         #region nested structs
         // A struct's fields in line, as WriteStruct writes them.
-        public T ReadStruct<T>() where T : struct, IStructMessage
+        public T ReadStruct<T>() where T : struct
         {
             var value = new T();
-            value.ReadFrom(this);
+            StructCodec<T>.ReadFrom(ref value, this);
             return value;
         }
 
         // A length-delimited struct, as WriteMessage writes it: read into message, within its length.
-        public void ReadMessage<T>(ref T message) where T : struct, IStructMessage
+        public void ReadMessage<T>(ref T message) where T : struct
         {
             int length = ReadMessageLength();
             int oldLimit = PushLimit(length);
-            message.ReadFrom(this);
+            StructCodec<T>.ReadFrom(ref message, this);
             Position = m_limit;
             PopLimit(oldLimit);
         }
 
-        public void ReadStructMessage<T>(ref T message) where T : struct, IStructMessage => ReadMessage(ref message);
+        public void ReadStructMessage<T>(ref T message) where T : struct => ReadMessage(ref message);
 
         // A struct made by its parser, its fields in line as its WriteTo writes them.
         public T ReadMessage<T>(ProtoCSStruct.StructMessageParser<T> parser) where T : struct, IStructMessage<T>
@@ -295,7 +295,7 @@ namespace Welritra
             return repeated;
         }
 
-        public TRepeated ReadRepeatedMessage<T, TRepeated>() where TRepeated : struct, IStructMessage
+        public TRepeated ReadRepeatedMessage<T, TRepeated>() where TRepeated : struct
         {
             var repeated = new TRepeated();
             ReadMessage(ref repeated);
@@ -304,7 +304,7 @@ namespace Welritra
 
         // Elements of one repeated field written with WriteRawTag(tag, ..., element) each as a message;
         // the first tag is already read. Fills messages from the start, up to its length.
-        public void ReadMessageArray<T>(Span<T> messages) where T : struct, IStructMessage
+        public void ReadMessageArray<T>(Span<T> messages) where T : struct
         {
             uint tag = m_lastTag;
             for (int i = 0; i < messages.Length; i++)

@@ -145,18 +145,20 @@ namespace Welritra
         #endregion
 
         #region nested structs
+        // The struct messages, and the repeated containers and strings the generated messages hold (their own
+        // WriteTo/ReadFrom/CalculateSize, see StructCodec).
         // A struct's fields in line, with no length: read back by ReadStruct or the struct's own ReadFrom.
-        public void WriteStruct<T>(T value) where T : IStructMessage => value.WriteTo(this);
-        public void WriteValue<T>(T value) where T : IStructMessage => value.WriteTo(this);
+        public void WriteStruct<T>(T value) where T : struct => StructCodec<T>.WriteTo(ref value, this);
+        public void WriteValue<T>(T value) where T : struct, IStructMessage => StructCodec<T>.WriteTo(ref value, this);
 
         // A struct as a length-delimited field: the varint length (kept at 5 bytes, so it is written
         // after the body) and the body. Read back by ReadMessage, ReadStructMessage, ReadRepeatedMessage.
-        public void WriteMessage<T>(T message) where T : IStructMessage
+        public void WriteMessage<T>(T message) where T : struct
         {
             EnsureCapacity(5);
             int start = Position;
             Position += 5;
-            message.WriteTo(this);
+            StructCodec<T>.WriteTo(ref message, this);
             uint length = (uint)(Position - start - 5);
             for (int i = 0; i < 4; i++)
             {
@@ -166,7 +168,7 @@ namespace Welritra
             m_buffer[start + 4] = (byte)length;
         }
 
-        public void WriteRepeatedMessage<T>(T repeated) where T : IStructMessage => WriteMessage(repeated);
+        public void WriteRepeatedMessage<T>(T repeated) where T : struct => WriteMessage(repeated);
 
         // The tag, then the value as the given writer writes it (one element of a repeated field).
         public void WriteRawTag<T>(uint tag, Action<CodedOutputStream, T> write, T value)
@@ -200,7 +202,7 @@ namespace Welritra
         public static int ComputeSInt32Size(int value) => ComputeRawVarint32Size((uint)((value << 1) ^ (value >> 31)));
         public static int ComputeEnumSize(int fieldNumber, int value) => ComputeInt32Size(fieldNumber, value);
         public static int ComputeBoolSize(bool value) => 1;
-        public static int ComputeStructSize<T>(T value) where T : IStructMessage => value.CalculateSize();
+        public static int ComputeStructSize<T>(T value) where T : struct => StructCodec<T>.CalculateSize(ref value);
 
         // Adds to size what WriteUint32(value) writes.
         public static void WriteUint32(ref int size, uint value) => size += ComputeUInt32Size(value);

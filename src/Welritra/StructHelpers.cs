@@ -14,9 +14,9 @@ namespace ProtoCSStruct
     public static class CodeUtil
     {
         // What WriteMessage writes for the message: its 5-byte length and its body.
-        public static int CalculateMessageSize<T>(T message) where T : IStructMessage => 5 + message.CalculateSize();
+        public static int CalculateMessageSize<T>(T message) where T : struct => 5 + CodedOutputStream.ComputeStructSize(message);
 
-        public static void ToMessage<T>(CodedOutputStream output, T message) where T : IStructMessage => output.WriteMessage(message);
+        public static void ToMessage<T>(CodedOutputStream output, T message) where T : struct => output.WriteMessage(message);
 
         // Element index of a container's fixed buffer, as a T. The buffer is a field of the container the
         // caller returns it from, so the reference may leave the call.
@@ -115,6 +115,25 @@ namespace Welritra.LitJson
 
 namespace Welritra
 {
+    // Writes, reads and sizes a struct through its own WriteTo, ReadFrom and CalculateSize: the struct
+    // messages, and the repeated containers and fixed strings that have these members without the interface.
+    internal static class StructCodec<T> where T : struct
+    {
+        public delegate void Writer(ref T value, CodedOutputStream output);
+        public delegate void Reader(ref T value, CodedInputStream input);
+        public delegate int Sizer(ref T value);
+
+        public static readonly Writer WriteTo = Bind<Writer>("WriteTo", typeof(CodedOutputStream));
+        public static readonly Reader ReadFrom = Bind<Reader>("ReadFrom", typeof(CodedInputStream));
+        public static readonly Sizer CalculateSize = Bind<Sizer>("CalculateSize");
+
+        private static TDelegate Bind<TDelegate>(string name, params Type[] parameters) where TDelegate : Delegate
+        {
+            var method = typeof(T).GetMethod(name, parameters);
+            return method == null ? null : (TDelegate)Delegate.CreateDelegate(typeof(TDelegate), null, method);
+        }
+    }
+
     public static unsafe class SAllocUtils
     {
         // Copies count bytes of the value buffer src to dst.
