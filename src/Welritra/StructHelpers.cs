@@ -117,20 +117,33 @@ namespace Welritra
 {
     // Writes, reads and sizes a struct through its own WriteTo, ReadFrom and CalculateSize: the struct
     // messages, and the repeated containers and fixed strings that have these members without the interface.
-    internal static class StructCodec<T> where T : struct
+    // A struct without them (a container that only holds its Count and buffer) goes as its plain memory.
+    internal static unsafe class StructCodec<T> where T : struct
     {
         public delegate void Writer(ref T value, CodedOutputStream output);
         public delegate void Reader(ref T value, CodedInputStream input);
         public delegate int Sizer(ref T value);
 
-        public static readonly Writer WriteTo = Bind<Writer>("WriteTo", typeof(CodedOutputStream));
-        public static readonly Reader ReadFrom = Bind<Reader>("ReadFrom", typeof(CodedInputStream));
-        public static readonly Sizer CalculateSize = Bind<Sizer>("CalculateSize");
+        public static readonly Writer WriteTo = Bind<Writer>("WriteTo", typeof(CodedOutputStream)) ?? WriteMemory;
+        public static readonly Reader ReadFrom = Bind<Reader>("ReadFrom", typeof(CodedInputStream)) ?? ReadMemory;
+        public static readonly Sizer CalculateSize = Bind<Sizer>("CalculateSize") ?? ((ref T value) => Unsafe.SizeOf<T>());
 
         private static TDelegate Bind<TDelegate>(string name, params Type[] parameters) where TDelegate : Delegate
         {
             var method = typeof(T).GetMethod(name, parameters);
             return method == null ? null : (TDelegate)Delegate.CreateDelegate(typeof(TDelegate), null, method);
+        }
+
+        private static void WriteMemory(ref T value, CodedOutputStream output)
+        {
+            fixed (byte* p = MemoryMarshal.AsBytes(MemoryMarshal.CreateSpan(ref value, 1)))
+                output.WriteRawBytes(p, Unsafe.SizeOf<T>());
+        }
+
+        private static void ReadMemory(ref T value, CodedInputStream input)
+        {
+            fixed (byte* p = MemoryMarshal.AsBytes(MemoryMarshal.CreateSpan(ref value, 1)))
+                input.ReadRawBytes(p, Unsafe.SizeOf<T>());
         }
     }
 
