@@ -2,7 +2,6 @@ using System;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using System.Runtime.CompilerServices;
-using ProtoChef;
 
 namespace ProtoCSStruct
 {
