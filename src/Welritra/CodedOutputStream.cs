@@ -138,6 +138,7 @@ namespace Welritra
         public void WriteFixedStructString64(FixedStructString64 value) => WriteChars(value.m_buff, value.Count);
         public void WriteFixedStructString128(FixedStructString128 value) => WriteChars(value.m_buff, value.Count);
         public void WriteFixedStructString256(FixedStructString256 value) => WriteChars(value.m_buff, value.Count);
+        public void WriteFixedStructString512(FixedStructString512 value) => WriteChars(value.m_buff, value.Count);
         public void WriteFixedStructString1024(FixedStructString1024 value) => WriteChars(value.m_buff, value.Count);
         public void WriteFixedStructString2048(FixedStructString2048 value) => WriteChars(value.m_buff, value.Count);
         public void WriteFixedStructString4096(FixedStructString4096 value) => WriteChars(value.m_buff, value.Count);

@@ -6,15 +6,47 @@ namespace ProtoCSStruct
         public int AdapType;
         public RepeatedAdaptiveItemOne_8 SaleList;
         public int LastItemArriveTime;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref AdaptiveItemData other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 784;
+        }
+        public string GetName()
+        {
+            return "AdaptiveItemData";
+        }
+        public int CalculateSize()
+        {
+            return 8 + CodedOutputStream.ComputeStructSize(this.SaleList);
+        }
+        public void Clear()
+        {
+            this.AdapType = 0;
+            this.SaleList.Count = 0;
+            this.LastItemArriveTime = 0;
+        }
+        public void CopyFrom(ref AdaptiveItemData other)
+        {
+            this.AdapType = other.AdapType;
+            this.SaleList = other.SaleList;
+            this.LastItemArriveTime = other.LastItemArriveTime;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.AdapType);
+            output.WriteStruct(this.SaleList);
+            output.WriteRawInt32(this.LastItemArriveTime);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.AdapType = input.ReadRawInt32();
+            this.SaleList = input.ReadStruct<RepeatedAdaptiveItemOne_8>();
+            this.LastItemArriveTime = input.ReadRawInt32();
+        }
         public static StructMessageParser<AdaptiveItemData> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<AdaptiveItemData>(ref this, "AdaptiveItemData");
+        }
     }
     public struct PrepayItemData : IStructMessage<PrepayItemData>, IStructMessage
     {
@@ -24,15 +56,55 @@ namespace ProtoCSStruct
         public int EndTime;
         public uint ItemStatus;
         public FixedStructString32 ItemID;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref PrepayItemData other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 88;
+        }
+        public string GetName()
+        {
+            return "PrepayItemData";
+        }
+        public int CalculateSize()
+        {
+            return 16 + this.ItemID.CalculateSize();
+        }
+        public void Clear()
+        {
+            this.PrepayId = 0;
+            this.StartTime = 0;
+            this.EndTime = 0;
+            this.ItemStatus = 0;
+            this.ItemID.Clear();
+        }
+        public void CopyFrom(ref PrepayItemData other)
+        {
+            this.PrepayId = other.PrepayId;
+            this.StartTime = other.StartTime;
+            this.EndTime = other.EndTime;
+            this.ItemStatus = other.ItemStatus;
+            this.ItemID.CopyFrom(ref other.ItemID);
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.PrepayId);
+            output.WriteRawInt32(this.StartTime);
+            output.WriteRawInt32(this.EndTime);
+            output.WriteRawUInt32(this.ItemStatus);
+            this.ItemID.WriteTo(output);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.PrepayId = input.ReadRawInt32();
+            this.StartTime = input.ReadRawInt32();
+            this.EndTime = input.ReadRawInt32();
+            this.ItemStatus = input.ReadRawUInt32();
+            this.ItemID.ReadFrom(input);
+        }
         public static StructMessageParser<PrepayItemData> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<PrepayItemData>(ref this, "PrepayItemData");
+        }
     }
     public struct PaySuccLock : IStructMessage<PaySuccLock>, IStructMessage
     {
@@ -42,15 +114,55 @@ namespace ProtoCSStruct
         public FixedStructString128 OrderId3rd;
         public long CltSuccTime;
         public long SvrSuccTime;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref PaySuccLock other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 616;
+        }
+        public string GetName()
+        {
+            return "PaySuccLock";
+        }
+        public int CalculateSize()
+        {
+            return 16 + this.ItemID.CalculateSize() + this.OrderId.CalculateSize() + this.OrderId3rd.CalculateSize();
+        }
+        public void Clear()
+        {
+            this.ItemID.Clear();
+            this.OrderId.Clear();
+            this.OrderId3rd.Clear();
+            this.CltSuccTime = 0L;
+            this.SvrSuccTime = 0L;
+        }
+        public void CopyFrom(ref PaySuccLock other)
+        {
+            this.ItemID.CopyFrom(ref other.ItemID);
+            this.OrderId.CopyFrom(ref other.OrderId);
+            this.OrderId3rd.CopyFrom(ref other.OrderId3rd);
+            this.CltSuccTime = other.CltSuccTime;
+            this.SvrSuccTime = other.SvrSuccTime;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            this.ItemID.WriteTo(output);
+            this.OrderId.WriteTo(output);
+            this.OrderId3rd.WriteTo(output);
+            output.WriteRawInt64(this.CltSuccTime);
+            output.WriteRawInt64(this.SvrSuccTime);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.ItemID.ReadFrom(input);
+            this.OrderId.ReadFrom(input);
+            this.OrderId3rd.ReadFrom(input);
+            this.CltSuccTime = input.ReadRawInt64();
+            this.SvrSuccTime = input.ReadRawInt64();
+        }
         public static StructMessageParser<PaySuccLock> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<PaySuccLock>(ref this, "PaySuccLock");
+        }
     }
     public struct DBRolePayData : IStructMessage<DBRolePayData>, IStructMessage
     {
@@ -71,15 +183,99 @@ namespace ProtoCSStruct
         public int LastUpdateMaxPayMoneyTime;
         public int LastPaySuccFirstPayItemVersion;
         public long GmTotalPayMoneyUSD;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref DBRolePayData other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 138384;
+        }
+        public string GetName()
+        {
+            return "DBRolePayData";
+        }
+        public int CalculateSize()
+        {
+            return 44 + CodedOutputStream.ComputeStructSize(this.PaySuccessRecord) + CodedOutputStream.ComputeStructSize(this.PaySuccWaitAddRole) + CodedOutputStream.ComputeStructSize(this.MonthlyCard) + CodedOutputStream.ComputeStructSize(this.PassCard) + CodedOutputStream.ComputeStructSize(this.AdapItemData) + CodedOutputStream.ComputeStructSize(this.PrepayItemData) + CodedOutputStream.ComputeStructSize(this.PaySuccLock) + CodedOutputStream.ComputeStructSize(this.MaxPayMoneyLast7Days);
+        }
+        public void Clear()
+        {
+            this.PaySuccessRecord.Count = 0;
+            this.PaySuccWaitAddRole.Count = 0;
+            this.LastSendDBAddDiamondTime = 0;
+            this.TotalPayMoney = 0L;
+            this.TotalPayMoneyUSD = 0L;
+            this.MonthlyCard.Count = 0;
+            this.PassCard.Count = 0;
+            this.AdapItemData.Count = 0;
+            this.LastVipRewardWeek = 0;
+            this.StartVipWeeklyRewardTime = 0;
+            this.PrepayItemData.Count = 0;
+            this.PaySuccLock.Count = 0;
+            this.MaxPayMoneyLast7Days.Count = 0;
+            this.LastUpdateMaxPayMoneyTime = 0;
+            this.LastPaySuccFirstPayItemVersion = 0;
+            this.GmTotalPayMoneyUSD = 0L;
+        }
+        public void CopyFrom(ref DBRolePayData other)
+        {
+            this.PaySuccessRecord = other.PaySuccessRecord;
+            this.PaySuccWaitAddRole = other.PaySuccWaitAddRole;
+            this.LastSendDBAddDiamondTime = other.LastSendDBAddDiamondTime;
+            this.TotalPayMoney = other.TotalPayMoney;
+            this.TotalPayMoneyUSD = other.TotalPayMoneyUSD;
+            this.MonthlyCard = other.MonthlyCard;
+            this.PassCard = other.PassCard;
+            this.AdapItemData = other.AdapItemData;
+            this.LastVipRewardWeek = other.LastVipRewardWeek;
+            this.StartVipWeeklyRewardTime = other.StartVipWeeklyRewardTime;
+            this.PrepayItemData = other.PrepayItemData;
+            this.PaySuccLock = other.PaySuccLock;
+            this.MaxPayMoneyLast7Days = other.MaxPayMoneyLast7Days;
+            this.LastUpdateMaxPayMoneyTime = other.LastUpdateMaxPayMoneyTime;
+            this.LastPaySuccFirstPayItemVersion = other.LastPaySuccFirstPayItemVersion;
+            this.GmTotalPayMoneyUSD = other.GmTotalPayMoneyUSD;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteStruct(this.PaySuccessRecord);
+            output.WriteStruct(this.PaySuccWaitAddRole);
+            output.WriteRawInt32(this.LastSendDBAddDiamondTime);
+            output.WriteRawInt64(this.TotalPayMoney);
+            output.WriteRawInt64(this.TotalPayMoneyUSD);
+            output.WriteStruct(this.MonthlyCard);
+            output.WriteStruct(this.PassCard);
+            output.WriteStruct(this.AdapItemData);
+            output.WriteRawInt32(this.LastVipRewardWeek);
+            output.WriteRawInt32(this.StartVipWeeklyRewardTime);
+            output.WriteStruct(this.PrepayItemData);
+            output.WriteStruct(this.PaySuccLock);
+            output.WriteStruct(this.MaxPayMoneyLast7Days);
+            output.WriteRawInt32(this.LastUpdateMaxPayMoneyTime);
+            output.WriteRawInt32(this.LastPaySuccFirstPayItemVersion);
+            output.WriteRawInt64(this.GmTotalPayMoneyUSD);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.PaySuccessRecord = input.ReadStruct<RepeatedDBRolePaySuccRecord_512>();
+            this.PaySuccWaitAddRole = input.ReadStruct<RepeatedDBPaySuccWaitAddRole_64>();
+            this.LastSendDBAddDiamondTime = input.ReadRawInt32();
+            this.TotalPayMoney = input.ReadRawInt64();
+            this.TotalPayMoneyUSD = input.ReadRawInt64();
+            this.MonthlyCard = input.ReadStruct<RepeatedMonthlyCardData_16>();
+            this.PassCard = input.ReadStruct<RepeatedPassCardData_12>();
+            this.AdapItemData = input.ReadStruct<RepeatedAdaptiveItemData_12>();
+            this.LastVipRewardWeek = input.ReadRawInt32();
+            this.StartVipWeeklyRewardTime = input.ReadRawInt32();
+            this.PrepayItemData = input.ReadStruct<RepeatedPrepayItemData_8>();
+            this.PaySuccLock = input.ReadStruct<RepeatedPaySuccLock_32>();
+            this.MaxPayMoneyLast7Days = input.ReadStruct<RepeatedInt_8>();
+            this.LastUpdateMaxPayMoneyTime = input.ReadRawInt32();
+            this.LastPaySuccFirstPayItemVersion = input.ReadRawInt32();
+            this.GmTotalPayMoneyUSD = input.ReadRawInt64();
+        }
         public static StructMessageParser<DBRolePayData> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<DBRolePayData>(ref this, "DBRolePayData");
+        }
     }
     public struct PayInfoOne : IStructMessage<PayInfoOne>, IStructMessage
     {
@@ -128,15 +324,191 @@ namespace ProtoCSStruct
         public int SysFuncId;
         public FixedStructString32 StartTime;
         public FixedStructString32 EndTime;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref PayInfoOne other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 896;
+        }
+        public string GetName()
+        {
+            return "PayInfoOne";
+        }
+        public int CalculateSize()
+        {
+            return 120 + this.ItemID.CalculateSize() + this.Icon.CalculateSize() + this.PackBg.CalculateSize() + CodedOutputStream.ComputeStructSize(this.GetItem) + CodedOutputStream.ComputeStructSize(this.GiveItem) + this.ItemName.CalculateSize() + this.ItemDesc.CalculateSize() + this.StartTime.CalculateSize() + this.EndTime.CalculateSize();
+        }
+        public void Clear()
+        {
+            this.PayType = 0;
+            this.ItemID.Clear();
+            this.Icon.Clear();
+            this.MoneyType = 0;
+            this.Money = 0;
+            this.Diamond = 0;
+            this.VipExp = 0;
+            this.FirstPayRate = 0;
+            this.PackBg.Clear();
+            this.GetItem.Count = 0;
+            this.GiveItem.Count = 0;
+            this.ShowVipLevel = 0;
+            this.ItemName.Clear();
+            this.ItemDesc.Clear();
+            this.IsShow = 0;
+            this.Chip = 0;
+            this.HeroExpPool = 0;
+            this.HeroId = 0;
+            this.VipCardType = 0;
+            this.BuyCountLimit = 0;
+            this.DailyLimit = 0;
+            this.WeeklyLimit = 0;
+            this.MonthlyLimit = 0;
+            this.TimeLimitType = 0;
+            this.ValidTimeSecond = 0;
+            this.OvertimeFreeItemId = 0;
+            this.HideMainlandId = 0;
+            this.TimeLimitGroupID = 0;
+            this.ConsumeItemId = 0;
+            this.ConsumeItemCount = 0;
+            this.DiscountId = 0;
+            this.Give = 0;
+            this.ReductionRate = 0;
+            this.VipLevelLimit = 0;
+            this.PlayerLevelLimit = 0;
+            this.MainlandIdLimit = 0;
+            this.SysFuncId = 0;
+            this.StartTime.Clear();
+            this.EndTime.Clear();
+        }
+        public void CopyFrom(ref PayInfoOne other)
+        {
+            this.PayType = other.PayType;
+            this.ItemID.CopyFrom(ref other.ItemID);
+            this.Icon.CopyFrom(ref other.Icon);
+            this.MoneyType = other.MoneyType;
+            this.Money = other.Money;
+            this.Diamond = other.Diamond;
+            this.VipExp = other.VipExp;
+            this.FirstPayRate = other.FirstPayRate;
+            this.PackBg.CopyFrom(ref other.PackBg);
+            this.GetItem = other.GetItem;
+            this.GiveItem = other.GiveItem;
+            this.ShowVipLevel = other.ShowVipLevel;
+            this.ItemName.CopyFrom(ref other.ItemName);
+            this.ItemDesc.CopyFrom(ref other.ItemDesc);
+            this.IsShow = other.IsShow;
+            this.Chip = other.Chip;
+            this.HeroExpPool = other.HeroExpPool;
+            this.HeroId = other.HeroId;
+            this.VipCardType = other.VipCardType;
+            this.BuyCountLimit = other.BuyCountLimit;
+            this.DailyLimit = other.DailyLimit;
+            this.WeeklyLimit = other.WeeklyLimit;
+            this.MonthlyLimit = other.MonthlyLimit;
+            this.TimeLimitType = other.TimeLimitType;
+            this.ValidTimeSecond = other.ValidTimeSecond;
+            this.OvertimeFreeItemId = other.OvertimeFreeItemId;
+            this.HideMainlandId = other.HideMainlandId;
+            this.TimeLimitGroupID = other.TimeLimitGroupID;
+            this.ConsumeItemId = other.ConsumeItemId;
+            this.ConsumeItemCount = other.ConsumeItemCount;
+            this.DiscountId = other.DiscountId;
+            this.Give = other.Give;
+            this.ReductionRate = other.ReductionRate;
+            this.VipLevelLimit = other.VipLevelLimit;
+            this.PlayerLevelLimit = other.PlayerLevelLimit;
+            this.MainlandIdLimit = other.MainlandIdLimit;
+            this.SysFuncId = other.SysFuncId;
+            this.StartTime.CopyFrom(ref other.StartTime);
+            this.EndTime.CopyFrom(ref other.EndTime);
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.PayType);
+            this.ItemID.WriteTo(output);
+            this.Icon.WriteTo(output);
+            output.WriteRawInt32(this.MoneyType);
+            output.WriteRawInt32(this.Money);
+            output.WriteRawInt32(this.Diamond);
+            output.WriteRawInt32(this.VipExp);
+            output.WriteRawInt32(this.FirstPayRate);
+            this.PackBg.WriteTo(output);
+            output.WriteStruct(this.GetItem);
+            output.WriteStruct(this.GiveItem);
+            output.WriteRawInt32(this.ShowVipLevel);
+            this.ItemName.WriteTo(output);
+            this.ItemDesc.WriteTo(output);
+            output.WriteRawInt32(this.IsShow);
+            output.WriteRawInt32(this.Chip);
+            output.WriteRawInt32(this.HeroExpPool);
+            output.WriteRawInt32(this.HeroId);
+            output.WriteRawInt32(this.VipCardType);
+            output.WriteRawInt32(this.BuyCountLimit);
+            output.WriteRawInt32(this.DailyLimit);
+            output.WriteRawInt32(this.WeeklyLimit);
+            output.WriteRawInt32(this.MonthlyLimit);
+            output.WriteRawInt32(this.TimeLimitType);
+            output.WriteRawInt32(this.ValidTimeSecond);
+            output.WriteRawInt32(this.OvertimeFreeItemId);
+            output.WriteRawInt32(this.HideMainlandId);
+            output.WriteRawInt32(this.TimeLimitGroupID);
+            output.WriteRawInt32(this.ConsumeItemId);
+            output.WriteRawInt32(this.ConsumeItemCount);
+            output.WriteRawInt32(this.DiscountId);
+            output.WriteRawInt32(this.Give);
+            output.WriteRawInt32(this.ReductionRate);
+            output.WriteRawInt32(this.VipLevelLimit);
+            output.WriteRawInt32(this.PlayerLevelLimit);
+            output.WriteRawInt32(this.MainlandIdLimit);
+            output.WriteRawInt32(this.SysFuncId);
+            this.StartTime.WriteTo(output);
+            this.EndTime.WriteTo(output);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.PayType = input.ReadRawInt32();
+            this.ItemID.ReadFrom(input);
+            this.Icon.ReadFrom(input);
+            this.MoneyType = input.ReadRawInt32();
+            this.Money = input.ReadRawInt32();
+            this.Diamond = input.ReadRawInt32();
+            this.VipExp = input.ReadRawInt32();
+            this.FirstPayRate = input.ReadRawInt32();
+            this.PackBg.ReadFrom(input);
+            this.GetItem = input.ReadStruct<RepeatedTypeIDValue32_8>();
+            this.GiveItem = input.ReadStruct<RepeatedTypeIDValue32_8>();
+            this.ShowVipLevel = input.ReadRawInt32();
+            this.ItemName.ReadFrom(input);
+            this.ItemDesc.ReadFrom(input);
+            this.IsShow = input.ReadRawInt32();
+            this.Chip = input.ReadRawInt32();
+            this.HeroExpPool = input.ReadRawInt32();
+            this.HeroId = input.ReadRawInt32();
+            this.VipCardType = input.ReadRawInt32();
+            this.BuyCountLimit = input.ReadRawInt32();
+            this.DailyLimit = input.ReadRawInt32();
+            this.WeeklyLimit = input.ReadRawInt32();
+            this.MonthlyLimit = input.ReadRawInt32();
+            this.TimeLimitType = input.ReadRawInt32();
+            this.ValidTimeSecond = input.ReadRawInt32();
+            this.OvertimeFreeItemId = input.ReadRawInt32();
+            this.HideMainlandId = input.ReadRawInt32();
+            this.TimeLimitGroupID = input.ReadRawInt32();
+            this.ConsumeItemId = input.ReadRawInt32();
+            this.ConsumeItemCount = input.ReadRawInt32();
+            this.DiscountId = input.ReadRawInt32();
+            this.Give = input.ReadRawInt32();
+            this.ReductionRate = input.ReadRawInt32();
+            this.VipLevelLimit = input.ReadRawInt32();
+            this.PlayerLevelLimit = input.ReadRawInt32();
+            this.MainlandIdLimit = input.ReadRawInt32();
+            this.SysFuncId = input.ReadRawInt32();
+            this.StartTime.ReadFrom(input);
+            this.EndTime.ReadFrom(input);
+        }
         public static StructMessageParser<PayInfoOne> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<PayInfoOne>(ref this, "PayInfoOne");
+        }
     }
     /// <summary>
     /// <para>新手礼包预充值内部数据</para>
@@ -152,15 +524,51 @@ namespace ProtoCSStruct
         /// <para>物品名称</para>
         /// </summary>
         public FixedStructString32 ItemName;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref NovicePrepayGetOne other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 224;
+        }
+        public string GetName()
+        {
+            return "NovicePrepayGetOne";
+        }
+        public int CalculateSize()
+        {
+            return 4 + this.Icon.CalculateSize() + CodedOutputStream.ComputeStructSize(this.GetItems) + this.ItemName.CalculateSize();
+        }
+        public void Clear()
+        {
+            this.Day = 0;
+            this.Icon.Clear();
+            this.GetItems.Count = 0;
+            this.ItemName.Clear();
+        }
+        public void CopyFrom(ref NovicePrepayGetOne other)
+        {
+            this.Day = other.Day;
+            this.Icon.CopyFrom(ref other.Icon);
+            this.GetItems = other.GetItems;
+            this.ItemName.CopyFrom(ref other.ItemName);
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.Day);
+            this.Icon.WriteTo(output);
+            output.WriteStruct(this.GetItems);
+            this.ItemName.WriteTo(output);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.Day = input.ReadRawInt32();
+            this.Icon.ReadFrom(input);
+            this.GetItems = input.ReadStruct<RepeatedTypeIDValue32_4>();
+            this.ItemName.ReadFrom(input);
+        }
         public static StructMessageParser<NovicePrepayGetOne> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<NovicePrepayGetOne>(ref this, "NovicePrepayGetOne");
+        }
     }
     public struct NovicePrepay : IStructMessage<NovicePrepay>, IStructMessage
     {
@@ -170,15 +578,55 @@ namespace ProtoCSStruct
         public int Money;
         public int VipExp;
         public RepeatedNovicePrepayGetOne_4 Prepayget;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref NovicePrepay other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 992;
+        }
+        public string GetName()
+        {
+            return "NovicePrepay";
+        }
+        public int CalculateSize()
+        {
+            return 12 + this.ItemID.CalculateSize() + CodedOutputStream.ComputeStructSize(this.Prepayget);
+        }
+        public void Clear()
+        {
+            this.ItemID.Clear();
+            this.MoneyType = 0;
+            this.Money = 0;
+            this.VipExp = 0;
+            this.Prepayget.Count = 0;
+        }
+        public void CopyFrom(ref NovicePrepay other)
+        {
+            this.ItemID.CopyFrom(ref other.ItemID);
+            this.MoneyType = other.MoneyType;
+            this.Money = other.Money;
+            this.VipExp = other.VipExp;
+            this.Prepayget = other.Prepayget;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            this.ItemID.WriteTo(output);
+            output.WriteRawInt32(this.MoneyType);
+            output.WriteRawInt32(this.Money);
+            output.WriteRawInt32(this.VipExp);
+            output.WriteStruct(this.Prepayget);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.ItemID.ReadFrom(input);
+            this.MoneyType = input.ReadRawInt32();
+            this.Money = input.ReadRawInt32();
+            this.VipExp = input.ReadRawInt32();
+            this.Prepayget = input.ReadStruct<RepeatedNovicePrepayGetOne_4>();
+        }
         public static StructMessageParser<NovicePrepay> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<NovicePrepay>(ref this, "NovicePrepay");
+        }
     }
     public struct NovicePack : IStructMessage<NovicePack>, IStructMessage
     {
@@ -190,15 +638,63 @@ namespace ProtoCSStruct
         public int Money;
         public FixedStructString32 PackBg;
         public RepeatedTypeIDValue32_8 GiveItem;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref NovicePack other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 368;
+        }
+        public string GetName()
+        {
+            return "NovicePack";
+        }
+        public int CalculateSize()
+        {
+            return 12 + this.ItemID.CalculateSize() + this.Icon.CalculateSize() + this.PackBg.CalculateSize() + CodedOutputStream.ComputeStructSize(this.GiveItem);
+        }
+        public void Clear()
+        {
+            this.PayType = 0;
+            this.ItemID.Clear();
+            this.Icon.Clear();
+            this.MoneyType = 0;
+            this.Money = 0;
+            this.PackBg.Clear();
+            this.GiveItem.Count = 0;
+        }
+        public void CopyFrom(ref NovicePack other)
+        {
+            this.PayType = other.PayType;
+            this.ItemID.CopyFrom(ref other.ItemID);
+            this.Icon.CopyFrom(ref other.Icon);
+            this.MoneyType = other.MoneyType;
+            this.Money = other.Money;
+            this.PackBg.CopyFrom(ref other.PackBg);
+            this.GiveItem = other.GiveItem;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.PayType);
+            this.ItemID.WriteTo(output);
+            this.Icon.WriteTo(output);
+            output.WriteRawInt32(this.MoneyType);
+            output.WriteRawInt32(this.Money);
+            this.PackBg.WriteTo(output);
+            output.WriteStruct(this.GiveItem);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.PayType = input.ReadRawInt32();
+            this.ItemID.ReadFrom(input);
+            this.Icon.ReadFrom(input);
+            this.MoneyType = input.ReadRawInt32();
+            this.Money = input.ReadRawInt32();
+            this.PackBg.ReadFrom(input);
+            this.GiveItem = input.ReadStruct<RepeatedTypeIDValue32_8>();
+        }
         public static StructMessageParser<NovicePack> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<NovicePack>(ref this, "NovicePack");
+        }
     }
     /// <summary>
     /// <para>新手大礼包奖励</para>
@@ -208,15 +704,43 @@ namespace ProtoCSStruct
         public const int SizeOf = 8168;
         public NovicePrepay Prepay;
         public RepeatedPayInfoOne_8 Pack;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref DBNoviceGift other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 8168;
+        }
+        public string GetName()
+        {
+            return "DBNoviceGift";
+        }
+        public int CalculateSize()
+        {
+            return this.Prepay.CalculateSize() + CodedOutputStream.ComputeStructSize(this.Pack);
+        }
+        public void Clear()
+        {
+            this.Prepay.Clear();
+            this.Pack.Count = 0;
+        }
+        public void CopyFrom(ref DBNoviceGift other)
+        {
+            this.Prepay.CopyFrom(ref other.Prepay);
+            this.Pack = other.Pack;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            this.Prepay.WriteTo(output);
+            output.WriteStruct(this.Pack);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.Prepay.ReadFrom(input);
+            this.Pack = input.ReadStruct<RepeatedPayInfoOne_8>();
+        }
         public static StructMessageParser<DBNoviceGift> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<DBNoviceGift>(ref this, "DBNoviceGift");
+        }
     }
     /// <summary>
     /// <para>特惠礼包</para>
@@ -227,15 +751,47 @@ namespace ProtoCSStruct
         public RepeatedPayInfoOne_16 DayGift;
         public RepeatedPayInfoOne_16 WeekGift;
         public RepeatedPayInfoOne_16 MonthGift;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref DBSpecialGift other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 43032;
+        }
+        public string GetName()
+        {
+            return "DBSpecialGift";
+        }
+        public int CalculateSize()
+        {
+            return CodedOutputStream.ComputeStructSize(this.DayGift) + CodedOutputStream.ComputeStructSize(this.WeekGift) + CodedOutputStream.ComputeStructSize(this.MonthGift);
+        }
+        public void Clear()
+        {
+            this.DayGift.Count = 0;
+            this.WeekGift.Count = 0;
+            this.MonthGift.Count = 0;
+        }
+        public void CopyFrom(ref DBSpecialGift other)
+        {
+            this.DayGift = other.DayGift;
+            this.WeekGift = other.WeekGift;
+            this.MonthGift = other.MonthGift;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteStruct(this.DayGift);
+            output.WriteStruct(this.WeekGift);
+            output.WriteStruct(this.MonthGift);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.DayGift = input.ReadStruct<RepeatedPayInfoOne_16>();
+            this.WeekGift = input.ReadStruct<RepeatedPayInfoOne_16>();
+            this.MonthGift = input.ReadStruct<RepeatedPayInfoOne_16>();
+        }
         public static StructMessageParser<DBSpecialGift> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<DBSpecialGift>(ref this, "DBSpecialGift");
+        }
     }
     /// <summary>
     /// <para>月卡当前等级每日可领放在这里</para>
@@ -245,15 +801,43 @@ namespace ProtoCSStruct
         public const int SizeOf = 80;
         public int Level;
         public RepeatedTypeIDValue32_4 GetItem;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref MonthCardDayDrop other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 80;
+        }
+        public string GetName()
+        {
+            return "MonthCardDayDrop";
+        }
+        public int CalculateSize()
+        {
+            return 4 + CodedOutputStream.ComputeStructSize(this.GetItem);
+        }
+        public void Clear()
+        {
+            this.Level = 0;
+            this.GetItem.Count = 0;
+        }
+        public void CopyFrom(ref MonthCardDayDrop other)
+        {
+            this.Level = other.Level;
+            this.GetItem = other.GetItem;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.Level);
+            output.WriteStruct(this.GetItem);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.Level = input.ReadRawInt32();
+            this.GetItem = input.ReadStruct<RepeatedTypeIDValue32_4>();
+        }
         public static StructMessageParser<MonthCardDayDrop> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<MonthCardDayDrop>(ref this, "MonthCardDayDrop");
+        }
     }
     /// <summary>
     /// <para>月卡ITEM</para>
@@ -263,15 +847,43 @@ namespace ProtoCSStruct
         public const int SizeOf = 2184;
         public PayInfoOne MonthOne;
         public RepeatedMonthCardDayDrop_16 DayDrop;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref MonthCardOne other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 2184;
+        }
+        public string GetName()
+        {
+            return "MonthCardOne";
+        }
+        public int CalculateSize()
+        {
+            return this.MonthOne.CalculateSize() + CodedOutputStream.ComputeStructSize(this.DayDrop);
+        }
+        public void Clear()
+        {
+            this.MonthOne.Clear();
+            this.DayDrop.Count = 0;
+        }
+        public void CopyFrom(ref MonthCardOne other)
+        {
+            this.MonthOne.CopyFrom(ref other.MonthOne);
+            this.DayDrop = other.DayDrop;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            this.MonthOne.WriteTo(output);
+            output.WriteStruct(this.DayDrop);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.MonthOne.ReadFrom(input);
+            this.DayDrop = input.ReadStruct<RepeatedMonthCardDayDrop_16>();
+        }
         public static StructMessageParser<MonthCardOne> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<MonthCardOne>(ref this, "MonthCardOne");
+        }
     }
     public struct FoudOneGet : IStructMessage<FoudOneGet>, IStructMessage
     {
@@ -280,15 +892,51 @@ namespace ProtoCSStruct
         public int PassCardPoint;
         public int Passbattle;
         public TypeIDValue32 GetItem;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref FoudOneGet other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 32;
+        }
+        public string GetName()
+        {
+            return "FoudOneGet";
+        }
+        public int CalculateSize()
+        {
+            return 12 + this.GetItem.CalculateSize();
+        }
+        public void Clear()
+        {
+            this.Seq = 0;
+            this.PassCardPoint = 0;
+            this.Passbattle = 0;
+            this.GetItem.Clear();
+        }
+        public void CopyFrom(ref FoudOneGet other)
+        {
+            this.Seq = other.Seq;
+            this.PassCardPoint = other.PassCardPoint;
+            this.Passbattle = other.Passbattle;
+            this.GetItem.CopyFrom(ref other.GetItem);
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.Seq);
+            output.WriteRawInt32(this.PassCardPoint);
+            output.WriteRawInt32(this.Passbattle);
+            this.GetItem.WriteTo(output);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.Seq = input.ReadRawInt32();
+            this.PassCardPoint = input.ReadRawInt32();
+            this.Passbattle = input.ReadRawInt32();
+            this.GetItem.ReadFrom(input);
+        }
         public static StructMessageParser<FoudOneGet> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<FoudOneGet>(ref this, "FoudOneGet");
+        }
     }
     /// <summary>
     /// <para>战令卡</para>
@@ -302,45 +950,145 @@ namespace ProtoCSStruct
         public TypeIDValue32 FreeGet;
         public RepeatedTypeIDValue32_2 PayGet;
         public int CostDiamond;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref passcardGetOne other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 72;
+        }
+        public string GetName()
+        {
+            return "passcardGetOne";
+        }
+        public int CalculateSize()
+        {
+            return 16 + this.FreeGet.CalculateSize() + CodedOutputStream.ComputeStructSize(this.PayGet);
+        }
+        public void Clear()
+        {
+            this.Seq = 0;
+            this.PassCardPoint = 0;
+            this.Passbattle = 0;
+            this.FreeGet.Clear();
+            this.PayGet.Count = 0;
+            this.CostDiamond = 0;
+        }
+        public void CopyFrom(ref passcardGetOne other)
+        {
+            this.Seq = other.Seq;
+            this.PassCardPoint = other.PassCardPoint;
+            this.Passbattle = other.Passbattle;
+            this.FreeGet.CopyFrom(ref other.FreeGet);
+            this.PayGet = other.PayGet;
+            this.CostDiamond = other.CostDiamond;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.Seq);
+            output.WriteRawInt32(this.PassCardPoint);
+            output.WriteRawInt32(this.Passbattle);
+            this.FreeGet.WriteTo(output);
+            output.WriteStruct(this.PayGet);
+            output.WriteRawInt32(this.CostDiamond);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.Seq = input.ReadRawInt32();
+            this.PassCardPoint = input.ReadRawInt32();
+            this.Passbattle = input.ReadRawInt32();
+            this.FreeGet.ReadFrom(input);
+            this.PayGet = input.ReadStruct<RepeatedTypeIDValue32_2>();
+            this.CostDiamond = input.ReadRawInt32();
+        }
         public static StructMessageParser<passcardGetOne> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<passcardGetOne>(ref this, "passcardGetOne");
+        }
     }
     public struct PassCardOne : IStructMessage<PassCardOne>, IStructMessage
     {
         public const int SizeOf = 3208;
         public PayInfoOne PayInfo;
         public RepeatedpasscardGetOne_32 GetItems;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref PassCardOne other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 3208;
+        }
+        public string GetName()
+        {
+            return "PassCardOne";
+        }
+        public int CalculateSize()
+        {
+            return this.PayInfo.CalculateSize() + CodedOutputStream.ComputeStructSize(this.GetItems);
+        }
+        public void Clear()
+        {
+            this.PayInfo.Clear();
+            this.GetItems.Count = 0;
+        }
+        public void CopyFrom(ref PassCardOne other)
+        {
+            this.PayInfo.CopyFrom(ref other.PayInfo);
+            this.GetItems = other.GetItems;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            this.PayInfo.WriteTo(output);
+            output.WriteStruct(this.GetItems);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.PayInfo.ReadFrom(input);
+            this.GetItems = input.ReadStruct<RepeatedpasscardGetOne_32>();
+        }
         public static StructMessageParser<PassCardOne> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<PassCardOne>(ref this, "PassCardOne");
+        }
     }
     public struct MainlandFoud : IStructMessage<MainlandFoud>, IStructMessage
     {
         public const int SizeOf = 5000;
         public PayInfoOne Foud;
         public RepeatedFoudOneGet_128 AllGet;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref MainlandFoud other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 5000;
+        }
+        public string GetName()
+        {
+            return "MainlandFoud";
+        }
+        public int CalculateSize()
+        {
+            return this.Foud.CalculateSize() + CodedOutputStream.ComputeStructSize(this.AllGet);
+        }
+        public void Clear()
+        {
+            this.Foud.Clear();
+            this.AllGet.Count = 0;
+        }
+        public void CopyFrom(ref MainlandFoud other)
+        {
+            this.Foud.CopyFrom(ref other.Foud);
+            this.AllGet = other.AllGet;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            this.Foud.WriteTo(output);
+            output.WriteStruct(this.AllGet);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.Foud.ReadFrom(input);
+            this.AllGet = input.ReadStruct<RepeatedFoudOneGet_128>();
+        }
         public static StructMessageParser<MainlandFoud> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<MainlandFoud>(ref this, "MainlandFoud");
+        }
     }
     /// <summary>
     /// <para>数据库存储，和协议序列化</para>
@@ -356,15 +1104,67 @@ namespace ProtoCSStruct
         public RepeatedPayInfoOne_16 VipLvPack;
         public RepeatedMonthCardOne_2 MonthCard;
         public RepeatedPayInfoOne_16 VipGift;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref DBPayinfoShowData other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 102864;
+        }
+        public string GetName()
+        {
+            return "DBPayinfoShowData";
+        }
+        public int CalculateSize()
+        {
+            return CodedOutputStream.ComputeStructSize(this.Diamond) + this.SpecialGift.CalculateSize() + this.NoviceGift.CalculateSize() + this.MainlandFoud.CalculateSize() + CodedOutputStream.ComputeStructSize(this.PassCard) + CodedOutputStream.ComputeStructSize(this.VipLvPack) + CodedOutputStream.ComputeStructSize(this.MonthCard) + CodedOutputStream.ComputeStructSize(this.VipGift);
+        }
+        public void Clear()
+        {
+            this.Diamond.Count = 0;
+            this.SpecialGift.Clear();
+            this.NoviceGift.Clear();
+            this.MainlandFoud.Clear();
+            this.PassCard.Count = 0;
+            this.VipLvPack.Count = 0;
+            this.MonthCard.Count = 0;
+            this.VipGift.Count = 0;
+        }
+        public void CopyFrom(ref DBPayinfoShowData other)
+        {
+            this.Diamond = other.Diamond;
+            this.SpecialGift.CopyFrom(ref other.SpecialGift);
+            this.NoviceGift.CopyFrom(ref other.NoviceGift);
+            this.MainlandFoud.CopyFrom(ref other.MainlandFoud);
+            this.PassCard = other.PassCard;
+            this.VipLvPack = other.VipLvPack;
+            this.MonthCard = other.MonthCard;
+            this.VipGift = other.VipGift;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteStruct(this.Diamond);
+            this.SpecialGift.WriteTo(output);
+            this.NoviceGift.WriteTo(output);
+            this.MainlandFoud.WriteTo(output);
+            output.WriteStruct(this.PassCard);
+            output.WriteStruct(this.VipLvPack);
+            output.WriteStruct(this.MonthCard);
+            output.WriteStruct(this.VipGift);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.Diamond = input.ReadStruct<RepeatedPayInfoOne_8>();
+            this.SpecialGift.ReadFrom(input);
+            this.NoviceGift.ReadFrom(input);
+            this.MainlandFoud.ReadFrom(input);
+            this.PassCard = input.ReadStruct<RepeatedPassCardOne_2>();
+            this.VipLvPack = input.ReadStruct<RepeatedPayInfoOne_16>();
+            this.MonthCard = input.ReadStruct<RepeatedMonthCardOne_2>();
+            this.VipGift = input.ReadStruct<RepeatedPayInfoOne_16>();
+        }
         public static StructMessageParser<DBPayinfoShowData> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<DBPayinfoShowData>(ref this, "DBPayinfoShowData");
+        }
     }
     /// <summary>
     /// <para>用于满足 {type, id, num} 的三元组需求, 注意与NameCount64的不同之处</para>
@@ -375,17 +1175,49 @@ namespace ProtoCSStruct
         public int Type;
         public int Id;
         public int Count;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref TypeIDCount32 other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 16;
+        }
+        public string GetName()
+        {
+            return "TypeIDCount32";
+        }
+        public int CalculateSize()
+        {
+            return 12;
+        }
+        public void Clear()
+        {
+            this.Type = 0;
+            this.Id = 0;
+            this.Count = 0;
+        }
+        public void CopyFrom(ref TypeIDCount32 other)
+        {
+            this.Type = other.Type;
+            this.Id = other.Id;
+            this.Count = other.Count;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.Type);
+            output.WriteRawInt32(this.Id);
+            output.WriteRawInt32(this.Count);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.Type = input.ReadRawInt32();
+            this.Id = input.ReadRawInt32();
+            this.Count = input.ReadRawInt32();
+        }
         public static StructMessageParser<TypeIDCount32> Parser;
         public static bool operator ==(TypeIDCount32 a, TypeIDCount32 b) => CodeUtil.StructEquals(ref a, ref b);
         public static bool operator !=(TypeIDCount32 a, TypeIDCount32 b) => !(a == b);
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<TypeIDCount32>(ref this, "TypeIDCount32");
+        }
     }
     /// <summary>
     /// <para>商城钻石</para>
@@ -714,15 +1546,275 @@ namespace ProtoCSStruct
         /// <para>显示排序分类</para>
         /// </summary>
         public int ShowSortTab;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref StrPayDiamondDesc other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 1216;
+        }
+        public string GetName()
+        {
+            return "StrPayDiamondDesc";
+        }
+        public int CalculateSize()
+        {
+            return 192 + this.ItemID.CalculateSize() + this.Icon.CalculateSize() + this.Pack_bg.CalculateSize() + CodedOutputStream.ComputeStructSize(this.GiveItem) + this.StartTime.CalculateSize() + this.EndTime.CalculateSize() + this.OvertimeFreeItemId.CalculateSize() + this.Give.CalculateSize() + this.ItemName.CalculateSize() + this.ItemDesc.CalculateSize() + this.LastItemID.CalculateSize() + this.NextItemID.CalculateSize();
+        }
+        public void Clear()
+        {
+            this.PayType = 0;
+            this.ItemID.Clear();
+            this.Version = 0;
+            this.ShopType = 0;
+            this.PageId = 0;
+            this.ShowInShop = 0;
+            this.ShowVipLevel = 0;
+            this.Icon.Clear();
+            this.Pack_bg.Clear();
+            this.IsPop = 0;
+            this.IsShow = 0;
+            this.Money_dollar = 0;
+            this.Chip = 0;
+            this.Diamond = 0;
+            this.VipExp = 0;
+            this.HeroExpPool = 0;
+            this.HeroId = 0;
+            this.GiveItem.Count = 0;
+            this.VipCardType = 0;
+            this.FirstPayDiamondExtraRate = 0;
+            this.BuyCountLimit = 0;
+            this.DailyLimit = 0;
+            this.WeeklyLimit = 0;
+            this.MonthlyLimit = 0;
+            this.VipLevelLimit = 0;
+            this.PlayerLevelLimit = 0;
+            this.MainlandIdLimit = 0;
+            this.SysFuncId = 0;
+            this.StartTime.Clear();
+            this.EndTime.Clear();
+            this.TimeLimitType = 0;
+            this.TimeLimitParam = 0;
+            this.TimeLimitParam2 = 0;
+            this.ValidTimeSecond = 0;
+            this.UseDayStartTime = 0;
+            this.OvertimeFreeItemId.Clear();
+            this.HideMainlandId = 0;
+            this.TimeLimitGroupID = 0;
+            this.ConsumeItemId = 0;
+            this.ConsumeItemCount = 0;
+            this.Give.Clear();
+            this.ReductionRate = 0;
+            this.ItemTag = 0;
+            this.AssociatedId = 0;
+            this.Bdc_product_type = 0;
+            this.DampingLevel = 0;
+            this.ItemName.Clear();
+            this.ItemDesc.Clear();
+            this.PopTemplate = 0;
+            this.OriginalPrice = 0;
+            this.DiscountId = 0;
+            this.TriggerCond = 0;
+            this.ShowSortIndex = 0;
+            this.LastItemID.Clear();
+            this.NextItemID.Clear();
+            this.LinkActivityId = 0;
+            this.ReductionRate_Abtest = 0;
+            this.IncludeRealmGroup = 0;
+            this.ExcludeRealmGroup = 0;
+            this.ShowSortTab = 0;
+        }
+        public void CopyFrom(ref StrPayDiamondDesc other)
+        {
+            this.PayType = other.PayType;
+            this.ItemID.CopyFrom(ref other.ItemID);
+            this.Version = other.Version;
+            this.ShopType = other.ShopType;
+            this.PageId = other.PageId;
+            this.ShowInShop = other.ShowInShop;
+            this.ShowVipLevel = other.ShowVipLevel;
+            this.Icon.CopyFrom(ref other.Icon);
+            this.Pack_bg.CopyFrom(ref other.Pack_bg);
+            this.IsPop = other.IsPop;
+            this.IsShow = other.IsShow;
+            this.Money_dollar = other.Money_dollar;
+            this.Chip = other.Chip;
+            this.Diamond = other.Diamond;
+            this.VipExp = other.VipExp;
+            this.HeroExpPool = other.HeroExpPool;
+            this.HeroId = other.HeroId;
+            this.GiveItem = other.GiveItem;
+            this.VipCardType = other.VipCardType;
+            this.FirstPayDiamondExtraRate = other.FirstPayDiamondExtraRate;
+            this.BuyCountLimit = other.BuyCountLimit;
+            this.DailyLimit = other.DailyLimit;
+            this.WeeklyLimit = other.WeeklyLimit;
+            this.MonthlyLimit = other.MonthlyLimit;
+            this.VipLevelLimit = other.VipLevelLimit;
+            this.PlayerLevelLimit = other.PlayerLevelLimit;
+            this.MainlandIdLimit = other.MainlandIdLimit;
+            this.SysFuncId = other.SysFuncId;
+            this.StartTime.CopyFrom(ref other.StartTime);
+            this.EndTime.CopyFrom(ref other.EndTime);
+            this.TimeLimitType = other.TimeLimitType;
+            this.TimeLimitParam = other.TimeLimitParam;
+            this.TimeLimitParam2 = other.TimeLimitParam2;
+            this.ValidTimeSecond = other.ValidTimeSecond;
+            this.UseDayStartTime = other.UseDayStartTime;
+            this.OvertimeFreeItemId.CopyFrom(ref other.OvertimeFreeItemId);
+            this.HideMainlandId = other.HideMainlandId;
+            this.TimeLimitGroupID = other.TimeLimitGroupID;
+            this.ConsumeItemId = other.ConsumeItemId;
+            this.ConsumeItemCount = other.ConsumeItemCount;
+            this.Give.CopyFrom(ref other.Give);
+            this.ReductionRate = other.ReductionRate;
+            this.ItemTag = other.ItemTag;
+            this.AssociatedId = other.AssociatedId;
+            this.Bdc_product_type = other.Bdc_product_type;
+            this.DampingLevel = other.DampingLevel;
+            this.ItemName.CopyFrom(ref other.ItemName);
+            this.ItemDesc.CopyFrom(ref other.ItemDesc);
+            this.PopTemplate = other.PopTemplate;
+            this.OriginalPrice = other.OriginalPrice;
+            this.DiscountId = other.DiscountId;
+            this.TriggerCond = other.TriggerCond;
+            this.ShowSortIndex = other.ShowSortIndex;
+            this.LastItemID.CopyFrom(ref other.LastItemID);
+            this.NextItemID.CopyFrom(ref other.NextItemID);
+            this.LinkActivityId = other.LinkActivityId;
+            this.ReductionRate_Abtest = other.ReductionRate_Abtest;
+            this.IncludeRealmGroup = other.IncludeRealmGroup;
+            this.ExcludeRealmGroup = other.ExcludeRealmGroup;
+            this.ShowSortTab = other.ShowSortTab;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.PayType);
+            this.ItemID.WriteTo(output);
+            output.WriteRawInt32(this.Version);
+            output.WriteRawInt32(this.ShopType);
+            output.WriteRawInt32(this.PageId);
+            output.WriteRawInt32(this.ShowInShop);
+            output.WriteRawInt32(this.ShowVipLevel);
+            this.Icon.WriteTo(output);
+            this.Pack_bg.WriteTo(output);
+            output.WriteRawInt32(this.IsPop);
+            output.WriteRawInt32(this.IsShow);
+            output.WriteRawInt32(this.Money_dollar);
+            output.WriteRawInt32(this.Chip);
+            output.WriteRawInt32(this.Diamond);
+            output.WriteRawInt32(this.VipExp);
+            output.WriteRawInt32(this.HeroExpPool);
+            output.WriteRawInt32(this.HeroId);
+            output.WriteStruct(this.GiveItem);
+            output.WriteRawInt32(this.VipCardType);
+            output.WriteRawInt32(this.FirstPayDiamondExtraRate);
+            output.WriteRawInt32(this.BuyCountLimit);
+            output.WriteRawInt32(this.DailyLimit);
+            output.WriteRawInt32(this.WeeklyLimit);
+            output.WriteRawInt32(this.MonthlyLimit);
+            output.WriteRawInt32(this.VipLevelLimit);
+            output.WriteRawInt32(this.PlayerLevelLimit);
+            output.WriteRawInt32(this.MainlandIdLimit);
+            output.WriteRawInt32(this.SysFuncId);
+            this.StartTime.WriteTo(output);
+            this.EndTime.WriteTo(output);
+            output.WriteRawInt32(this.TimeLimitType);
+            output.WriteRawInt32(this.TimeLimitParam);
+            output.WriteRawInt32(this.TimeLimitParam2);
+            output.WriteRawInt32(this.ValidTimeSecond);
+            output.WriteRawInt32(this.UseDayStartTime);
+            this.OvertimeFreeItemId.WriteTo(output);
+            output.WriteRawInt32(this.HideMainlandId);
+            output.WriteRawInt32(this.TimeLimitGroupID);
+            output.WriteRawInt32(this.ConsumeItemId);
+            output.WriteRawInt32(this.ConsumeItemCount);
+            this.Give.WriteTo(output);
+            output.WriteRawInt32(this.ReductionRate);
+            output.WriteRawInt32(this.ItemTag);
+            output.WriteRawInt32(this.AssociatedId);
+            output.WriteRawInt32(this.Bdc_product_type);
+            output.WriteRawInt32(this.DampingLevel);
+            this.ItemName.WriteTo(output);
+            this.ItemDesc.WriteTo(output);
+            output.WriteRawInt32(this.PopTemplate);
+            output.WriteRawInt32(this.OriginalPrice);
+            output.WriteRawInt32(this.DiscountId);
+            output.WriteRawInt32(this.TriggerCond);
+            output.WriteRawInt32(this.ShowSortIndex);
+            this.LastItemID.WriteTo(output);
+            this.NextItemID.WriteTo(output);
+            output.WriteRawInt32(this.LinkActivityId);
+            output.WriteRawInt32(this.ReductionRate_Abtest);
+            output.WriteRawInt32(this.IncludeRealmGroup);
+            output.WriteRawInt32(this.ExcludeRealmGroup);
+            output.WriteRawInt32(this.ShowSortTab);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.PayType = input.ReadRawInt32();
+            this.ItemID.ReadFrom(input);
+            this.Version = input.ReadRawInt32();
+            this.ShopType = input.ReadRawInt32();
+            this.PageId = input.ReadRawInt32();
+            this.ShowInShop = input.ReadRawInt32();
+            this.ShowVipLevel = input.ReadRawInt32();
+            this.Icon.ReadFrom(input);
+            this.Pack_bg.ReadFrom(input);
+            this.IsPop = input.ReadRawInt32();
+            this.IsShow = input.ReadRawInt32();
+            this.Money_dollar = input.ReadRawInt32();
+            this.Chip = input.ReadRawInt32();
+            this.Diamond = input.ReadRawInt32();
+            this.VipExp = input.ReadRawInt32();
+            this.HeroExpPool = input.ReadRawInt32();
+            this.HeroId = input.ReadRawInt32();
+            this.GiveItem = input.ReadStruct<RepeatedTypeIDCount32_10>();
+            this.VipCardType = input.ReadRawInt32();
+            this.FirstPayDiamondExtraRate = input.ReadRawInt32();
+            this.BuyCountLimit = input.ReadRawInt32();
+            this.DailyLimit = input.ReadRawInt32();
+            this.WeeklyLimit = input.ReadRawInt32();
+            this.MonthlyLimit = input.ReadRawInt32();
+            this.VipLevelLimit = input.ReadRawInt32();
+            this.PlayerLevelLimit = input.ReadRawInt32();
+            this.MainlandIdLimit = input.ReadRawInt32();
+            this.SysFuncId = input.ReadRawInt32();
+            this.StartTime.ReadFrom(input);
+            this.EndTime.ReadFrom(input);
+            this.TimeLimitType = input.ReadRawInt32();
+            this.TimeLimitParam = input.ReadRawInt32();
+            this.TimeLimitParam2 = input.ReadRawInt32();
+            this.ValidTimeSecond = input.ReadRawInt32();
+            this.UseDayStartTime = input.ReadRawInt32();
+            this.OvertimeFreeItemId.ReadFrom(input);
+            this.HideMainlandId = input.ReadRawInt32();
+            this.TimeLimitGroupID = input.ReadRawInt32();
+            this.ConsumeItemId = input.ReadRawInt32();
+            this.ConsumeItemCount = input.ReadRawInt32();
+            this.Give.ReadFrom(input);
+            this.ReductionRate = input.ReadRawInt32();
+            this.ItemTag = input.ReadRawInt32();
+            this.AssociatedId = input.ReadRawInt32();
+            this.Bdc_product_type = input.ReadRawInt32();
+            this.DampingLevel = input.ReadRawInt32();
+            this.ItemName.ReadFrom(input);
+            this.ItemDesc.ReadFrom(input);
+            this.PopTemplate = input.ReadRawInt32();
+            this.OriginalPrice = input.ReadRawInt32();
+            this.DiscountId = input.ReadRawInt32();
+            this.TriggerCond = input.ReadRawInt32();
+            this.ShowSortIndex = input.ReadRawInt32();
+            this.LastItemID.ReadFrom(input);
+            this.NextItemID.ReadFrom(input);
+            this.LinkActivityId = input.ReadRawInt32();
+            this.ReductionRate_Abtest = input.ReadRawInt32();
+            this.IncludeRealmGroup = input.ReadRawInt32();
+            this.ExcludeRealmGroup = input.ReadRawInt32();
+            this.ShowSortTab = input.ReadRawInt32();
+        }
         public static StructMessageParser<StrPayDiamondDesc> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<StrPayDiamondDesc>(ref this, "StrPayDiamondDesc");
+        }
     }
     /// <summary>
     /// <para>物品组描述</para>
@@ -755,15 +1847,55 @@ namespace ProtoCSStruct
         /// <para>数量</para>
         /// </summary>
         public int PayItemGroup_value;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref StrPayItemGroupDesc other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 24;
+        }
+        public string GetName()
+        {
+            return "StrPayItemGroupDesc";
+        }
+        public int CalculateSize()
+        {
+            return 20;
+        }
+        public void Clear()
+        {
+            this.GroupId = 0;
+            this.Seq = 0;
+            this.PayItemGroup_type = 0;
+            this.PayItemGroup_id = 0;
+            this.PayItemGroup_value = 0;
+        }
+        public void CopyFrom(ref StrPayItemGroupDesc other)
+        {
+            this.GroupId = other.GroupId;
+            this.Seq = other.Seq;
+            this.PayItemGroup_type = other.PayItemGroup_type;
+            this.PayItemGroup_id = other.PayItemGroup_id;
+            this.PayItemGroup_value = other.PayItemGroup_value;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.GroupId);
+            output.WriteRawInt32(this.Seq);
+            output.WriteRawInt32(this.PayItemGroup_type);
+            output.WriteRawInt32(this.PayItemGroup_id);
+            output.WriteRawInt32(this.PayItemGroup_value);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.GroupId = input.ReadRawInt32();
+            this.Seq = input.ReadRawInt32();
+            this.PayItemGroup_type = input.ReadRawInt32();
+            this.PayItemGroup_id = input.ReadRawInt32();
+            this.PayItemGroup_value = input.ReadRawInt32();
+        }
         public static StructMessageParser<StrPayItemGroupDesc> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<StrPayItemGroupDesc>(ref this, "StrPayItemGroupDesc");
+        }
     }
     /// <summary>
     /// <para>玩家选择物品</para>
@@ -786,15 +1918,47 @@ namespace ProtoCSStruct
         /// <para>组ID To StrPayItemGroupDesc</para>
         /// </summary>
         public int GroupId;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref StrPayPlayerSelectItemDesc other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 16;
+        }
+        public string GetName()
+        {
+            return "StrPayPlayerSelectItemDesc";
+        }
+        public int CalculateSize()
+        {
+            return 12;
+        }
+        public void Clear()
+        {
+            this.Id = 0;
+            this.Grid = 0;
+            this.GroupId = 0;
+        }
+        public void CopyFrom(ref StrPayPlayerSelectItemDesc other)
+        {
+            this.Id = other.Id;
+            this.Grid = other.Grid;
+            this.GroupId = other.GroupId;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.Id);
+            output.WriteRawInt32(this.Grid);
+            output.WriteRawInt32(this.GroupId);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.Id = input.ReadRawInt32();
+            this.Grid = input.ReadRawInt32();
+            this.GroupId = input.ReadRawInt32();
+        }
         public static StructMessageParser<StrPayPlayerSelectItemDesc> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<StrPayPlayerSelectItemDesc>(ref this, "StrPayPlayerSelectItemDesc");
+        }
     }
     /// <summary>
     /// <para>用于定义每日领取数据内容</para>
@@ -808,15 +1972,59 @@ namespace ProtoCSStruct
         public int ItemNum1;
         public int ItemId2;
         public int ItemNum2;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref StrVipCardDailyReward other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 24;
+        }
+        public string GetName()
+        {
+            return "StrVipCardDailyReward";
+        }
+        public int CalculateSize()
+        {
+            return 24;
+        }
+        public void Clear()
+        {
+            this.CardType = 0;
+            this.Diamond = 0;
+            this.ItemId1 = 0;
+            this.ItemNum1 = 0;
+            this.ItemId2 = 0;
+            this.ItemNum2 = 0;
+        }
+        public void CopyFrom(ref StrVipCardDailyReward other)
+        {
+            this.CardType = other.CardType;
+            this.Diamond = other.Diamond;
+            this.ItemId1 = other.ItemId1;
+            this.ItemNum1 = other.ItemNum1;
+            this.ItemId2 = other.ItemId2;
+            this.ItemNum2 = other.ItemNum2;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.CardType);
+            output.WriteRawInt32(this.Diamond);
+            output.WriteRawInt32(this.ItemId1);
+            output.WriteRawInt32(this.ItemNum1);
+            output.WriteRawInt32(this.ItemId2);
+            output.WriteRawInt32(this.ItemNum2);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.CardType = input.ReadRawInt32();
+            this.Diamond = input.ReadRawInt32();
+            this.ItemId1 = input.ReadRawInt32();
+            this.ItemNum1 = input.ReadRawInt32();
+            this.ItemId2 = input.ReadRawInt32();
+            this.ItemNum2 = input.ReadRawInt32();
+        }
         public static StructMessageParser<StrVipCardDailyReward> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<StrVipCardDailyReward>(ref this, "StrVipCardDailyReward");
+        }
     }
     /// <summary>
     /// <para>vip内容</para>
@@ -833,15 +2041,71 @@ namespace ProtoCSStruct
         public FixedStructString32 Desc;
         public RepeatedStrVipCardDailyReward_4 VipCardDailyReward;
         public RepeatedTypeIDValue32_16 VipWeeklyReward;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref StrVipCfgDesc other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 672;
+        }
+        public string GetName()
+        {
+            return "StrVipCfgDesc";
+        }
+        public int CalculateSize()
+        {
+            return 12 + this.Name.CalculateSize() + this.Icon.CalculateSize() + this.VipIcon.CalculateSize() + this.Desc.CalculateSize() + CodedOutputStream.ComputeStructSize(this.VipCardDailyReward) + CodedOutputStream.ComputeStructSize(this.VipWeeklyReward);
+        }
+        public void Clear()
+        {
+            this.VipLevel = 0;
+            this.LevelUpExp = 0;
+            this.BuyEnergyMax = 0;
+            this.Name.Clear();
+            this.Icon.Clear();
+            this.VipIcon.Clear();
+            this.Desc.Clear();
+            this.VipCardDailyReward.Count = 0;
+            this.VipWeeklyReward.Count = 0;
+        }
+        public void CopyFrom(ref StrVipCfgDesc other)
+        {
+            this.VipLevel = other.VipLevel;
+            this.LevelUpExp = other.LevelUpExp;
+            this.BuyEnergyMax = other.BuyEnergyMax;
+            this.Name.CopyFrom(ref other.Name);
+            this.Icon.CopyFrom(ref other.Icon);
+            this.VipIcon.CopyFrom(ref other.VipIcon);
+            this.Desc.CopyFrom(ref other.Desc);
+            this.VipCardDailyReward = other.VipCardDailyReward;
+            this.VipWeeklyReward = other.VipWeeklyReward;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.VipLevel);
+            output.WriteRawInt32(this.LevelUpExp);
+            output.WriteRawInt32(this.BuyEnergyMax);
+            this.Name.WriteTo(output);
+            this.Icon.WriteTo(output);
+            this.VipIcon.WriteTo(output);
+            this.Desc.WriteTo(output);
+            output.WriteStruct(this.VipCardDailyReward);
+            output.WriteStruct(this.VipWeeklyReward);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.VipLevel = input.ReadRawInt32();
+            this.LevelUpExp = input.ReadRawInt32();
+            this.BuyEnergyMax = input.ReadRawInt32();
+            this.Name.ReadFrom(input);
+            this.Icon.ReadFrom(input);
+            this.VipIcon.ReadFrom(input);
+            this.Desc.ReadFrom(input);
+            this.VipCardDailyReward = input.ReadStruct<RepeatedStrVipCardDailyReward_4>();
+            this.VipWeeklyReward = input.ReadStruct<RepeatedTypeIDValue32_16>();
+        }
         public static StructMessageParser<StrVipCfgDesc> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<StrVipCfgDesc>(ref this, "StrVipCfgDesc");
+        }
     }
     /// <summary>
     /// <para>预充值档位内容</para>
@@ -858,15 +2122,55 @@ namespace ProtoCSStruct
         public FixedStructString32 ItemName;
         public FixedStructString32 Icon;
         public RepeatedTypeIDValue32_4 PrepayItem;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref StrPayPrepayItemDesc other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 224;
+        }
+        public string GetName()
+        {
+            return "StrPayPrepayItemDesc";
+        }
+        public int CalculateSize()
+        {
+            return 8 + this.ItemName.CalculateSize() + this.Icon.CalculateSize() + CodedOutputStream.ComputeStructSize(this.PrepayItem);
+        }
+        public void Clear()
+        {
+            this.Id = 0;
+            this.Day = 0;
+            this.ItemName.Clear();
+            this.Icon.Clear();
+            this.PrepayItem.Count = 0;
+        }
+        public void CopyFrom(ref StrPayPrepayItemDesc other)
+        {
+            this.Id = other.Id;
+            this.Day = other.Day;
+            this.ItemName.CopyFrom(ref other.ItemName);
+            this.Icon.CopyFrom(ref other.Icon);
+            this.PrepayItem = other.PrepayItem;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.Id);
+            output.WriteRawInt32(this.Day);
+            this.ItemName.WriteTo(output);
+            this.Icon.WriteTo(output);
+            output.WriteStruct(this.PrepayItem);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.Id = input.ReadRawInt32();
+            this.Day = input.ReadRawInt32();
+            this.ItemName.ReadFrom(input);
+            this.Icon.ReadFrom(input);
+            this.PrepayItem = input.ReadStruct<RepeatedTypeIDValue32_4>();
+        }
         public static StructMessageParser<StrPayPrepayItemDesc> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<StrPayPrepayItemDesc>(ref this, "StrPayPrepayItemDesc");
+        }
     }
     /// <summary>
     /// <para>战斗通行证</para>
@@ -961,15 +2265,131 @@ namespace ProtoCSStruct
         /// </summary>
         public int IsImportantReward3;
         public int IsNode;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref StrPassCardDesc other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 96;
+        }
+        public string GetName()
+        {
+            return "StrPassCardDesc";
+        }
+        public int CalculateSize()
+        {
+            return 96;
+        }
+        public void Clear()
+        {
+            this.CardIndex = 0;
+            this.Seq = 0;
+            this.CostDiamond = 0;
+            this.PasscardPoint = 0;
+            this.Passbattle = 0;
+            this.FreeType = 0;
+            this.FreeId = 0;
+            this.FreeValue = 0;
+            this.FreePriority = 0;
+            this.PayType = 0;
+            this.PayId = 0;
+            this.PayValue = 0;
+            this.PayTypePriority = 0;
+            this.PayType2 = 0;
+            this.PayId2 = 0;
+            this.PayValue2 = 0;
+            this.PayType2Priority = 0;
+            this.PaySpecialReward = 0;
+            this.PaySpecialRewardParam = 0;
+            this.PaySpecialRewardParam2 = 0;
+            this.IsImportantReward1 = 0;
+            this.IsImportantReward2 = 0;
+            this.IsImportantReward3 = 0;
+            this.IsNode = 0;
+        }
+        public void CopyFrom(ref StrPassCardDesc other)
+        {
+            this.CardIndex = other.CardIndex;
+            this.Seq = other.Seq;
+            this.CostDiamond = other.CostDiamond;
+            this.PasscardPoint = other.PasscardPoint;
+            this.Passbattle = other.Passbattle;
+            this.FreeType = other.FreeType;
+            this.FreeId = other.FreeId;
+            this.FreeValue = other.FreeValue;
+            this.FreePriority = other.FreePriority;
+            this.PayType = other.PayType;
+            this.PayId = other.PayId;
+            this.PayValue = other.PayValue;
+            this.PayTypePriority = other.PayTypePriority;
+            this.PayType2 = other.PayType2;
+            this.PayId2 = other.PayId2;
+            this.PayValue2 = other.PayValue2;
+            this.PayType2Priority = other.PayType2Priority;
+            this.PaySpecialReward = other.PaySpecialReward;
+            this.PaySpecialRewardParam = other.PaySpecialRewardParam;
+            this.PaySpecialRewardParam2 = other.PaySpecialRewardParam2;
+            this.IsImportantReward1 = other.IsImportantReward1;
+            this.IsImportantReward2 = other.IsImportantReward2;
+            this.IsImportantReward3 = other.IsImportantReward3;
+            this.IsNode = other.IsNode;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.CardIndex);
+            output.WriteRawInt32(this.Seq);
+            output.WriteRawInt32(this.CostDiamond);
+            output.WriteRawInt32(this.PasscardPoint);
+            output.WriteRawInt32(this.Passbattle);
+            output.WriteRawInt32(this.FreeType);
+            output.WriteRawInt32(this.FreeId);
+            output.WriteRawInt32(this.FreeValue);
+            output.WriteRawInt32(this.FreePriority);
+            output.WriteRawInt32(this.PayType);
+            output.WriteRawInt32(this.PayId);
+            output.WriteRawInt32(this.PayValue);
+            output.WriteRawInt32(this.PayTypePriority);
+            output.WriteRawInt32(this.PayType2);
+            output.WriteRawInt32(this.PayId2);
+            output.WriteRawInt32(this.PayValue2);
+            output.WriteRawInt32(this.PayType2Priority);
+            output.WriteRawInt32(this.PaySpecialReward);
+            output.WriteRawInt32(this.PaySpecialRewardParam);
+            output.WriteRawInt32(this.PaySpecialRewardParam2);
+            output.WriteRawInt32(this.IsImportantReward1);
+            output.WriteRawInt32(this.IsImportantReward2);
+            output.WriteRawInt32(this.IsImportantReward3);
+            output.WriteRawInt32(this.IsNode);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.CardIndex = input.ReadRawInt32();
+            this.Seq = input.ReadRawInt32();
+            this.CostDiamond = input.ReadRawInt32();
+            this.PasscardPoint = input.ReadRawInt32();
+            this.Passbattle = input.ReadRawInt32();
+            this.FreeType = input.ReadRawInt32();
+            this.FreeId = input.ReadRawInt32();
+            this.FreeValue = input.ReadRawInt32();
+            this.FreePriority = input.ReadRawInt32();
+            this.PayType = input.ReadRawInt32();
+            this.PayId = input.ReadRawInt32();
+            this.PayValue = input.ReadRawInt32();
+            this.PayTypePriority = input.ReadRawInt32();
+            this.PayType2 = input.ReadRawInt32();
+            this.PayId2 = input.ReadRawInt32();
+            this.PayValue2 = input.ReadRawInt32();
+            this.PayType2Priority = input.ReadRawInt32();
+            this.PaySpecialReward = input.ReadRawInt32();
+            this.PaySpecialRewardParam = input.ReadRawInt32();
+            this.PaySpecialRewardParam2 = input.ReadRawInt32();
+            this.IsImportantReward1 = input.ReadRawInt32();
+            this.IsImportantReward2 = input.ReadRawInt32();
+            this.IsImportantReward3 = input.ReadRawInt32();
+            this.IsNode = input.ReadRawInt32();
+        }
         public static StructMessageParser<StrPassCardDesc> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<StrPassCardDesc>(ref this, "StrPassCardDesc");
+        }
     }
     public struct strMarketShopGoodsDesc : IStructMessage<strMarketShopGoodsDesc>, IStructMessage
     {
@@ -1089,15 +2509,143 @@ namespace ProtoCSStruct
         /// <para>如果设置其大于0 就以这个位置展示 否则就按顺序</para>
         /// </summary>
         public int Show_pos;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref strMarketShopGoodsDesc other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 304;
+        }
+        public string GetName()
+        {
+            return "strMarketShopGoodsDesc";
+        }
+        public int CalculateSize()
+        {
+            return 92 + CodedOutputStream.ComputeStructSize(this.CostGoodsType) + CodedOutputStream.ComputeStructSize(this.CostGoodsId) + CodedOutputStream.ComputeStructSize(this.CostGoodsNum) + this.LinkPackId.CalculateSize();
+        }
+        public void Clear()
+        {
+            this.ShopId = 0;
+            this.GoodsIndex = 0;
+            this.GoodsGroup = 0;
+            this.ShopLV_Min = 0;
+            this.ShopLV_Max = 0;
+            this.LimitLV_Min = 0;
+            this.LimitLV_Max = 0;
+            this.LimitMainland_Min = 0;
+            this.LimitMainland_Max = 0;
+            this.LimitBoss_sub = 0;
+            this.LimitBoss_Min = 0;
+            this.LimitBoss_Max = 0;
+            this.Goods_Weight = 0;
+            this.BuyGoodsType = 0;
+            this.BuyGoodsId = 0;
+            this.Goods_WareMinNum = 0;
+            this.Goods_WareMaxNum = 0;
+            this.CostGoodsType.Count = 0;
+            this.CostGoodsId.Count = 0;
+            this.CostGoodsNum.Count = 0;
+            this.Goods_pos = 0;
+            this.MaxBuyTimes = 0;
+            this.IsRareGoods = 0;
+            this.Sale = 0;
+            this.IsUnit = 0;
+            this.LinkPackId.Clear();
+            this.Show_pos = 0;
+        }
+        public void CopyFrom(ref strMarketShopGoodsDesc other)
+        {
+            this.ShopId = other.ShopId;
+            this.GoodsIndex = other.GoodsIndex;
+            this.GoodsGroup = other.GoodsGroup;
+            this.ShopLV_Min = other.ShopLV_Min;
+            this.ShopLV_Max = other.ShopLV_Max;
+            this.LimitLV_Min = other.LimitLV_Min;
+            this.LimitLV_Max = other.LimitLV_Max;
+            this.LimitMainland_Min = other.LimitMainland_Min;
+            this.LimitMainland_Max = other.LimitMainland_Max;
+            this.LimitBoss_sub = other.LimitBoss_sub;
+            this.LimitBoss_Min = other.LimitBoss_Min;
+            this.LimitBoss_Max = other.LimitBoss_Max;
+            this.Goods_Weight = other.Goods_Weight;
+            this.BuyGoodsType = other.BuyGoodsType;
+            this.BuyGoodsId = other.BuyGoodsId;
+            this.Goods_WareMinNum = other.Goods_WareMinNum;
+            this.Goods_WareMaxNum = other.Goods_WareMaxNum;
+            this.CostGoodsType = other.CostGoodsType;
+            this.CostGoodsId = other.CostGoodsId;
+            this.CostGoodsNum = other.CostGoodsNum;
+            this.Goods_pos = other.Goods_pos;
+            this.MaxBuyTimes = other.MaxBuyTimes;
+            this.IsRareGoods = other.IsRareGoods;
+            this.Sale = other.Sale;
+            this.IsUnit = other.IsUnit;
+            this.LinkPackId.CopyFrom(ref other.LinkPackId);
+            this.Show_pos = other.Show_pos;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.ShopId);
+            output.WriteRawInt32(this.GoodsIndex);
+            output.WriteRawInt32(this.GoodsGroup);
+            output.WriteRawInt32(this.ShopLV_Min);
+            output.WriteRawInt32(this.ShopLV_Max);
+            output.WriteRawInt32(this.LimitLV_Min);
+            output.WriteRawInt32(this.LimitLV_Max);
+            output.WriteRawInt32(this.LimitMainland_Min);
+            output.WriteRawInt32(this.LimitMainland_Max);
+            output.WriteRawInt32(this.LimitBoss_sub);
+            output.WriteRawInt32(this.LimitBoss_Min);
+            output.WriteRawInt32(this.LimitBoss_Max);
+            output.WriteRawInt32(this.Goods_Weight);
+            output.WriteRawInt32(this.BuyGoodsType);
+            output.WriteRawInt32(this.BuyGoodsId);
+            output.WriteRawInt32(this.Goods_WareMinNum);
+            output.WriteRawInt32(this.Goods_WareMaxNum);
+            output.WriteStruct(this.CostGoodsType);
+            output.WriteStruct(this.CostGoodsId);
+            output.WriteStruct(this.CostGoodsNum);
+            output.WriteRawInt32(this.Goods_pos);
+            output.WriteRawInt32(this.MaxBuyTimes);
+            output.WriteRawInt32(this.IsRareGoods);
+            output.WriteRawInt32(this.Sale);
+            output.WriteRawInt32(this.IsUnit);
+            this.LinkPackId.WriteTo(output);
+            output.WriteRawInt32(this.Show_pos);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.ShopId = input.ReadRawInt32();
+            this.GoodsIndex = input.ReadRawInt32();
+            this.GoodsGroup = input.ReadRawInt32();
+            this.ShopLV_Min = input.ReadRawInt32();
+            this.ShopLV_Max = input.ReadRawInt32();
+            this.LimitLV_Min = input.ReadRawInt32();
+            this.LimitLV_Max = input.ReadRawInt32();
+            this.LimitMainland_Min = input.ReadRawInt32();
+            this.LimitMainland_Max = input.ReadRawInt32();
+            this.LimitBoss_sub = input.ReadRawInt32();
+            this.LimitBoss_Min = input.ReadRawInt32();
+            this.LimitBoss_Max = input.ReadRawInt32();
+            this.Goods_Weight = input.ReadRawInt32();
+            this.BuyGoodsType = input.ReadRawInt32();
+            this.BuyGoodsId = input.ReadRawInt32();
+            this.Goods_WareMinNum = input.ReadRawInt32();
+            this.Goods_WareMaxNum = input.ReadRawInt32();
+            this.CostGoodsType = input.ReadStruct<RepeatedInt_4>();
+            this.CostGoodsId = input.ReadStruct<RepeatedInt_4>();
+            this.CostGoodsNum = input.ReadStruct<RepeatedInt_4>();
+            this.Goods_pos = input.ReadRawInt32();
+            this.MaxBuyTimes = input.ReadRawInt32();
+            this.IsRareGoods = input.ReadRawInt32();
+            this.Sale = input.ReadRawInt32();
+            this.IsUnit = input.ReadRawInt32();
+            this.LinkPackId.ReadFrom(input);
+            this.Show_pos = input.ReadRawInt32();
+        }
         public static StructMessageParser<strMarketShopGoodsDesc> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<strMarketShopGoodsDesc>(ref this, "strMarketShopGoodsDesc");
+        }
     }
     /// <summary>
     /// <para>月卡每日重置</para>
@@ -1109,15 +2657,47 @@ namespace ProtoCSStruct
         public int CardType;
         public int VipLevel;
         public RepeatedTypeIDValue32_4 VipCardDailyReward;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref StrMonthlyCardDesc other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 80;
+        }
+        public string GetName()
+        {
+            return "StrMonthlyCardDesc";
+        }
+        public int CalculateSize()
+        {
+            return 8 + CodedOutputStream.ComputeStructSize(this.VipCardDailyReward);
+        }
+        public void Clear()
+        {
+            this.CardType = 0;
+            this.VipLevel = 0;
+            this.VipCardDailyReward.Count = 0;
+        }
+        public void CopyFrom(ref StrMonthlyCardDesc other)
+        {
+            this.CardType = other.CardType;
+            this.VipLevel = other.VipLevel;
+            this.VipCardDailyReward = other.VipCardDailyReward;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.CardType);
+            output.WriteRawInt32(this.VipLevel);
+            output.WriteStruct(this.VipCardDailyReward);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.CardType = input.ReadRawInt32();
+            this.VipLevel = input.ReadRawInt32();
+            this.VipCardDailyReward = input.ReadStruct<RepeatedTypeIDValue32_4>();
+        }
         public static StructMessageParser<StrMonthlyCardDesc> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<StrMonthlyCardDesc>(ref this, "StrMonthlyCardDesc");
+        }
     }
     public struct StrmoviePathDesc : IStructMessage<StrmoviePathDesc>, IStructMessage
     {
@@ -1125,15 +2705,47 @@ namespace ProtoCSStruct
         public int Type;
         public FixedStructString512 MoviePath;
         public FixedStructString256 MovieShowImg;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref StrmoviePathDesc other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 1560;
+        }
+        public string GetName()
+        {
+            return "StrmoviePathDesc";
+        }
+        public int CalculateSize()
+        {
+            return 4 + this.MoviePath.CalculateSize() + this.MovieShowImg.CalculateSize();
+        }
+        public void Clear()
+        {
+            this.Type = 0;
+            this.MoviePath.Clear();
+            this.MovieShowImg.Clear();
+        }
+        public void CopyFrom(ref StrmoviePathDesc other)
+        {
+            this.Type = other.Type;
+            this.MoviePath.CopyFrom(ref other.MoviePath);
+            this.MovieShowImg.CopyFrom(ref other.MovieShowImg);
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.Type);
+            this.MoviePath.WriteTo(output);
+            this.MovieShowImg.WriteTo(output);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.Type = input.ReadRawInt32();
+            this.MoviePath.ReadFrom(input);
+            this.MovieShowImg.ReadFrom(input);
+        }
         public static StructMessageParser<StrmoviePathDesc> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<StrmoviePathDesc>(ref this, "StrmoviePathDesc");
+        }
     }
     /// <summary>
     /// <para>体验服请求配置</para>
@@ -1142,15 +2754,39 @@ namespace ProtoCSStruct
     {
         public const int SizeOf = 72;
         public FixedStructString32 ShopMallDescMd5;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref CsStrShopMallDescReq other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 72;
+        }
+        public string GetName()
+        {
+            return "CsStrShopMallDescReq";
+        }
+        public int CalculateSize()
+        {
+            return this.ShopMallDescMd5.CalculateSize();
+        }
+        public void Clear()
+        {
+            this.ShopMallDescMd5.Clear();
+        }
+        public void CopyFrom(ref CsStrShopMallDescReq other)
+        {
+            this.ShopMallDescMd5.CopyFrom(ref other.ShopMallDescMd5);
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            this.ShopMallDescMd5.WriteTo(output);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.ShopMallDescMd5.ReadFrom(input);
+        }
         public static StructMessageParser<CsStrShopMallDescReq> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<CsStrShopMallDescReq>(ref this, "CsStrShopMallDescReq");
+        }
     }
     public struct CsStrShopMallDescRes : IStructMessage<CsStrShopMallDescRes>, IStructMessage
     {
@@ -1200,15 +2836,71 @@ namespace ProtoCSStruct
         /// <para>玩家选择item</para>
         /// </summary>
         public RepeatedStrPayPlayerSelectItemDesc_64 PaySelectItem;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref CsStrShopMallDescRes other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 1374856;
+        }
+        public string GetName()
+        {
+            return "CsStrShopMallDescRes";
+        }
+        public int CalculateSize()
+        {
+            return CodedOutputStream.ComputeStructSize(this.PayDiamond) + CodedOutputStream.ComputeStructSize(this.VipCfg) + CodedOutputStream.ComputeStructSize(this.PayPrepayItem) + CodedOutputStream.ComputeStructSize(this.MonthlyCard) + CodedOutputStream.ComputeStructSize(this.MarketShop) + CodedOutputStream.ComputeStructSize(this.MoviePath) + this.ShopMallDescMd5.CalculateSize() + CodedOutputStream.ComputeStructSize(this.PayItemGroup) + CodedOutputStream.ComputeStructSize(this.PaySelectItem);
+        }
+        public void Clear()
+        {
+            this.PayDiamond.Count = 0;
+            this.VipCfg.Count = 0;
+            this.PayPrepayItem.Count = 0;
+            this.MonthlyCard.Count = 0;
+            this.MarketShop.Count = 0;
+            this.MoviePath.Count = 0;
+            this.ShopMallDescMd5.Clear();
+            this.PayItemGroup.Count = 0;
+            this.PaySelectItem.Count = 0;
+        }
+        public void CopyFrom(ref CsStrShopMallDescRes other)
+        {
+            this.PayDiamond = other.PayDiamond;
+            this.VipCfg = other.VipCfg;
+            this.PayPrepayItem = other.PayPrepayItem;
+            this.MonthlyCard = other.MonthlyCard;
+            this.MarketShop = other.MarketShop;
+            this.MoviePath = other.MoviePath;
+            this.ShopMallDescMd5.CopyFrom(ref other.ShopMallDescMd5);
+            this.PayItemGroup = other.PayItemGroup;
+            this.PaySelectItem = other.PaySelectItem;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteStruct(this.PayDiamond);
+            output.WriteStruct(this.VipCfg);
+            output.WriteStruct(this.PayPrepayItem);
+            output.WriteStruct(this.MonthlyCard);
+            output.WriteStruct(this.MarketShop);
+            output.WriteStruct(this.MoviePath);
+            this.ShopMallDescMd5.WriteTo(output);
+            output.WriteStruct(this.PayItemGroup);
+            output.WriteStruct(this.PaySelectItem);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.PayDiamond = input.ReadStruct<RepeatedStrPayDiamondDesc_512>();
+            this.VipCfg = input.ReadStruct<RepeatedStrVipCfgDesc_16>();
+            this.PayPrepayItem = input.ReadStruct<RepeatedStrPayPrepayItemDesc_32>();
+            this.MonthlyCard = input.ReadStruct<RepeatedStrMonthlyCardDesc_128>();
+            this.MarketShop = input.ReadStruct<RepeatedstrMarketShopGoodsDesc_1024>();
+            this.MoviePath = input.ReadStruct<RepeatedStrmoviePathDesc_256>();
+            this.ShopMallDescMd5.ReadFrom(input);
+            this.PayItemGroup = input.ReadStruct<RepeatedStrPayItemGroupDesc_512>();
+            this.PaySelectItem = input.ReadStruct<RepeatedStrPayPlayerSelectItemDesc_64>();
+        }
         public static StructMessageParser<CsStrShopMallDescRes> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<CsStrShopMallDescRes>(ref this, "CsStrShopMallDescRes");
+        }
     }
     /// <summary>
     /// <para>db</para>
@@ -1218,15 +2910,43 @@ namespace ProtoCSStruct
         public const int SizeOf = 16;
         public int Id;
         public long Value;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref DBIDValue other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 16;
+        }
+        public string GetName()
+        {
+            return "DBIDValue";
+        }
+        public int CalculateSize()
+        {
+            return 12;
+        }
+        public void Clear()
+        {
+            this.Id = 0;
+            this.Value = 0L;
+        }
+        public void CopyFrom(ref DBIDValue other)
+        {
+            this.Id = other.Id;
+            this.Value = other.Value;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.Id);
+            output.WriteRawInt64(this.Value);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.Id = input.ReadRawInt32();
+            this.Value = input.ReadRawInt64();
+        }
         public static StructMessageParser<DBIDValue> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<DBIDValue>(ref this, "DBIDValue");
+        }
     }
     public struct DBStatWeekly : IStructMessage<DBStatWeekly>, IStructMessage
     {
@@ -1235,15 +2955,51 @@ namespace ProtoCSStruct
         public long WinChip;
         public int ShareFBSignAddDiamond;
         public int ReceiveFriendGift;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref DBStatWeekly other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 24;
+        }
+        public string GetName()
+        {
+            return "DBStatWeekly";
+        }
+        public int CalculateSize()
+        {
+            return 24;
+        }
+        public void Clear()
+        {
+            this.LastWeeklyTime = 0L;
+            this.WinChip = 0L;
+            this.ShareFBSignAddDiamond = 0;
+            this.ReceiveFriendGift = 0;
+        }
+        public void CopyFrom(ref DBStatWeekly other)
+        {
+            this.LastWeeklyTime = other.LastWeeklyTime;
+            this.WinChip = other.WinChip;
+            this.ShareFBSignAddDiamond = other.ShareFBSignAddDiamond;
+            this.ReceiveFriendGift = other.ReceiveFriendGift;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt64(this.LastWeeklyTime);
+            output.WriteRawInt64(this.WinChip);
+            output.WriteRawInt32(this.ShareFBSignAddDiamond);
+            output.WriteRawInt32(this.ReceiveFriendGift);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.LastWeeklyTime = input.ReadRawInt64();
+            this.WinChip = input.ReadRawInt64();
+            this.ShareFBSignAddDiamond = input.ReadRawInt32();
+            this.ReceiveFriendGift = input.ReadRawInt32();
+        }
         public static StructMessageParser<DBStatWeekly> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<DBStatWeekly>(ref this, "DBStatWeekly");
+        }
     }
     /// <summary>
     /// <para>数据库统计数据</para>
@@ -1255,15 +3011,51 @@ namespace ProtoCSStruct
         public RepeatedDBIDValue_64 Daily;
         public RepeatedDBIDValue_64 Total;
         public DBStatWeekly Weekly;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref DBStatisticsData other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 2096;
+        }
+        public string GetName()
+        {
+            return "DBStatisticsData";
+        }
+        public int CalculateSize()
+        {
+            return 8 + CodedOutputStream.ComputeStructSize(this.Daily) + CodedOutputStream.ComputeStructSize(this.Total) + this.Weekly.CalculateSize();
+        }
+        public void Clear()
+        {
+            this.LastDailyTime = 0L;
+            this.Daily.Count = 0;
+            this.Total.Count = 0;
+            this.Weekly.Clear();
+        }
+        public void CopyFrom(ref DBStatisticsData other)
+        {
+            this.LastDailyTime = other.LastDailyTime;
+            this.Daily = other.Daily;
+            this.Total = other.Total;
+            this.Weekly.CopyFrom(ref other.Weekly);
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt64(this.LastDailyTime);
+            output.WriteStruct(this.Daily);
+            output.WriteStruct(this.Total);
+            this.Weekly.WriteTo(output);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.LastDailyTime = input.ReadRawInt64();
+            this.Daily = input.ReadStruct<RepeatedDBIDValue_64>();
+            this.Total = input.ReadStruct<RepeatedDBIDValue_64>();
+            this.Weekly.ReadFrom(input);
+        }
         public static StructMessageParser<DBStatisticsData> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<DBStatisticsData>(ref this, "DBStatisticsData");
+        }
     }
     /// <summary>
     /// <para>玩家帐户数据</para>
@@ -1282,15 +3074,63 @@ namespace ProtoCSStruct
         /// <para>库存储查询结果 -1 失败 0 成功 </para>
         /// </summary>
         public int DbQueryResult;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref SnsFriendInfoAccount other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 688;
+        }
+        public string GetName()
+        {
+            return "SnsFriendInfoAccount";
+        }
+        public int CalculateSize()
+        {
+            return 20 + this.AccountID.CalculateSize() + this.Nick.CalculateSize() + this.Icon.CalculateSize();
+        }
+        public void Clear()
+        {
+            this.AccountType = 0;
+            this.AccountID.Clear();
+            this.Nick.Clear();
+            this.Gender = 0;
+            this.Icon.Clear();
+            this.Uid = 0L;
+            this.DbQueryResult = 0;
+        }
+        public void CopyFrom(ref SnsFriendInfoAccount other)
+        {
+            this.AccountType = other.AccountType;
+            this.AccountID.CopyFrom(ref other.AccountID);
+            this.Nick.CopyFrom(ref other.Nick);
+            this.Gender = other.Gender;
+            this.Icon.CopyFrom(ref other.Icon);
+            this.Uid = other.Uid;
+            this.DbQueryResult = other.DbQueryResult;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.AccountType);
+            this.AccountID.WriteTo(output);
+            this.Nick.WriteTo(output);
+            output.WriteRawInt32(this.Gender);
+            this.Icon.WriteTo(output);
+            output.WriteRawInt64(this.Uid);
+            output.WriteRawInt32(this.DbQueryResult);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.AccountType = input.ReadRawInt32();
+            this.AccountID.ReadFrom(input);
+            this.Nick.ReadFrom(input);
+            this.Gender = input.ReadRawInt32();
+            this.Icon.ReadFrom(input);
+            this.Uid = input.ReadRawInt64();
+            this.DbQueryResult = input.ReadRawInt32();
+        }
         public static StructMessageParser<SnsFriendInfoAccount> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<SnsFriendInfoAccount>(ref this, "SnsFriendInfoAccount");
+        }
     }
     public struct DBFriendHeroOne : IStructMessage<DBFriendHeroOne>, IStructMessage
     {
@@ -1300,15 +3140,55 @@ namespace ProtoCSStruct
         public int Star;
         public long Power;
         public int Skin;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref DBFriendHeroOne other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 32;
+        }
+        public string GetName()
+        {
+            return "DBFriendHeroOne";
+        }
+        public int CalculateSize()
+        {
+            return 24;
+        }
+        public void Clear()
+        {
+            this.DescId = 0;
+            this.Level = 0;
+            this.Star = 0;
+            this.Power = 0L;
+            this.Skin = 0;
+        }
+        public void CopyFrom(ref DBFriendHeroOne other)
+        {
+            this.DescId = other.DescId;
+            this.Level = other.Level;
+            this.Star = other.Star;
+            this.Power = other.Power;
+            this.Skin = other.Skin;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt32(this.DescId);
+            output.WriteRawInt32(this.Level);
+            output.WriteRawInt32(this.Star);
+            output.WriteRawInt64(this.Power);
+            output.WriteRawInt32(this.Skin);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.DescId = input.ReadRawInt32();
+            this.Level = input.ReadRawInt32();
+            this.Star = input.ReadRawInt32();
+            this.Power = input.ReadRawInt64();
+            this.Skin = input.ReadRawInt32();
+        }
         public static StructMessageParser<DBFriendHeroOne> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<DBFriendHeroOne>(ref this, "DBFriendHeroOne");
+        }
     }
     /// <summary>
     /// <para>查看对方信息, 需要用到的信息</para>
@@ -1424,14 +3304,162 @@ namespace ProtoCSStruct
         /// <para>用于3.0的区服ID</para>
         /// </summary>
         public int RealmId;
-        public int StructSizeof() => throw null;
-        public string GetName() => throw null;
-        public int CalculateSize() => throw null;
-        public void Clear() => throw null;
-        public void CopyFrom(ref DBFriendSelf other) => throw null;
-        public void WriteTo(CodedOutputStream output) => throw null;
-        public void ReadFrom(CodedInputStream input) => throw null;
+        public int StructSizeof()
+        {
+            return 2136;
+        }
+        public string GetName()
+        {
+            return "DBFriendSelf";
+        }
+        public int CalculateSize()
+        {
+            return 124 + this.Icon.CalculateSize() + this.Nick.CalculateSize() + this.AchievData.CalculateSize() + this.PersonalizedSignature.CalculateSize() + CodedOutputStream.ComputeStructSize(this.BlackList) + CodedOutputStream.ComputeStructSize(this.TodaySendGiftUid) + this.RealmName.CalculateSize() + CodedOutputStream.ComputeStructSize(this.MainlineHeros);
+        }
+        public void Clear()
+        {
+            this.Uid = 0L;
+            this.Icon.Clear();
+            this.Nick.Clear();
+            this.Level = 0;
+            this.LastLoginTime = 0L;
+            this.VipLevel = 0;
+            this.VipExp = 0;
+            this.HideMyInfo = 0;
+            this.AchievData.Clear();
+            this.Chip = 0L;
+            this.Diamond = 0L;
+            this.Exp = 0;
+            this.Gender = 0;
+            this.PersonalizedSignature.Clear();
+            this.LostPushTimes = 0;
+            this.VipCardExpireTime = 0L;
+            this.AutoAccept = 0;
+            this.RefuseAll = 0;
+            this.LastLogoutTime = 0L;
+            this.TodaySelfSendGift = 0;
+            this.TodaySelfRecvGift = 0;
+            this.LastResetGiftDataTime = 0;
+            this.MaxPassMainlandId = 0;
+            this.BlackList.Count = 0;
+            this.TodaySendGiftUid.Count = 0;
+            this.RealmName.Clear();
+            this.MainlineFightPower = 0L;
+            this.MainlineHeros.Count = 0;
+            this.IsOnline = false;
+            this.IsOpenArena = false;
+            this.IconFrameId = 0;
+            this.RealmId = 0;
+        }
+        public void CopyFrom(ref DBFriendSelf other)
+        {
+            this.Uid = other.Uid;
+            this.Icon.CopyFrom(ref other.Icon);
+            this.Nick.CopyFrom(ref other.Nick);
+            this.Level = other.Level;
+            this.LastLoginTime = other.LastLoginTime;
+            this.VipLevel = other.VipLevel;
+            this.VipExp = other.VipExp;
+            this.HideMyInfo = other.HideMyInfo;
+            this.AchievData.CopyFrom(ref other.AchievData);
+            this.Chip = other.Chip;
+            this.Diamond = other.Diamond;
+            this.Exp = other.Exp;
+            this.Gender = other.Gender;
+            this.PersonalizedSignature.CopyFrom(ref other.PersonalizedSignature);
+            this.LostPushTimes = other.LostPushTimes;
+            this.VipCardExpireTime = other.VipCardExpireTime;
+            this.AutoAccept = other.AutoAccept;
+            this.RefuseAll = other.RefuseAll;
+            this.LastLogoutTime = other.LastLogoutTime;
+            this.TodaySelfSendGift = other.TodaySelfSendGift;
+            this.TodaySelfRecvGift = other.TodaySelfRecvGift;
+            this.LastResetGiftDataTime = other.LastResetGiftDataTime;
+            this.MaxPassMainlandId = other.MaxPassMainlandId;
+            this.BlackList = other.BlackList;
+            this.TodaySendGiftUid = other.TodaySendGiftUid;
+            this.RealmName.CopyFrom(ref other.RealmName);
+            this.MainlineFightPower = other.MainlineFightPower;
+            this.MainlineHeros = other.MainlineHeros;
+            this.IsOnline = other.IsOnline;
+            this.IsOpenArena = other.IsOpenArena;
+            this.IconFrameId = other.IconFrameId;
+            this.RealmId = other.RealmId;
+        }
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawInt64(this.Uid);
+            this.Icon.WriteTo(output);
+            this.Nick.WriteTo(output);
+            output.WriteRawInt32(this.Level);
+            output.WriteRawInt64(this.LastLoginTime);
+            output.WriteRawInt32(this.VipLevel);
+            output.WriteRawInt32(this.VipExp);
+            output.WriteRawInt32(this.HideMyInfo);
+            this.AchievData.WriteTo(output);
+            output.WriteRawInt64(this.Chip);
+            output.WriteRawInt64(this.Diamond);
+            output.WriteRawInt32(this.Exp);
+            output.WriteRawInt32(this.Gender);
+            this.PersonalizedSignature.WriteTo(output);
+            output.WriteRawInt32(this.LostPushTimes);
+            output.WriteRawInt64(this.VipCardExpireTime);
+            output.WriteRawInt32(this.AutoAccept);
+            output.WriteRawInt32(this.RefuseAll);
+            output.WriteRawInt64(this.LastLogoutTime);
+            output.WriteRawInt32(this.TodaySelfSendGift);
+            output.WriteRawInt32(this.TodaySelfRecvGift);
+            output.WriteRawInt32(this.LastResetGiftDataTime);
+            output.WriteRawInt32(this.MaxPassMainlandId);
+            output.WriteStruct(this.BlackList);
+            output.WriteStruct(this.TodaySendGiftUid);
+            this.RealmName.WriteTo(output);
+            output.WriteRawInt64(this.MainlineFightPower);
+            output.WriteStruct(this.MainlineHeros);
+            output.WriteRawInt32(this.IsOnline ? 1 : 0);
+            output.WriteRawInt32(this.IsOpenArena ? 1 : 0);
+            output.WriteRawInt32(this.IconFrameId);
+            output.WriteRawInt32(this.RealmId);
+        }
+        public void ReadFrom(CodedInputStream input)
+        {
+            this.Uid = input.ReadRawInt64();
+            this.Icon.ReadFrom(input);
+            this.Nick.ReadFrom(input);
+            this.Level = input.ReadRawInt32();
+            this.LastLoginTime = input.ReadRawInt64();
+            this.VipLevel = input.ReadRawInt32();
+            this.VipExp = input.ReadRawInt32();
+            this.HideMyInfo = input.ReadRawInt32();
+            this.AchievData.ReadFrom(input);
+            this.Chip = input.ReadRawInt64();
+            this.Diamond = input.ReadRawInt64();
+            this.Exp = input.ReadRawInt32();
+            this.Gender = input.ReadRawInt32();
+            this.PersonalizedSignature.ReadFrom(input);
+            this.LostPushTimes = input.ReadRawInt32();
+            this.VipCardExpireTime = input.ReadRawInt64();
+            this.AutoAccept = input.ReadRawInt32();
+            this.RefuseAll = input.ReadRawInt32();
+            this.LastLogoutTime = input.ReadRawInt64();
+            this.TodaySelfSendGift = input.ReadRawInt32();
+            this.TodaySelfRecvGift = input.ReadRawInt32();
+            this.LastResetGiftDataTime = input.ReadRawInt32();
+            this.MaxPassMainlandId = input.ReadRawInt32();
+            this.BlackList = input.ReadStruct<RepeatedLong_128>();
+            this.TodaySendGiftUid = input.ReadStruct<RepeatedLong_32>();
+            this.RealmName.ReadFrom(input);
+            this.MainlineFightPower = input.ReadRawInt64();
+            this.MainlineHeros = input.ReadStruct<RepeatedDBFriendHeroOne_8>();
+            this.IsOnline = (input.ReadRawInt32() > 0);
+            this.IsOpenArena = (input.ReadRawInt32() > 0);
+            this.IconFrameId = input.ReadRawInt32();
+            this.RealmId = input.ReadRawInt32();
+        }
         public static StructMessageParser<DBFriendSelf> Parser;
-        public override string ToString() => throw null;
+        public override string ToString()
+        {
+            return JsonFormater.ToJson<DBFriendSelf>(ref this, "DBFriendSelf");
+        }
     }
 }
