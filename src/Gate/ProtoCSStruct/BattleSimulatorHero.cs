@@ -11,13 +11,61 @@ namespace ProtoCSStruct
 		public int ExclusiveLevel;
 		public int StarTalentStage;
 		public RepeatedDBEquipment_8 EquipmentList;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref BattleSimulatorHero other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 1056;
+		}
+		public string GetName()
+		{
+			return "BattleSimulatorHero";
+		}
+		public int CalculateSize()
+		{
+			return 24 + CodedOutputStream.ComputeStructSize(this.EquipmentList);
+		}
+		public void Clear()
+		{
+			this.SerialNum = 0;
+			this.DescID = 0;
+			this.Star = 0;
+			this.Level = 0;
+			this.ExclusiveLevel = 0;
+			this.StarTalentStage = 0;
+			this.EquipmentList.Count = 0;
+		}
+		public void CopyFrom(ref BattleSimulatorHero other)
+		{
+			this.SerialNum = other.SerialNum;
+			this.DescID = other.DescID;
+			this.Star = other.Star;
+			this.Level = other.Level;
+			this.ExclusiveLevel = other.ExclusiveLevel;
+			this.StarTalentStage = other.StarTalentStage;
+			this.EquipmentList = other.EquipmentList;
+		}
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.SerialNum);
+			output.WriteRawInt32(this.DescID);
+			output.WriteRawInt32(this.Star);
+			output.WriteRawInt32(this.Level);
+			output.WriteRawInt32(this.ExclusiveLevel);
+			output.WriteRawInt32(this.StarTalentStage);
+			output.WriteStruct(this.EquipmentList);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.SerialNum = input.ReadRawInt32();
+			this.DescID = input.ReadRawInt32();
+			this.Star = input.ReadRawInt32();
+			this.Level = input.ReadRawInt32();
+			this.ExclusiveLevel = input.ReadRawInt32();
+			this.StarTalentStage = input.ReadRawInt32();
+			this.EquipmentList = input.ReadStruct<RepeatedDBEquipment_8>();
+		}
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<BattleSimulatorHero>(ref this, "BattleSimulatorHero");
+		}
 	}
 }

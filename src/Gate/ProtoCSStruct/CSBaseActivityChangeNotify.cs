@@ -12,13 +12,41 @@ namespace ProtoCSStruct
 		 */
 		public int IsDelete;
 		public BaseActivityOne Activity;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CSBaseActivityChangeNotify other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 552;
+		}
+		public string GetName()
+		{
+			return "CSBaseActivityChangeNotify";
+		}
+		public int CalculateSize()
+		{
+			return 4 + this.Activity.CalculateSize();
+		}
+		public void Clear()
+		{
+			this.IsDelete = 0;
+			this.Activity.Clear();
+		}
+		public void CopyFrom(ref CSBaseActivityChangeNotify other)
+		{
+			this.IsDelete = other.IsDelete;
+			this.Activity.CopyFrom(ref other.Activity);
+		}
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.IsDelete);
+			this.Activity.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.IsDelete = input.ReadRawInt32();
+			this.Activity.ReadFrom(input);
+		}
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CSBaseActivityChangeNotify>(ref this, "CSBaseActivityChangeNotify");
+		}
 	}
 }

@@ -16,14 +16,46 @@ namespace ProtoCSStruct
 		 * 材料是珍宝需要这个数据 要升级的珍宝ID
 		 */
 		public RepeatedInt_128 CostSerialNum;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsCommanderUpgradeReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 632;
+		}
+		public string GetName()
+		{
+			return "CsCommanderUpgradeReq";
+		}
+		public int CalculateSize()
+		{
+			return 4 + CodedOutputStream.ComputeStructSize(this.CostItem) + CodedOutputStream.ComputeStructSize(this.CostSerialNum);
+		}
+		public void Clear()
+		{
+			this.SerialNum = 0;
+			this.CostItem.Count = 0;
+			this.CostSerialNum.Count = 0;
+		}
+		public void CopyFrom(ref CsCommanderUpgradeReq other)
+		{
+			this.SerialNum = other.SerialNum;
+			this.CostItem = other.CostItem;
+			this.CostSerialNum = other.CostSerialNum;
+		}
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.SerialNum);
+			output.WriteStruct(this.CostItem);
+			output.WriteStruct(this.CostSerialNum);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.SerialNum = input.ReadRawInt32();
+			this.CostItem = input.ReadStruct<RepeatedDropDataOne_4>();
+			this.CostSerialNum = input.ReadStruct<RepeatedInt_128>();
+		}
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsCommanderUpgradeReq>(ref this, "CsCommanderUpgradeReq");
+		}
 	}
 	public struct CsCommanderUpgradeRes : IStructMessage<CsCommanderUpgradeRes>, IStructMessage
 	{
@@ -32,14 +64,46 @@ namespace ProtoCSStruct
 		public CSErrCode Ret;
 		public int SerialNum;
 		public DropDataOne OverflowExpCionData;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsCommanderUpgradeRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 32;
+		}
+		public string GetName()
+		{
+			return "CsCommanderUpgradeRes";
+		}
+		public int CalculateSize()
+		{
+			return 8 + this.OverflowExpCionData.CalculateSize();
+		}
+		public void Clear()
+		{
+			this.Ret = 0;
+			this.SerialNum = 0;
+			this.OverflowExpCionData.Clear();
+		}
+		public void CopyFrom(ref CsCommanderUpgradeRes other)
+		{
+			this.Ret = other.Ret;
+			this.SerialNum = other.SerialNum;
+			this.OverflowExpCionData.CopyFrom(ref other.OverflowExpCionData);
+		}
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32((int)this.Ret);
+			output.WriteRawInt32(this.SerialNum);
+			this.OverflowExpCionData.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Ret = (CSErrCode)input.ReadRawInt32();
+			this.SerialNum = input.ReadRawInt32();
+			this.OverflowExpCionData.ReadFrom(input);
+		}
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsCommanderUpgradeRes>(ref this, "CsCommanderUpgradeRes");
+		}
 	}
 	/**
 	 * Added in 2.6
@@ -51,14 +115,42 @@ namespace ProtoCSStruct
 		public const int SizeOf = 8;
 		public int SerialNum;
 		public int IsLock;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsCommanderLockReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 8;
+		}
+		public string GetName()
+		{
+			return "CsCommanderLockReq";
+		}
+		public int CalculateSize()
+		{
+			return 8;
+		}
+		public void Clear()
+		{
+			this.SerialNum = 0;
+			this.IsLock = 0;
+		}
+		public void CopyFrom(ref CsCommanderLockReq other)
+		{
+			this.SerialNum = other.SerialNum;
+			this.IsLock = other.IsLock;
+		}
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.SerialNum);
+			output.WriteRawInt32(this.IsLock);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.SerialNum = input.ReadRawInt32();
+			this.IsLock = input.ReadRawInt32();
+		}
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsCommanderLockReq>(ref this, "CsCommanderLockReq");
+		}
 	}
 	public struct CsCommanderLockRes : IStructMessage<CsCommanderLockRes>, IStructMessage
 	{
@@ -67,14 +159,46 @@ namespace ProtoCSStruct
 		public int SerialNum;
 		public int IsLock;
 		public CSErrCode Ret;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsCommanderLockRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 16;
+		}
+		public string GetName()
+		{
+			return "CsCommanderLockRes";
+		}
+		public int CalculateSize()
+		{
+			return 12;
+		}
+		public void Clear()
+		{
+			this.SerialNum = 0;
+			this.IsLock = 0;
+			this.Ret = 0;
+		}
+		public void CopyFrom(ref CsCommanderLockRes other)
+		{
+			this.SerialNum = other.SerialNum;
+			this.IsLock = other.IsLock;
+			this.Ret = other.Ret;
+		}
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.SerialNum);
+			output.WriteRawInt32(this.IsLock);
+			output.WriteRawInt32((int)this.Ret);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.SerialNum = input.ReadRawInt32();
+			this.IsLock = input.ReadRawInt32();
+			this.Ret = (CSErrCode)input.ReadRawInt32();
+		}
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsCommanderLockRes>(ref this, "CsCommanderLockRes");
+		}
 	}
 	/**
 	 * Added in 2.6
@@ -85,14 +209,38 @@ namespace ProtoCSStruct
 		public static StructMessageParser<CsCommanderAdjustReq> Parser;
 		public const int SizeOf = 8;
 		public int SerialNum;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsCommanderAdjustReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 8;
+		}
+		public string GetName()
+		{
+			return "CsCommanderAdjustReq";
+		}
+		public int CalculateSize()
+		{
+			return 4;
+		}
+		public void Clear()
+		{
+			this.SerialNum = 0;
+		}
+		public void CopyFrom(ref CsCommanderAdjustReq other)
+		{
+			this.SerialNum = other.SerialNum;
+		}
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.SerialNum);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.SerialNum = input.ReadRawInt32();
+		}
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsCommanderAdjustReq>(ref this, "CsCommanderAdjustReq");
+		}
 	}
 	public struct CsCommanderAdjustRes : IStructMessage<CsCommanderAdjustRes>, IStructMessage
 	{
@@ -100,13 +248,41 @@ namespace ProtoCSStruct
 		public const int SizeOf = 8;
 		public int SerialNum;
 		public CSErrCode Ret;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsCommanderAdjustRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 8;
+		}
+		public string GetName()
+		{
+			return "CsCommanderAdjustRes";
+		}
+		public int CalculateSize()
+		{
+			return 8;
+		}
+		public void Clear()
+		{
+			this.SerialNum = 0;
+			this.Ret = 0;
+		}
+		public void CopyFrom(ref CsCommanderAdjustRes other)
+		{
+			this.SerialNum = other.SerialNum;
+			this.Ret = other.Ret;
+		}
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.SerialNum);
+			output.WriteRawInt32((int)this.Ret);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.SerialNum = input.ReadRawInt32();
+			this.Ret = (CSErrCode)input.ReadRawInt32();
+		}
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsCommanderAdjustRes>(ref this, "CsCommanderAdjustRes");
+		}
 	}
 }

@@ -12,13 +12,37 @@ namespace ProtoCSStruct
 		 * 用户的任务列表信息
 		 */
 		public RepeatedDBDispatchTask_12 TaskInfoList;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsDispatchDailyUpdateNotify other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 1352;
+		}
+		public string GetName()
+		{
+			return "CsDispatchDailyUpdateNotify";
+		}
+		public int CalculateSize()
+		{
+			return CodedOutputStream.ComputeStructSize(this.TaskInfoList);
+		}
+		public void Clear()
+		{
+			this.TaskInfoList.Count = 0;
+		}
+		public void CopyFrom(ref CsDispatchDailyUpdateNotify other)
+		{
+			this.TaskInfoList = other.TaskInfoList;
+		}
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteStruct(this.TaskInfoList);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.TaskInfoList = input.ReadStruct<RepeatedDBDispatchTask_12>();
+		}
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsDispatchDailyUpdateNotify>(ref this, "CsDispatchDailyUpdateNotify");
+		}
 	}
 }

@@ -32,13 +32,57 @@ namespace ProtoCSStruct
 		 * 剩下的任务列表
 		 */
 		public RepeatedDBDispatchTask_12 TaskInfoList;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsDispatchReceiveRewardRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 2200;
+		}
+		public string GetName()
+		{
+			return "CsDispatchReceiveRewardRes";
+		}
+		public int CalculateSize()
+		{
+			return 12 + CodedOutputStream.ComputeStructSize(this.RewardList) + CodedOutputStream.ComputeStructSize(this.ReceiveTaskList) + CodedOutputStream.ComputeStructSize(this.TaskInfoList);
+		}
+		public void Clear()
+		{
+			this.Ret = 0;
+			this.Level = 0;
+			this.Exp = 0;
+			this.RewardList.Count = 0;
+			this.ReceiveTaskList.Count = 0;
+			this.TaskInfoList.Count = 0;
+		}
+		public void CopyFrom(ref CsDispatchReceiveRewardRes other)
+		{
+			this.Ret = other.Ret;
+			this.Level = other.Level;
+			this.Exp = other.Exp;
+			this.RewardList = other.RewardList;
+			this.ReceiveTaskList = other.ReceiveTaskList;
+			this.TaskInfoList = other.TaskInfoList;
+		}
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.Ret);
+			output.WriteRawInt32(this.Level);
+			output.WriteRawInt32(this.Exp);
+			output.WriteStruct(this.RewardList);
+			output.WriteStruct(this.ReceiveTaskList);
+			output.WriteStruct(this.TaskInfoList);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Ret = input.ReadRawInt32();
+			this.Level = input.ReadRawInt32();
+			this.Exp = input.ReadRawInt32();
+			this.RewardList = input.ReadStruct<RepeatedDropDataOne_32>();
+			this.ReceiveTaskList = input.ReadStruct<RepeatedInt_12>();
+			this.TaskInfoList = input.ReadStruct<RepeatedDBDispatchTask_12>();
+		}
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsDispatchReceiveRewardRes>(ref this, "CsDispatchReceiveRewardRes");
+		}
 	}
 }

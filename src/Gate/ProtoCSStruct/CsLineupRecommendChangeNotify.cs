@@ -12,13 +12,37 @@ namespace ProtoCSStruct
 		 * 成就通知数组
 		 */
 		public RepeatedDBLineupRecommendOne_12 List;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsLineupRecommendChangeNotify other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 1544;
+		}
+		public string GetName()
+		{
+			return "CsLineupRecommendChangeNotify";
+		}
+		public int CalculateSize()
+		{
+			return CodedOutputStream.ComputeStructSize(this.List);
+		}
+		public void Clear()
+		{
+			this.List.Count = 0;
+		}
+		public void CopyFrom(ref CsLineupRecommendChangeNotify other)
+		{
+			this.List = other.List;
+		}
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteStruct(this.List);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.List = input.ReadStruct<RepeatedDBLineupRecommendOne_12>();
+		}
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsLineupRecommendChangeNotify>(ref this, "CsLineupRecommendChangeNotify");
+		}
 	}
 }

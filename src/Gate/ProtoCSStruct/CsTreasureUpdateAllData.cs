@@ -9,13 +9,37 @@ namespace ProtoCSStruct
 		public static StructMessageParser<CsTreasureUpdateAllData> Parser;
 		public const int SizeOf = 2264;
 		public DBTreasureSysData TreasureSysData;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref CsTreasureUpdateAllData other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof()
+		{
+			return 2264;
+		}
+		public string GetName()
+		{
+			return "CsTreasureUpdateAllData";
+		}
+		public int CalculateSize()
+		{
+			return this.TreasureSysData.CalculateSize();
+		}
+		public void Clear()
+		{
+			this.TreasureSysData.Clear();
+		}
+		public void CopyFrom(ref CsTreasureUpdateAllData other)
+		{
+			this.TreasureSysData.CopyFrom(ref other.TreasureSysData);
+		}
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.TreasureSysData.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.TreasureSysData.ReadFrom(input);
+		}
+		public override string ToString()
+		{
+			return JsonFormater.ToJson<CsTreasureUpdateAllData>(ref this, "CsTreasureUpdateAllData");
+		}
 	}
 }
