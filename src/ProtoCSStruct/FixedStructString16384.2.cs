@@ -1,0 +1,95 @@
+using System.Text;
+namespace ProtoCSStruct
+{
+    public partial struct FixedStructString16384 : IStructMessage<FixedStructString16384>
+    {
+        public static StructMessageParser<FixedStructString16384> Parser = new StructMessageParser<FixedStructString16384>();
+        public const int SizeOf = 32772;
+        /// <summary>
+        /// NewString
+        /// </summary>
+        public static FixedStructString16384 NewString() 
+        {
+            return new FixedStructString16384();
+        }
+        /// <summary>
+        /// Create
+        /// </summary>
+        public static FixedStructString16384 Create() 
+        {
+            return new FixedStructString16384();
+        }
+        /// <summary>
+        /// StructSizeof
+        /// </summary>
+        public int StructSizeof() 
+        {
+            return SizeOf;
+        }
+        /// <summary>
+        /// GetName
+        /// </summary>
+        public string GetName() 
+        {
+            return "FixedStructString16384";
+        }
+        /// <summary>
+        /// CalculateSize
+        /// </summary>
+        public int CalculateSize() 
+        {
+            int length = Encoding.UTF8.GetByteCount(ToString());
+            return CodedOutputStream.ComputeRawVarint32Size((uint)length) + length;
+        }
+        /// <summary>
+        /// Clear
+        /// </summary>
+        public void Clear() 
+        {
+            Count = 0;
+        }
+        /// <summary>
+        /// CopyFrom
+        /// </summary>
+        public void CopyFrom(ref FixedStructString16384 other) 
+        {
+            this = other;
+        }
+        /// <summary>
+        /// WriteTo
+        /// </summary>
+        public void WriteTo(CodedOutputStream output) 
+        {
+            output.WriteFixedStructString16384(this);
+        }
+        /// <summary>
+        /// ReadFrom
+        /// </summary>
+        public void ReadFrom(CodedInputStream input) 
+        {
+            input.ReadFixedStructString16384(ref this);
+        }
+        /// <summary>
+        /// The text as a string of this length; a longer text is cut to BuffSize chars.
+        /// </summary>
+        public static unsafe implicit operator FixedStructString16384(string value) 
+        {
+            var ret = new FixedStructString16384();
+            if (value == null) return ret;
+            ret.Count = System.Math.Min(value.Length, BuffSize);
+            for (int i = 0; i < ret.Count; ++i) ret.m_buff[i] = value[i];
+            return ret;
+        }
+        /// <summary>
+        /// A string equals another string of the same text; it is never null.
+        /// </summary>
+        public static bool operator ==(FixedStructString16384 a, object b) 
+        {
+            return b is FixedStructString16384 other && a.ToString() == other.ToString();
+        }
+        public static bool operator !=(FixedStructString16384 a, object b) 
+        {
+            return !(a == b);
+        }
+    }
+}
