@@ -144,6 +144,14 @@ namespace ProtoCSStruct
 
 		public void Clear()
 		{
+			this.ActId = 0;
+			this.ActStatus = 0;
+			this.CycleTimes = 0;
+			this.StartTime = 0L;
+			this.EndTime = 0L;
+			this.CloseTime = 0L;
+			this.NoticeTime = 0L;
+			this.IsSendCloseMail = false;
 		}
 
 		public void CopyFrom(ref ActivityNewBaseData other)

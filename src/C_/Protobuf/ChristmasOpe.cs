@@ -22,6 +22,7 @@ namespace ProtoCSStruct
 
 		public void Clear()
 		{
+			this.CurGetTimes = 0;
 		}
 
 		public void CopyFrom(ref ChristmasBigRewardLimit other)
@@ -67,6 +68,8 @@ namespace ProtoCSStruct
 
 		public void Clear()
 		{
+			this.ChristmasScore = 0L;
+			this.TimeAddScore = 0L;
 		}
 
 		public void CopyFrom(ref ChristmasWorldGlobalData other)
