@@ -4,6 +4,9 @@ namespace ProtoCSStruct
 	{
 		/** 成功 */
 		None = 0,
+		/** 成功, the name crossstruct.pb.cs and CsUser.cs use */
+		SUCCESS = None,
+		Success = None,
 		/** 常规失败 */
 		Fail = 1,
 		/** 运维维护中服务器正在维护 */
