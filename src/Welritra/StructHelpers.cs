@@ -46,12 +46,6 @@ namespace ProtoCSStruct
         }
     }
 
-    // A repeated container written in line by the message that holds it.
-    public interface IRepeatedStruct
-    {
-        void WriteTo(CodedOutputStream output);
-    }
-
     // Messages that encode themselves as their plain memory (NetworkComm): every field is fixed-size,
     // so the struct's bytes are its wire form; ToBytes is its JSON text for logs.
     public static unsafe class StructMessageHelper
