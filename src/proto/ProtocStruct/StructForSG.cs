@@ -167,6 +167,7 @@ namespace ProtoCSStruct
 
     /// <summary> IDValue32 的定长数组, 容量上限16 </summary>
     public struct RepeatedIDValue32_16 {
+        public static RepeatedIDValue32_16 Create() { return new RepeatedIDValue32_16(); }
         [StructLayout(LayoutKind.Sequential, Size=128)] // BuffSize * 1
         [UnsafeValueType]
         public struct FixedBuffer {

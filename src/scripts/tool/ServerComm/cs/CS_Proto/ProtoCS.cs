@@ -63,6 +63,7 @@ public unsafe struct RepeatedSimpleArenaDefenceData_128
 
 public unsafe struct RepeatedSimpleArenaDefenceData_16
 {
+    public static RepeatedSimpleArenaDefenceData_16 Create() { return new RepeatedSimpleArenaDefenceData_16(); }
     private const int BuffSize = 44800;
     public const int MaxCount = 16;
     public int Count;
@@ -71,6 +72,7 @@ public unsafe struct RepeatedSimpleArenaDefenceData_16
 
 public unsafe struct RepeatedArenaDefenceBaseData_20
 {
+    public static RepeatedArenaDefenceBaseData_20 Create() { return new RepeatedArenaDefenceBaseData_20(); }
     private const int BuffSize = 7680;
     public const int MaxCount = 20;
     public int Count;
@@ -79,6 +81,7 @@ public unsafe struct RepeatedArenaDefenceBaseData_20
 
 public unsafe struct RepeatedSimpleArenaRankShowData_128
 {
+    public static RepeatedSimpleArenaRankShowData_128 Create() { return new RepeatedSimpleArenaRankShowData_128(); }
     private const int BuffSize = 34816;
     public const int MaxCount = 128;
     public int Count;
@@ -87,6 +90,7 @@ public unsafe struct RepeatedSimpleArenaRankShowData_128
 
 public unsafe struct RepeatedPeakGussTakeRewardInfo_16
 {
+    public static RepeatedPeakGussTakeRewardInfo_16 Create() { return new RepeatedPeakGussTakeRewardInfo_16(); }
     private const int BuffSize = 256;
     public const int MaxCount = 16;
     public int Count;
@@ -95,6 +99,7 @@ public unsafe struct RepeatedPeakGussTakeRewardInfo_16
 
 public unsafe struct RepeatedarenaHofRealmInfo_64
 {
+    public static RepeatedarenaHofRealmInfo_64 Create() { return new RepeatedarenaHofRealmInfo_64(); }
     private const int BuffSize = 1024;
     public const int MaxCount = 64;
     public int Count;
@@ -103,6 +108,7 @@ public unsafe struct RepeatedarenaHofRealmInfo_64
 
 public unsafe struct RepeatedMapActorOnePropChange_16
 {
+    public static RepeatedMapActorOnePropChange_16 Create() { return new RepeatedMapActorOnePropChange_16(); }
     private const int BuffSize = 256;
     public const int MaxCount = 16;
     public int Count;
