@@ -15,6 +15,10 @@ namespace Welritra
         private int m_limit;
         private readonly Stack<int> m_limits = new Stack<int>();
         private uint m_lastTag;
+        // Set by the generated packed readers before a PushLimit they never pop: that limit ends by
+        // itself once the reads reach it.
+        public bool Raw;
+        private readonly Stack<bool> m_rawLimits = new Stack<bool>();
 
         public CodedInputStream(byte[] buffer)
         {
@@ -23,8 +27,20 @@ namespace Welritra
         }
 
         #region raw bytes
+        // Drops the self-ending limits the position has reached.
+        private void EndRawLimits()
+        {
+            while (m_rawLimits.Count > 0 && m_rawLimits.Peek() && Position >= m_limit)
+            {
+                m_rawLimits.Pop();
+                m_limit = m_limits.Pop();
+            }
+        }
+
         private void CheckAvailable(int count)
         {
+            if (count > 0 && Position + count > m_limit)
+                EndRawLimits();
             if (count < 0 || Position + count > m_limit)
                 throw new InvalidDataException("Struct message truncated: " + count + " bytes wanted at " + Position + ", limit " + m_limit + ".");
         }
@@ -126,6 +142,7 @@ namespace Welritra
         // The next tag, or 0 at the end of the buffer or of the current limit.
         public uint ReadTag()
         {
+            EndRawLimits();
             m_lastTag = Position >= m_limit ? 0 : ReadRawVarint32();
             return m_lastTag;
         }
@@ -174,14 +191,21 @@ namespace Welritra
             CheckAvailable(length);
             int oldLimit = m_limit;
             m_limits.Push(oldLimit);
+            m_rawLimits.Push(Raw);
+            Raw = false;
             m_limit = Position + length;
             return oldLimit;
         }
 
-        public void PopLimit() => m_limit = m_limits.Pop();
+        public void PopLimit()
+        {
+            m_rawLimits.Pop();
+            m_limit = m_limits.Pop();
+        }
 
         public void PopLimit(int oldLimit)
         {
+            m_rawLimits.Pop();
             m_limits.Pop();
             m_limit = oldLimit;
         }
@@ -209,9 +233,12 @@ namespace Welritra
         public void ReadFixedStructString64(ref FixedStructString64 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString64.BuffSize); }
         public void ReadFixedStructString128(ref FixedStructString128 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString128.BuffSize); }
         public void ReadFixedStructString256(ref FixedStructString256 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString256.BuffSize); }
+        public void ReadFixedStructString512(ref FixedStructString512 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString512.BuffSize); }
         public void ReadFixedStructString1024(ref FixedStructString1024 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString1024.BuffSize); }
         public void ReadFixedStructString2048(ref FixedStructString2048 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString2048.BuffSize); }
+        public void ReadFixedStructString4096(ref FixedStructString4096 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString4096.BuffSize); }
         public void ReadFixedStructString8192(ref FixedStructString8192 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString8192.BuffSize); }
+        public void ReadFixedStructString16384(ref FixedStructString16384 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString16384.BuffSize); }
 
         public FixedStructString32 ReadFixedStructString32()
         {
@@ -229,24 +256,24 @@ namespace Welritra
 
         #region nested structs
         // A struct's fields in line, as WriteStruct writes them.
-        public T ReadStruct<T>() where T : struct, IStructMessage
+        public T ReadStruct<T>() where T : struct
         {
             var value = new T();
-            value.ReadFrom(this);
+            StructCodec<T>.ReadFrom(ref value, this);
             return value;
         }
 
         // A length-delimited struct, as WriteMessage writes it: read into message, within its length.
-        public void ReadMessage<T>(ref T message) where T : struct, IStructMessage
+        public void ReadMessage<T>(ref T message) where T : struct
         {
             int length = ReadMessageLength();
             int oldLimit = PushLimit(length);
-            message.ReadFrom(this);
+            StructCodec<T>.ReadFrom(ref message, this);
             Position = m_limit;
             PopLimit(oldLimit);
         }
 
-        public void ReadStructMessage<T>(ref T message) where T : struct, IStructMessage => ReadMessage(ref message);
+        public void ReadStructMessage<T>(ref T message) where T : struct => ReadMessage(ref message);
 
         // A struct made by its parser, its fields in line as its WriteTo writes them.
         public T ReadMessage<T>(ProtoCSStruct.StructMessageParser<T> parser) where T : struct, IStructMessage<T>
@@ -256,7 +283,21 @@ namespace Welritra
             return message;
         }
 
-        public TRepeated ReadRepeatedMessage<T, TRepeated>() where TRepeated : struct, IStructMessage
+        // The repeated container of up to 8 (128, 512) parser's structs, as the container's WriteTo writes
+        // it. The container is the generator's Repeated<T>_<N> beside T; the caller's field has its type.
+        public dynamic ReadStructList8<T>(ProtoCSStruct.StructMessageParser<T> parser) where T : struct, IStructMessage<T> => ReadStructList<T>(8);
+        public dynamic ReadStructList128<T>(ProtoCSStruct.StructMessageParser<T> parser) where T : struct, IStructMessage<T> => ReadStructList<T>(128);
+        public dynamic ReadStructList512<T>(ProtoCSStruct.StructMessageParser<T> parser) where T : struct, IStructMessage<T> => ReadStructList<T>(512);
+
+        private object ReadStructList<T>(int maxCount)
+        {
+            var type = typeof(T).Assembly.GetType(typeof(T).Namespace + ".Repeated" + typeof(T).Name + "_" + maxCount, true);
+            object repeated = Activator.CreateInstance(type);
+            type.GetMethod("ReadFrom", new[] { typeof(CodedInputStream) }).Invoke(repeated, System.Reflection.BindingFlags.DoNotWrapExceptions, null, new object[] { this }, null);
+            return repeated;
+        }
+
+        public TRepeated ReadRepeatedMessage<T, TRepeated>() where TRepeated : struct
         {
             var repeated = new TRepeated();
             ReadMessage(ref repeated);
@@ -265,7 +306,7 @@ namespace Welritra
 
         // Elements of one repeated field written with WriteRawTag(tag, ..., element) each as a message;
         // the first tag is already read. Fills messages from the start, up to its length.
-        public void ReadMessageArray<T>(Span<T> messages) where T : struct, IStructMessage
+        public void ReadMessageArray<T>(Span<T> messages) where T : struct
         {
             uint tag = m_lastTag;
             for (int i = 0; i < messages.Length; i++)
