@@ -23,9 +23,55 @@ namespace Welritra
             ProtoRegister.Instance.RegisterAllCSStructPacket();
             SMProtoRegister.Instance.RegisterPacket();
             uint serverID = ServerManager.GetInstance().RegisterServer(app);
-            new StructPacketSender().Init(serverID, new Cluster());
+            StructPacketSender sender = new StructPacketSender();
+            sender.Init(serverID, new Cluster());
             Console.WriteLine($"server id {serverID}, {MessageBroker.Count} message parsers registered");
+            foreach (IServerDataObj dataObj in CreateDataObjs(app, sender, Path.Combine(args[1], app.Name + ".xml")))
+            {
+                ClassFactory.AddDataObj(dataObj);
+                Console.WriteLine($"data {dataObj.GetType().FullName}: {(ServerDataType)dataObj.GetDataType()}");
+            }
             return 0;
+        }
+
+        // The data objects the server of that kind keeps (the kinds whose data objects are in the build), its config read from configFile when there.
+        private static IServerDataObj[] CreateDataObjs(ServerApp app, StructPacketSender sender, string configFile)
+        {
+            switch (app.Name)
+            {
+                case nameof(ServerApp.UnionServer):
+                    Union.UnionServerData union = new Union.UnionServerData { m_app = app, m_packetSender = sender };
+                    if (File.Exists(configFile))
+                    {
+                        union.m_unionConfig = ServerConfigMgr.Instance.ReloadServerConfig<Union.UnionServerConfig>(app, configFile);
+                    }
+                    return new IServerDataObj[] { union };
+                case nameof(ServerApp.AccountServer):
+                    return new IServerDataObj[] { new Account.PlayerTable() };
+                case nameof(ServerApp.GameServer):
+                    return new IServerDataObj[] { new Game.BattleServerVersionData() };
+                case nameof(ServerApp.BattleServer):
+                    return new IServerDataObj[] { new Battle.BattleServerData { m_app = app, m_packetSender = sender }, new Battle.PlayerTable(), new Battle.BattleTable() };
+                case nameof(ServerApp.AccountGateServer):
+                case nameof(ServerApp.VersionGateServer):
+                case nameof(ServerApp.GameGateServer):
+                case nameof(ServerApp.ChatGateServer):
+                    return new IServerDataObj[] { new Gate.ClientServiceData(), new Gate.GateServerData { m_app = app } };
+                case nameof(ServerApp.DBServer):
+                    return new IServerDataObj[] { new DB.DBServerData { m_app = app, m_packetSender = sender } };
+                case nameof(ServerApp.GameDBServer):
+                    return new IServerDataObj[] { new GameDB.GameDBServerData { m_app = app, m_packetSender = sender } };
+                case nameof(ServerApp.BillLogServer):
+                    return new IServerDataObj[] { new BillLog.BillLogServerData { m_app = app } };
+                case nameof(ServerApp.VersionServer):
+                    return new IServerDataObj[] { new Version.VersionServerData { m_app = app, m_packetSender = sender } };
+                case nameof(ServerApp.HttpProxyPayServer):
+                    return new IServerDataObj[] { new HttpProxyPay.HttpProxyPayServerData { m_app = app, m_packetSender = sender }, new HttpProxyPay.PlayerTable() };
+                case nameof(ServerApp.HttpProxyWorldServer):
+                    return new IServerDataObj[] { new HttpProxyWorld.HttpProxyWorldServerData { m_app = app, m_packetSender = sender } };
+                default:
+                    return new IServerDataObj[0];
+            }
         }
 
         // Every table file of the config dir (X.txt, X.bin) into its manager, XMgr.Instance; a table that fails is told and skipped.

@@ -16,6 +16,12 @@ namespace Welritra
             Console.Error.WriteLine($"{DateTime.Now:yyyy-MM-dd HH:mm:ss} [{level}] {text}");
         }
     }
+
+    // The same log, as the game server's data writes to it.
+    public static class LogBase
+    {
+        public static void LogInfo(string format, params object[] args) { LogSystem.Info(format, args); }
+    }
 }
 
 // The log as the config tables of the client's side write to it (Welritra.Log is a namespace).

@@ -15,4 +15,15 @@ namespace Welritra
             return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
         }
     }
+
+    public static class ServerTimeTool
+    {
+        // when this server process started, in seconds since 1970
+        public static readonly long ServerStartTime = ServerTime.Time();
+    }
+
+    public static class UtilTime
+    {
+        public const long SecondTimeOut5M = 5 * 60;
+    }
 }

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using Welritra;
 using Welritra.Data;
-using ProtoCSMessage;
 using ProtoCSStruct;
-using static ProtoCSStruct.ServerError;
 
 namespace Union
 {

@@ -1,7 +1,5 @@
 using System;
-using ProtoCSMessage;
 using ProtoCSStruct;
-using static ProtoCSStruct.ServerError;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using ProtoCSMessage;
 using ProtoCSStruct;
-using static ProtoCSStruct.ServerError;
 using Welritra;
 using MongoDB.Bson;
 using Welritra.Data;

@@ -3,6 +3,7 @@ using Xunit;
 
 namespace ServerComm.Tests
 {
+    [Collection(nameof(Program))]
     public class StartTests
     {
         [Fact]

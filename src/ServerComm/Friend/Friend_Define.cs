@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Net.Sockets;
 using Welritra;
-using Welritra.DBEngineLib;
-using FixMath.NET;
 using System.Runtime.CompilerServices;
 
 namespace Friend

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Net.Sockets;
 using Welritra;
-using FixMath.NET;
 using ProtoCSClass;
 using ProtoCSStruct;
+using PeakArenaStateType = ProtoCSStruct.PeakArenaStateType;
 
 namespace Game
 {

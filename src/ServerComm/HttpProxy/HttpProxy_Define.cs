@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Net.Sockets;
 using Welritra;
-using Welritra.DBEngineLib;
 using ProtoCSStruct;
 
 namespace HttpProxy

@@ -6,6 +6,8 @@ using ProtoCSStruct;
 using ProtoCSClass;
 using Newtonsoft.Json;
 using Welritra.Data;
+using ArenaType = ProtoCSStruct.ArenaType;
+using PeakArenaStateType = ProtoCSStruct.PeakArenaStateType;
 
 namespace Arena
 {
@@ -54,7 +56,7 @@ namespace Arena
         // 状态
         public int m_state = (int)ProtoCSStruct.ArenaSeasonState.ArenaSeasonState_None;
         // 神锋对决阶段
-        public PeakArenaStateType m_peakArenaState = PeakArenaStateType.PeakArenaStateType_None;
+        public PeakArenaStateType m_peakArenaState = PeakArenaStateType.None;
         // 神锋对决阶段-子状态。比如：排行榜阶段会分为几小段时间分批请求
         public int m_peakArenaSubState = (int)PeakArenaSubState.PeakArenaSubState_None;
         // 加载排行榜详情用于查找数据的时间戳

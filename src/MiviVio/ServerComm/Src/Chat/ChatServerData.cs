@@ -3,6 +3,7 @@ using Welritra;
 using ProtoCSStruct;
 using ProtoCSClass;
 using Newtonsoft.Json;
+using ChatChannelType = ProtoCSStruct.ChatChannelType;
 
 namespace Chat
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Welritra;
 using ProtoCSStruct;
+using DBRoleBase = ProtoCSStruct.DBRoleBase;
 using ProtoCSClass;
 
 namespace Chat

@@ -5,6 +5,8 @@ using Welritra;
 using ProtoCSStruct;
 using ProtoCSClass;
 using Welritra.Data;
+using DBRoleBase = ProtoCSStruct.DBRoleBase;
+using FreezeReasonType = ProtoCSStruct.FreezeReasonType;
 
 namespace Game
 {
@@ -30,21 +32,21 @@ namespace Game
         {
             get
             {
-                return this.clientInfo.AppChannelVersion;
+                return this.clientInfo.apkVersion;
             }
         }
         public string deviceId
         {
             get
             {
-                return this.clientInfo.DeviceUniqueId;
+                return this.clientInfo.DeviceId;
             }
         }
         public string loginIpAddr
         {
             get
             {
-                return this.clientInfo.loginIpAddr;
+                return this.clientInfo.IPAddr;
             }
         }
         public int battleVersion;
@@ -56,14 +58,14 @@ namespace Game
         {
             get
             {
-                return this.clientInfo.ChannelID;
+                return this.clientInfo.channelId;
             }
         }
         public long appChannelId
         {
             get
             {
-                return this.clientInfo.AppChannelID;
+                return this.clientInfo.appChannelId;
             }
         }
         public long lastReqMainlandTime;

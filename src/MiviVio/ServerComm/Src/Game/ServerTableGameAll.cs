@@ -5,6 +5,8 @@ using Welritra;
 using ProtoCSStruct;
 using ProtoCSClass;
 using Welritra.Data;
+using ArenaType = ProtoCSStruct.ArenaType;
+using RaceType = ProtoCSStruct.RaceType;
 
 namespace Game
 {

@@ -1,4 +1,3 @@
-using ExchangeCodeTools;
 using System.Collections.Generic;
 using Welritra.Data;
 using Welritra;

@@ -52,7 +52,7 @@ namespace Rank
                 dataOne = null;
                 return false;
             }
-            if (!realmRankMap.AllRank.TryGetValue(rankId, out dataOne))
+            if (!realmRankMap.m_rankMap.TryGetValue(rankId, out dataOne))
             {
                 dataOne = null;
                 return false;

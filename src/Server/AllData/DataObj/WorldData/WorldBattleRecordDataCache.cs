@@ -1,4 +1,3 @@
-using Logger;
 using System.Collections.Generic;
 using Welritra;
 using ProtoCSStruct;

@@ -1,4 +1,3 @@
-using LobbyServer;
 using System.Collections.Generic;
 using Welritra;
 using ProtoCSStruct;

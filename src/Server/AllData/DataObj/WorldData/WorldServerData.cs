@@ -1,7 +1,6 @@
 using Google.Protobuf.WellKnownTypes;
 using Welritra;
 using System.Collections.Generic;
-using Util;
 using ProtoCSStruct;
 
 namespace World

@@ -4,12 +4,14 @@ using System.Linq.Expressions;
 using Welritra;
 using ProtoCSStruct;
 using ProtoCSClass;
+using DBRoleBase = ProtoCSClass.DBRoleBase;
+using BattleInfoAll = ProtoCSClass.BattleInfoAll;
 
 namespace Battle
 {
     public class PlayerOnBattle
     {
-        public long Uid { get { return (RoleBase == null ? (long)0 : RoleBase.Base.Uid); } }
+        public long Uid { get { return (RoleBase == null ? (long)0 : RoleBase.Uid); } }
         public DBRoleBase RoleBase = new DBRoleBase();
         public uint GameSvrId { get { return 0; } }
         public int Side = 0;

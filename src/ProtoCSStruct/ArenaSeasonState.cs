@@ -1,0 +1,7 @@
+namespace ProtoCSStruct
+{
+	public enum ArenaSeasonState
+	{
+		ArenaSeasonState_None = 0,
+	}
+}

@@ -1,0 +1,7 @@
+namespace ProtoCSStruct
+{
+	public enum NoticeLampCycleType
+	{
+		NoticeLampCycleType_New_Everyday = 0,
+	}
+}

@@ -1,0 +1,7 @@
+namespace ProtoCSStruct
+{
+	public enum PeakArenaSubState
+	{
+		PeakArenaSubState_None = 0,
+	}
+}
