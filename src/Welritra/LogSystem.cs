@@ -22,6 +22,12 @@ namespace Welritra
     {
         public static void LogInfo(string format, params object[] args) { LogSystem.Info(format, args); }
     }
+
+    // The log as the data bin managers write to it.
+    public static class LogSys
+    {
+        public static void Warn(string str) { LogSystem.Warn("{0}", str); }
+    }
 }
 
 // The log as the config tables of the client's side write to it (Welritra.Log is a namespace).
