@@ -17,6 +17,12 @@ namespace Welritra
         }
     }
 
+    // The same log, as the game server's data writes to it.
+    public static class LogBase
+    {
+        public static void LogInfo(string format, params object[] args) { LogSystem.Info(format, args); }
+    }
+
     // Other names of the log, as the config tables and the data bin managers write to it.
     public enum LOG_TYPE
     {

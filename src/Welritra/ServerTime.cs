@@ -17,6 +17,17 @@ namespace Welritra
         }
     }
 
+    public static class ServerTimeTool
+    {
+        // when this server process started, in seconds since 1970
+        public static readonly long ServerStartTime = ServerTime.Time();
+    }
+
+    public static class UtilTime
+    {
+        public const long SecondTimeOut5M = 5 * 60;
+    }
+
     // The times of the config tables' date cells ("2024-01-01 10:00:00"): seconds since 1970-01-01 UTC, 0 for an empty or unreadable cell.
     public static class TimeUtility
     {
