@@ -573,7 +573,7 @@ namespace ProtoCSStruct
         public Int32 CalculateDataSize() {
 			Int32 size = 0;
 			for (int i = 0; i < this.Count; i++) {
-				size += CodedOutputStream.ComputeInt32Size(this.Get(i));
+				size += 4;
 			}
 			
 			return size;
@@ -1661,7 +1661,7 @@ namespace ProtoCSStruct
         public Int32 CalculateDataSize() {
 			Int32 size = 0;
 			for (int i = 0; i < this.Count; i++) {
-				size += CodedOutputStream.ComputeInt64Size(this.Get(i));
+				size += 8;
 			}
 			
 			return size;
@@ -2388,7 +2388,7 @@ namespace ProtoCSStruct
         public Int32 CalculateDataSize() {
 			Int32 size = 0;
 			for (int i = 0; i < this.Count; i++) {
-				size += CodedOutputStream.ComputeUInt32Size(this.Get(i));
+				size += 4;
 			}
 			
 			return size;
@@ -2647,7 +2647,7 @@ namespace ProtoCSStruct
         public Int32 CalculateDataSize() {
 			Int32 size = 0;
 			for (int i = 0; i < this.Count; i++) {
-				size += CodedOutputStream.ComputeUInt32Size(this.Get(i));
+				size += 4;
 			}
 			
 			return size;

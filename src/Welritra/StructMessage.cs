@@ -114,6 +114,12 @@ namespace ProtoCSStruct
         public void CopyRepeatedFrom6<TRepeated>(ref TRepeated repeated, ref TRepeated other) where TRepeated : struct => CopyRepeatedFrom(ref repeated, ref other);
     }
 
+    // A repeated field's container, as the messages that hold one write it.
+    public interface IRepeatedStruct
+    {
+        void WriteTo(CodedOutputStream output);
+    }
+
     public static class StructMessageParser
     {
         public static StructMessageParser<T> Create<T>() where T : struct, Welritra.IStructMessage<T>

@@ -7,6 +7,7 @@ namespace ProtoCSStruct
 
     using Welritra;
 
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = SizeOf)]
     public struct TurnTableReword : IStructMessage<TurnTableReword>
     {
 

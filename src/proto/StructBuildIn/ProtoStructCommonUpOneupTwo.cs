@@ -8,6 +8,7 @@ namespace ProtoCSStruct
     using System;
     using Welritra;
 
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = SizeOf)]
     public struct TypeIDValue32 : IStructMessage<TypeIDValue32>
     {
 

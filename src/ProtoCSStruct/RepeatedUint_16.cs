@@ -1,0 +1,113 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace ProtoCSStruct
+{
+    public struct RepeatedUint_16
+    {
+        public const Int32 MaxCount = 16;
+        private const Int32 BuffSize = 64;
+        [StructLayout(LayoutKind.Sequential, Size = 64)]
+        public unsafe struct BufferStorage
+        {
+             public byte FixedElementField;
+        }
+        public Int32 Count;
+        public BufferStorage Buffer;
+        public unsafe ref UInt32 Get(Int32 index) {
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* Ret = p + (index * 4);
+			return ref Unsafe.AsRef<UInt32>(Ret);
+			}
+		}
+        public ref UInt32 this[int index]{
+            get {
+				return ref this.Get(index);
+			}
+        }
+        public unsafe Span<UInt32> Datas {
+            get {
+				fixed (byte* p = &this.Buffer.FixedElementField)
+				{
+					return new Span<UInt32>(p, MaxCount);
+				}
+			}
+            set {
+				value.CopyTo(this.Datas);
+				this.Count = value.Length;
+			}
+        }
+        public unsafe void Add(ref UInt32 item) {
+			if (this.Count >= 16) return;
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* dst = p + (this.Count * 4);
+				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 4, 4);
+			}
+			this.Count += 1;
+		}
+        public void Add(UInt32 item) {
+			this.Add(ref item);
+		}
+        public unsafe void CopyFrom(ref RepeatedUint_16 other) {
+			this.Count = other.Count;
+			
+			fixed (byte* dst = &this.Buffer.FixedElementField)
+			{
+				fixed (byte* src = &other.Buffer.FixedElementField)
+				{
+					System.Buffer.MemoryCopy(src, dst, 64, this.Count * 4);
+				}
+			}
+		}
+        public unsafe void RemoveAt(int index) {
+			if ((index >= this.Count) || (index < 0)) {
+				return;
+			}
+			
+			int moveCount = this.Count - index - 1;
+			if (moveCount > 0) {
+				fixed (byte* p = &this.Buffer.FixedElementField)
+				{
+					byte* dst = p + (index * 4);
+					byte* src = p + ((index + 1) * 4);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 4, moveCount * 4);
+				}
+			}
+			
+			this.Count--;
+		}
+        public void Clear() {
+			this.Count = 0;
+		}
+        public Int32 CalculateSize() {
+			return 4 + this.Count * 4;
+		}
+        public void WriteTo(CodedOutputStream output) {
+			output.WriteRawUInt32((uint)this.Count);
+			for (int i = 0; i < this.Count; i++) {
+				output.WriteRawUInt32(this.Get(i));
+			}
+		}
+        public void ReadFrom(CodedInputStream input) {
+			var count = input.ReadRawUInt32();
+			if (count > MaxCount) {
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			}
+			this.Count = (Int32)count;
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i) = input.ReadRawUInt32();
+			}
+		}
+        public override string ToString() {
+			var list = new System.Collections.Generic.List<UInt32>();
+            for (int i = 0; i < this.Count; i++) {
+				list.Add(this.Get(i));
+			}
+			
+			return list.ToJson();
+		}
+    }
+}
