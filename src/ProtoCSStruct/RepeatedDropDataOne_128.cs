@@ -15,6 +15,10 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public const Int32 SizeOf = 3076;
+        public Int32 StructSizeof() {
+			return 3076;
+		}
         public unsafe ref DropDataOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
@@ -92,6 +96,15 @@ namespace ProtoCSStruct
 			this.Count = (Int32)count;
 			for (int i = 0; i < this.Count; i++) {
 				this.Get(i).ReadFrom(input);
+			}
+		}
+        public unsafe void WriteUnsafe(CodedOutputStream output) {
+			output.WriteRawBytes((byte*)Unsafe.AsPointer(ref this), SizeOf);
+		}
+        public unsafe void ReadUnsafe(CodedInputStream input) {
+			input.ReadRawBytes((byte*)Unsafe.AsPointer(ref this), SizeOf);
+			if ((uint)this.Count > MaxCount) {
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
 			}
 		}
         public override string ToString() {

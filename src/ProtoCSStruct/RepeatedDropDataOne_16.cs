@@ -15,6 +15,9 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public Int32 StructSizeof() {
+			return 388;
+		}
         public unsafe ref DropDataOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
@@ -25,6 +28,18 @@ namespace ProtoCSStruct
         public ref DropDataOne this[int index]{
             get {
 				return ref this.Get(index);
+			}
+        }
+        public unsafe Span<DropDataOne> Datas {
+            get {
+				fixed (byte* p = &this.Buffer.FixedElementField)
+				{
+					return new Span<DropDataOne>(p, MaxCount);
+				}
+			}
+            set {
+				value.CopyTo(this.Datas);
+				this.Count = value.Length;
 			}
         }
         public unsafe void Add(ref DropDataOne item) {

@@ -15,6 +15,9 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public Int32 StructSizeof() {
+			return 100;
+		}
         public unsafe ref DropDataOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{

@@ -15,6 +15,27 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public Int32 StructSizeof() {
+			return 132;
+		}
+        public unsafe byte* Value {
+            get {
+				fixed (byte* p = &this.Buffer.FixedElementField)
+				{
+					return p;
+				}
+			}
+        }
+        public Int32 Max {
+            get {
+				return MaxCount;
+			}
+        }
+        public Int32 ValueSize {
+            get {
+				return 4;
+			}
+        }
         public unsafe ref Int32 Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
@@ -25,6 +46,18 @@ namespace ProtoCSStruct
         public ref Int32 this[int index]{
             get {
 				return ref this.Get(index);
+			}
+        }
+        public unsafe Span<Int32> Datas {
+            get {
+				fixed (byte* p = &this.Buffer.FixedElementField)
+				{
+					return new Span<Int32>(p, MaxCount);
+				}
+			}
+            set {
+				value.CopyTo(this.Datas);
+				this.Count = value.Length;
 			}
         }
         public unsafe void Add(ref Int32 item) {
@@ -88,6 +121,12 @@ namespace ProtoCSStruct
 			for (int i = 0; i < this.Count; i++) {
 				this.Get(i) = input.ReadRawInt32();
 			}
+		}
+        public static unsafe bool operator ==(RepeatedInt_32 left, RepeatedInt_32 right) {
+			return left.Count == right.Count && new ReadOnlySpan<byte>(&left.Buffer.FixedElementField, left.Count * 4).SequenceEqual(new ReadOnlySpan<byte>(&right.Buffer.FixedElementField, right.Count * 4));
+		}
+        public static bool operator !=(RepeatedInt_32 left, RepeatedInt_32 right) {
+			return !(left == right);
 		}
         public override string ToString() {
 			var list = new System.Collections.Generic.List<Int32>();

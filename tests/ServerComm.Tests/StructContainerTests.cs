@@ -22,6 +22,26 @@ namespace ServerComm.Tests
         }
 
         [Fact]
+        public void NestedContainersOfStructsRoundTrip()
+        {
+            var formation = new DBFormationOne { Id = 2, Name = StructTests.Text<FixedStructString32>("阵容二"), CommanderSerialNum = 9 };
+            formation.HeroList.Add(new IDValue32 { Id = 11, Value = 3 });
+            var lineup = new DBLineupOne { Type = 1, Power = 1L << 40 };
+            lineup.TreasureList.Add(5);
+            var data = new DBLineupData { CurMaxFormationId = 2 };
+            data.List.Add(lineup);
+            data.FormattionList.Add(formation);
+
+            var read = StructMessageParser.Create<DBLineupData>().ParseFrom(data.ToByteBuffer());
+            Assert.Equal(2, read.CurMaxFormationId);
+            Assert.Equal(1L << 40, read.List[0].Power);
+            Assert.Equal(5, read.List[0].TreasureList[0]);
+            Assert.Equal("阵容二", read.FormattionList[0].Name.ToString());
+            Assert.Equal(9, read.FormattionList[0].CommanderSerialNum);
+            Assert.Equal(3, read.FormattionList[0].HeroList[0].Value);
+        }
+
+        [Fact]
         public void AddPastMaxCountIsIgnored()
         {
             var list = new RepeatedInt_8();

@@ -7,7 +7,7 @@ namespace ServerComm.Tests
 {
     public class StructTests
     {
-        private static unsafe T Text<T>(string text) where T : unmanaged
+        internal static unsafe T Text<T>(string text) where T : unmanaged
         {
             // a FixedStructStringN is Count followed by its chars
             T value = default;

@@ -18,7 +18,7 @@ namespace ProtoCSStruct
 		public int Count;
 		public fixed byte Buffer[BuffSize];
 	}
-	public unsafe struct RepeatedLong_4
+	public unsafe partial struct RepeatedLong_4
 	{
 		private const int BuffSize = 32;
 		public const int MaxCount = 4;
@@ -67,21 +67,21 @@ namespace ProtoCSStruct
 		public int Count;
 		public fixed byte Buffer[BuffSize];
 	}
-	public unsafe struct RepeatedIDValue32_8
+	public unsafe partial struct RepeatedIDValue32_8
 	{
 		private const int BuffSize = 64;
 		public const int MaxCount = 8;
 		public int Count;
 		public fixed byte Buffer[BuffSize];
 	}
-	public unsafe struct RepeatedDBLineupOne_64
+	public unsafe partial struct RepeatedDBLineupOne_64
 	{
 		private const int BuffSize = 11264;
 		public const int MaxCount = 64;
 		public int Count;
 		public fixed byte Buffer[BuffSize];
 	}
-	public unsafe struct RepeatedDBFormationOne_32
+	public unsafe partial struct RepeatedDBFormationOne_32
 	{
 		private const int BuffSize = 4864;
 		public const int MaxCount = 32;
@@ -95,7 +95,7 @@ namespace ProtoCSStruct
 		public int Count;
 		public fixed byte Buffer[BuffSize];
 	}
-	public unsafe struct RepeatedLong_20
+	public unsafe partial struct RepeatedLong_20
 	{
 		private const int BuffSize = 160;
 		public const int MaxCount = 20;
@@ -130,7 +130,7 @@ namespace ProtoCSStruct
 		public int Count;
 		public fixed byte Buffer[BuffSize];
 	}
-	public unsafe struct RepeatedIDValue32_6
+	public unsafe partial struct RepeatedIDValue32_6
 	{
 		private const int BuffSize = 48;
 		public const int MaxCount = 6;
