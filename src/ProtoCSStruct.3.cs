@@ -15,35 +15,45 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.FixedStructString128 FreezeReasonStr;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSGMSetFreezeTime";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 28 + this.FreezeReasonStr.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSGMSetFreezeTime other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt64(this.FreezeTime);
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawUInt32(this.FromServerID);
+			output.WriteRawInt32(this.OpId);
+			output.WriteRawInt32((int)this.FreezeReason);
+			this.FreezeReasonStr.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.FreezeTime = input.ReadRawInt64();
+			this.Uid = input.ReadRawInt64();
+			this.FromServerID = input.ReadRawUInt32();
+			this.OpId = input.ReadRawInt32();
+			this.FreezeReason = (FreezeReasonType)input.ReadRawInt32();
+			this.FreezeReasonStr.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSGMSetFreezeTime>(ref this, "SSGMSetFreezeTime");
 		}
 	}
 	/// <summary>
@@ -62,35 +72,47 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.FixedStructString128 FreezeReasonStr;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSGMSetFreezeTimeRes";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 32 + this.FreezeReasonStr.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSGMSetFreezeTimeRes other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt64(this.FreezeTime);
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawUInt32(this.FromServerID);
+			output.WriteRawInt32(this.OpId);
+			output.WriteRawInt32(this.Ret);
+			output.WriteRawInt32((int)this.FreezeReason);
+			this.FreezeReasonStr.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.FreezeTime = input.ReadRawInt64();
+			this.Uid = input.ReadRawInt64();
+			this.FromServerID = input.ReadRawUInt32();
+			this.OpId = input.ReadRawInt32();
+			this.Ret = input.ReadRawInt32();
+			this.FreezeReason = (FreezeReasonType)input.ReadRawInt32();
+			this.FreezeReasonStr.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSGMSetFreezeTimeRes>(ref this, "SSGMSetFreezeTimeRes");
 		}
 	}
 	/// <summary>
@@ -102,35 +124,35 @@ namespace ProtoCSStruct
 		public const int SizeOf = 8;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSRandomTaskReq";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 0;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSRandomTaskReq other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSRandomTaskReq>(ref this, "SSRandomTaskReq");
 		}
 	}
 	/// <summary>
@@ -144,35 +166,37 @@ namespace ProtoCSStruct
 		public long LastResetRandomTaskTime;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSRandomTaskRes";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 8 + this.RandomTasks.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSRandomTaskRes other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			this.RandomTasks.WriteTo(output);
+			output.WriteRawInt64(this.LastResetRandomTaskTime);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.RandomTasks.ReadFrom(input);
+			this.LastResetRandomTaskTime = input.ReadRawInt64();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSRandomTaskRes>(ref this, "SSRandomTaskRes");
 		}
 	}
 	/// <summary>
@@ -185,35 +209,35 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.RepeatedDBIDValue_32 ChgStat;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSStatisticsChg";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return this.ChgStat.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSStatisticsChg other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			this.ChgStat.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.ChgStat.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSStatisticsChg>(ref this, "SSStatisticsChg");
 		}
 	}
 	public struct SSGmPlayerPhoneInfo : global::ProtoCSStruct.IStructMessage<global::ProtoCSStruct.SSGmPlayerPhoneInfo>, global::ProtoCSStruct.IStructMessage
@@ -224,35 +248,37 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.RepeatedFixedStructString32_32 Playerphoneinfovalue;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSGmPlayerPhoneInfo";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return this.Playerphoneinfokey.CalculateSize() + this.Playerphoneinfovalue.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSGmPlayerPhoneInfo other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			this.Playerphoneinfokey.WriteTo(output);
+			this.Playerphoneinfovalue.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.Playerphoneinfokey.ReadFrom(input);
+			this.Playerphoneinfovalue.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSGmPlayerPhoneInfo>(ref this, "SSGmPlayerPhoneInfo");
 		}
 	}
 	public struct SSGmLinkClickCount : global::ProtoCSStruct.IStructMessage<global::ProtoCSStruct.SSGmLinkClickCount>, global::ProtoCSStruct.IStructMessage
@@ -264,35 +290,39 @@ namespace ProtoCSStruct
 		public long Clickcount;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSGmLinkClickCount";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 16 + this.Clicktime.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSGmLinkClickCount other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			this.Clicktime.WriteTo(output);
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt64(this.Clickcount);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.Clicktime.ReadFrom(input);
+			this.Uid = input.ReadRawInt64();
+			this.Clickcount = input.ReadRawInt64();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSGmLinkClickCount>(ref this, "SSGmLinkClickCount");
 		}
 	}
 	/// <summary>
@@ -309,35 +339,43 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.FixedStructString256 Content;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSSysNoticeLampReq";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 12 + this.TriggerTime.CalculateSize() + this.Content.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSSysNoticeLampReq other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt32(this.CycleTimeType);
+			this.TriggerTime.WriteTo(output);
+			output.WriteRawInt32(this.ShowInterval);
+			output.WriteRawInt32(this.ShowCount);
+			this.Content.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.CycleTimeType = input.ReadRawInt32();
+			this.TriggerTime.ReadFrom(input);
+			this.ShowInterval = input.ReadRawInt32();
+			this.ShowCount = input.ReadRawInt32();
+			this.Content.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSSysNoticeLampReq>(ref this, "SSSysNoticeLampReq");
 		}
 	}
 	/// <summary>
@@ -351,35 +389,37 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.CSChatReq Chat;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSChatConsumeReq";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 8 + this.Chat.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSChatConsumeReq other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt64(this.ConsumeChip);
+			this.Chat.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.ConsumeChip = input.ReadRawInt64();
+			this.Chat.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSChatConsumeReq>(ref this, "SSChatConsumeReq");
 		}
 	}
 	/// <summary>
@@ -393,35 +433,37 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.CSChatReq Chat;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSChatConsumeRes";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 4 + this.Chat.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSChatConsumeRes other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt32(this.Ret);
+			this.Chat.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.Ret = input.ReadRawInt32();
+			this.Chat.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSChatConsumeRes>(ref this, "SSChatConsumeRes");
 		}
 	}
 	/// <summary>
@@ -436,35 +478,39 @@ namespace ProtoCSStruct
 		public int TestPropId;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSBattleBeginReq";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 8 + this.BattleInfo.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSBattleBeginReq other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			this.BattleInfo.WriteTo(output);
+			output.WriteRawInt32(this.IsGM);
+			output.WriteRawInt32(this.TestPropId);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.BattleInfo.ReadFrom(input);
+			this.IsGM = input.ReadRawInt32();
+			this.TestPropId = input.ReadRawInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSBattleBeginReq>(ref this, "SSBattleBeginReq");
 		}
 	}
 	/// <summary>
@@ -479,35 +525,39 @@ namespace ProtoCSStruct
 		public int IsGM;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSBattleBeginRes";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 8 + this.BattleInfo.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSBattleBeginRes other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt32(this.Ret);
+			this.BattleInfo.WriteTo(output);
+			output.WriteRawInt32(this.IsGM);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.Ret = input.ReadRawInt32();
+			this.BattleInfo.ReadFrom(input);
+			this.IsGM = input.ReadRawInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSBattleBeginRes>(ref this, "SSBattleBeginRes");
 		}
 	}
 	/// <summary>
@@ -520,35 +570,35 @@ namespace ProtoCSStruct
 		public ulong BattleId;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSBattleEndNotify";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 8;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSBattleEndNotify other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawUInt64(this.BattleId);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.BattleId = input.ReadRawUInt64();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSBattleEndNotify>(ref this, "SSBattleEndNotify");
 		}
 	}
 	/// <summary>
@@ -561,35 +611,35 @@ namespace ProtoCSStruct
 		public ulong BattleId;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSBattleDestroyNotify";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 8;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSBattleDestroyNotify other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawUInt64(this.BattleId);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.BattleId = input.ReadRawUInt64();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSBattleDestroyNotify>(ref this, "SSBattleDestroyNotify");
 		}
 	}
 	/// <summary>
@@ -604,35 +654,39 @@ namespace ProtoCSStruct
 		public int OpType;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSQueryBattleReplayDbReq";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 16;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSQueryBattleReplayDbReq other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawUInt32(this.RemoteAppID);
+			output.WriteRawUInt64(this.BattleId);
+			output.WriteRawInt32(this.OpType);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.RemoteAppID = input.ReadRawUInt32();
+			this.BattleId = input.ReadRawUInt64();
+			this.OpType = input.ReadRawInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSQueryBattleReplayDbReq>(ref this, "SSQueryBattleReplayDbReq");
 		}
 	}
 	/// <summary>
@@ -649,35 +703,43 @@ namespace ProtoCSStruct
 		public int OpType;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSQueryBattleReplayDbRes";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 20 + this.Replay.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSQueryBattleReplayDbRes other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawUInt32(this.RemoteAppID);
+			output.WriteRawUInt64(this.BattleId);
+			this.Replay.WriteTo(output);
+			output.WriteRawInt32(this.Ret);
+			output.WriteRawInt32(this.OpType);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.RemoteAppID = input.ReadRawUInt32();
+			this.BattleId = input.ReadRawUInt64();
+			this.Replay.ReadFrom(input);
+			this.Ret = input.ReadRawInt32();
+			this.OpType = input.ReadRawInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSQueryBattleReplayDbRes>(ref this, "SSQueryBattleReplayDbRes");
 		}
 	}
 	/// <summary>
@@ -693,35 +755,41 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.CSBattleReplay Replay;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSSaveBattleReplayDbReq";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 20 + this.Replay.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSSaveBattleReplayDbReq other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawUInt64(this.BattleId);
+			output.WriteRawInt64(this.BattleVersion);
+			output.WriteRawInt32(this.CreateDay);
+			this.Replay.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.BattleId = input.ReadRawUInt64();
+			this.BattleVersion = input.ReadRawInt64();
+			this.CreateDay = input.ReadRawInt32();
+			this.Replay.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSSaveBattleReplayDbReq>(ref this, "SSSaveBattleReplayDbReq");
 		}
 	}
 	/// <summary>
@@ -735,35 +803,37 @@ namespace ProtoCSStruct
 		public int Ret;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSSaveBattleReplayDbRes";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 12;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSSaveBattleReplayDbRes other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawUInt64(this.BattleId);
+			output.WriteRawInt32(this.Ret);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.BattleId = input.ReadRawUInt64();
+			this.Ret = input.ReadRawInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSSaveBattleReplayDbRes>(ref this, "SSSaveBattleReplayDbRes");
 		}
 	}
 	/// <summary>
@@ -776,35 +846,35 @@ namespace ProtoCSStruct
 		public ulong BattleId;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSDeleteBattleReplayDbReq";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 8;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSDeleteBattleReplayDbReq other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawUInt64(this.BattleId);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.BattleId = input.ReadRawUInt64();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSDeleteBattleReplayDbReq>(ref this, "SSDeleteBattleReplayDbReq");
 		}
 	}
 	/// <summary>
@@ -818,35 +888,37 @@ namespace ProtoCSStruct
 		public int Ret;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSDeleteBattleReplayDbRes";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 12;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSDeleteBattleReplayDbRes other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawUInt64(this.BattleId);
+			output.WriteRawInt32(this.Ret);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.BattleId = input.ReadRawUInt64();
+			this.Ret = input.ReadRawInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSDeleteBattleReplayDbRes>(ref this, "SSDeleteBattleReplayDbRes");
 		}
 	}
 	/// <summary>
@@ -864,35 +936,45 @@ namespace ProtoCSStruct
 		public long UserId;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSGameConnectNotify";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 25 + this.IPAddr.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSGameConnectNotify other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt64(this.PlayerSessionID);
+			output.WriteRawUInt32(this.GateServerID);
+			this.IPAddr.WriteTo(output);
+			output.WriteBool(this.IsConnect);
+			output.WriteRawUInt32(this.CurLoginSerialNum);
+			output.WriteRawInt64(this.UserId);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.PlayerSessionID = input.ReadRawInt64();
+			this.GateServerID = input.ReadRawUInt32();
+			this.IPAddr.ReadFrom(input);
+			this.IsConnect = input.ReadBool();
+			this.CurLoginSerialNum = input.ReadRawUInt32();
+			this.UserId = input.ReadRawInt64();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSGameConnectNotify>(ref this, "SSGameConnectNotify");
 		}
 	}
 	/// <summary>
@@ -907,35 +989,53 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.RepeatedUint_32 BattleServerID;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSLinkDataChangeNotify";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 8 + this.GateGameServerID.Count * 4 + this.GateGameLinkCount.CalculateSize() + this.BattleServerID.Count * 4;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSLinkDataChangeNotify other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt32(this.GateGameServerID.Count);
+			for (int i = 0; i < this.GateGameServerID.Count; i++)
+				output.WriteRawUInt32(this.GateGameServerID[i]);
+			this.GateGameLinkCount.WriteTo(output);
+			output.WriteRawInt32(this.BattleServerID.Count);
+			for (int i = 0; i < this.BattleServerID.Count; i++)
+				output.WriteRawUInt32(this.BattleServerID[i]);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			var gateGameServerIDCount = input.ReadRawUInt32();
+			if (gateGameServerIDCount > RepeatedUint_32.MaxCount)
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			this.GateGameServerID.Count = (int)gateGameServerIDCount;
+			for (int i = 0; i < this.GateGameServerID.Count; i++)
+				this.GateGameServerID[i] = input.ReadRawUInt32();
+			this.GateGameLinkCount.ReadFrom(input);
+			var battleServerIDCount = input.ReadRawUInt32();
+			if (battleServerIDCount > RepeatedUint_32.MaxCount)
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			this.BattleServerID.Count = (int)battleServerIDCount;
+			for (int i = 0; i < this.BattleServerID.Count; i++)
+				this.BattleServerID[i] = input.ReadRawUInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSLinkDataChangeNotify>(ref this, "SSLinkDataChangeNotify");
 		}
 	}
 	/// <summary>
@@ -948,35 +1048,35 @@ namespace ProtoCSStruct
 		public long PlayerSessionID;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSDeletePlayerSessionNotify";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 8;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSDeletePlayerSessionNotify other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt64(this.PlayerSessionID);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.PlayerSessionID = input.ReadRawInt64();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSDeletePlayerSessionNotify>(ref this, "SSDeletePlayerSessionNotify");
 		}
 	}
 	/// <summary>
@@ -993,35 +1093,43 @@ namespace ProtoCSStruct
 		public int ServerType;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSNotifyWorldBroadCastGMCmd";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 13 + this.GmCmd.CalculateSize() + this.CmdParams.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSNotifyWorldBroadCastGMCmd other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt64(this.UserId);
+			this.GmCmd.WriteTo(output);
+			this.CmdParams.WriteTo(output);
+			output.WriteBool(this.OnlyBroadCastSpec);
+			output.WriteRawInt32(this.ServerType);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.UserId = input.ReadRawInt64();
+			this.GmCmd.ReadFrom(input);
+			this.CmdParams.ReadFrom(input);
+			this.OnlyBroadCastSpec = input.ReadBool();
+			this.ServerType = input.ReadRawInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSNotifyWorldBroadCastGMCmd>(ref this, "SSNotifyWorldBroadCastGMCmd");
 		}
 	}
 	/// <summary>
@@ -1036,35 +1144,39 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.FixedStructString128 CmdParams;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSNotifyServerDealGMCmd";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 8 + this.GmCmd.CalculateSize() + this.CmdParams.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSNotifyServerDealGMCmd other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt64(this.UserId);
+			this.GmCmd.WriteTo(output);
+			this.CmdParams.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.UserId = input.ReadRawInt64();
+			this.GmCmd.ReadFrom(input);
+			this.CmdParams.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSNotifyServerDealGMCmd>(ref this, "SSNotifyServerDealGMCmd");
 		}
 	}
 	/// <summary>
@@ -1079,35 +1191,46 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.RepeatedInt_64 AllHeroIdList;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "DBMainlandActivityHeroInfo";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 12 + this.TodayHeroId.CalculateSize() + this.AllHeroIdList.Count * 4;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.DBMainlandActivityHeroInfo other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt64(this.LastRandomTime);
+			this.TodayHeroId.WriteTo(output);
+			output.WriteRawInt32(this.AllHeroIdList.Count);
+			for (int i = 0; i < this.AllHeroIdList.Count; i++)
+				output.WriteRawInt32(this.AllHeroIdList[i]);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.LastRandomTime = input.ReadRawInt64();
+			this.TodayHeroId.ReadFrom(input);
+			var allHeroIdListCount = input.ReadRawUInt32();
+			if (allHeroIdListCount > RepeatedInt_64.MaxCount)
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			this.AllHeroIdList.Count = (int)allHeroIdListCount;
+			for (int i = 0; i < this.AllHeroIdList.Count; i++)
+				this.AllHeroIdList[i] = input.ReadRawInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<DBMainlandActivityHeroInfo>(ref this, "DBMainlandActivityHeroInfo");
 		}
 	}
 	/// <summary>
@@ -1120,35 +1243,35 @@ namespace ProtoCSStruct
 		public int Seq;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSMainlandTodayHerosReq";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 4;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSMainlandTodayHerosReq other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt32(this.Seq);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.Seq = input.ReadRawInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSMainlandTodayHerosReq>(ref this, "SSMainlandTodayHerosReq");
 		}
 	}
 	/// <summary>
@@ -1161,35 +1284,35 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.RepeatedInt_8 HeroIds;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSMainlandTodayHerosRes";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return this.HeroIds.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSMainlandTodayHerosRes other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			this.HeroIds.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.HeroIds.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSMainlandTodayHerosRes>(ref this, "SSMainlandTodayHerosRes");
 		}
 	}
 	/// <summary>
@@ -1202,35 +1325,35 @@ namespace ProtoCSStruct
 		public uint RemoteAppID;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSBattleServerVersionReq";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 4;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSBattleServerVersionReq other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawUInt32(this.RemoteAppID);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.RemoteAppID = input.ReadRawUInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSBattleServerVersionReq>(ref this, "SSBattleServerVersionReq");
 		}
 	}
 	/// <summary>
@@ -1244,35 +1367,37 @@ namespace ProtoCSStruct
 		public int BattleVersion;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSBattleServerVersionRes";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 8;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSBattleServerVersionRes other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawUInt32(this.RemoteAppID);
+			output.WriteRawInt32(this.BattleVersion);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.RemoteAppID = input.ReadRawUInt32();
+			this.BattleVersion = input.ReadRawInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSBattleServerVersionRes>(ref this, "SSBattleServerVersionRes");
 		}
 	}
 	/// <summary>
@@ -1286,35 +1411,37 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.RepeatedPayItemStockInfo_32 ItemStock;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSRealmItemStockInfo";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 4 + this.ItemStock.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSRealmItemStockInfo other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt32(this.RealmId);
+			this.ItemStock.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.RealmId = input.ReadRawInt32();
+			this.ItemStock.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSRealmItemStockInfo>(ref this, "SSRealmItemStockInfo");
 		}
 	}
 	/// <summary>
@@ -1330,35 +1457,51 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.RepeatedSSRealmItemStockInfo_1024 RealmItemStock;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "WorldSvrSaveFileData";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			int size = 20 + this.HeroInfo.CalculateSize();
+			for (int i = 0; i < this.RealmItemStock.Count; i++)
+				size += this.RealmItemStock[i].CalculateSize();
+			return size;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.WorldSvrSaveFileData other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt64(this.RoundId);
+			output.WriteRawInt64(this.LastDayStartTime);
+			this.HeroInfo.WriteTo(output);
+			output.WriteRawInt32(this.RealmItemStock.Count);
+			for (int i = 0; i < this.RealmItemStock.Count; i++)
+				this.RealmItemStock[i].WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.RoundId = input.ReadRawInt64();
+			this.LastDayStartTime = input.ReadRawInt64();
+			this.HeroInfo.ReadFrom(input);
+			var realmItemStockCount = input.ReadRawUInt32();
+			if (realmItemStockCount > RepeatedSSRealmItemStockInfo_1024.MaxCount)
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			this.RealmItemStock.Count = (int)realmItemStockCount;
+			for (int i = 0; i < this.RealmItemStock.Count; i++)
+				this.RealmItemStock[i].ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<WorldSvrSaveFileData>(ref this, "WorldSvrSaveFileData");
 		}
 	}
 	/// <summary>
@@ -1372,35 +1515,37 @@ namespace ProtoCSStruct
 		public long ReqUid;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSPayItemStockInfoReq";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 12;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSPayItemStockInfoReq other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt32(this.RealmId);
+			output.WriteRawInt64(this.ReqUid);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.RealmId = input.ReadRawInt32();
+			this.ReqUid = input.ReadRawInt64();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSPayItemStockInfoReq>(ref this, "SSPayItemStockInfoReq");
 		}
 	}
 	/// <summary>
@@ -1415,35 +1560,39 @@ namespace ProtoCSStruct
 		public long ReqUid;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSPayItemStockInfoRes";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 12 + this.ItemInfo.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSPayItemStockInfoRes other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt32(this.RealmId);
+			this.ItemInfo.WriteTo(output);
+			output.WriteRawInt64(this.ReqUid);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.RealmId = input.ReadRawInt32();
+			this.ItemInfo.ReadFrom(input);
+			this.ReqUid = input.ReadRawInt64();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSPayItemStockInfoRes>(ref this, "SSPayItemStockInfoRes");
 		}
 	}
 	/// <summary>
@@ -1457,35 +1606,37 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.PayItemStockInfo ItemInfo;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSNotifyItemStockInfo";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 4 + this.ItemInfo.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSNotifyItemStockInfo other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt32(this.RealmId);
+			this.ItemInfo.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.RealmId = input.ReadRawInt32();
+			this.ItemInfo.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSNotifyItemStockInfo>(ref this, "SSNotifyItemStockInfo");
 		}
 	}
 	/// <summary>
@@ -1501,35 +1652,41 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.FixedStructString32 LangOnCreate;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSRankQueryRoleDbReq";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 20 + this.LangOnCreate.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSRankQueryRoleDbReq other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt64(this.GameId);
+			output.WriteRawInt32(this.Realm);
+			this.LangOnCreate.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.Uid = input.ReadRawInt64();
+			this.GameId = input.ReadRawInt64();
+			this.Realm = input.ReadRawInt32();
+			this.LangOnCreate.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSRankQueryRoleDbReq>(ref this, "SSRankQueryRoleDbReq");
 		}
 	}
 	/// <summary>
@@ -1546,35 +1703,43 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.DBRoleData RoleData;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSRankQueryRoleDbRes";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 24 + this.RoleData.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSRankQueryRoleDbRes other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt32(this.Ret);
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt64(this.GameId);
+			output.WriteRawInt32(this.Realm);
+			this.RoleData.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.Ret = input.ReadRawInt32();
+			this.Uid = input.ReadRawInt64();
+			this.GameId = input.ReadRawInt64();
+			this.Realm = input.ReadRawInt32();
+			this.RoleData.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSRankQueryRoleDbRes>(ref this, "SSRankQueryRoleDbRes");
 		}
 	}
 	public struct DBArenaPeakTrialDataOne : global::ProtoCSStruct.IStructMessage<global::ProtoCSStruct.DBArenaPeakTrialDataOne>, global::ProtoCSStruct.IStructMessage
@@ -1589,35 +1754,52 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.RepeatedUint_8 ResultBitMap;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "DBArenaPeakTrialDataOne";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 24 + this.RecordBitMap.CalculateSize() + this.ResultBitMap.Count * 4;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.DBArenaPeakTrialDataOne other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt32(this.GroupId);
+			output.WriteRawInt32(this.Idx);
+			this.RecordBitMap.WriteTo(output);
+			output.WriteRawInt32(this.BattleCount);
+			output.WriteRawInt32(this.ResultBitMap.Count);
+			for (int i = 0; i < this.ResultBitMap.Count; i++)
+				output.WriteRawUInt32(this.ResultBitMap[i]);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.Uid = input.ReadRawInt64();
+			this.GroupId = input.ReadRawInt32();
+			this.Idx = input.ReadRawInt32();
+			this.RecordBitMap.ReadFrom(input);
+			this.BattleCount = input.ReadRawInt32();
+			var resultBitMapCount = input.ReadRawUInt32();
+			if (resultBitMapCount > RepeatedUint_8.MaxCount)
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			this.ResultBitMap.Count = (int)resultBitMapCount;
+			for (int i = 0; i < this.ResultBitMap.Count; i++)
+				this.ResultBitMap[i] = input.ReadRawUInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<DBArenaPeakTrialDataOne>(ref this, "DBArenaPeakTrialDataOne");
 		}
 	}
 	public struct DBArenaPeakTrialDataAll : global::ProtoCSStruct.IStructMessage<global::ProtoCSStruct.DBArenaPeakTrialDataAll>, global::ProtoCSStruct.IStructMessage
@@ -1632,35 +1814,55 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.RepeatedDBArenaPeakTrialDataOne_128 List;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "DBArenaPeakTrialDataAll";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			int size = 24;
+			for (int i = 0; i < this.List.Count; i++)
+				size += this.List[i].CalculateSize();
+			return size;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.DBArenaPeakTrialDataAll other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt32(this.ArenaRealmID);
+			output.WriteRawInt32(this.ArenaGroupId);
+			output.WriteRawInt32(this.FinishRoleCount);
+			output.WriteRawInt32(this.GroupId);
+			output.WriteRawInt32(this.Status);
+			output.WriteRawInt32(this.List.Count);
+			for (int i = 0; i < this.List.Count; i++)
+				this.List[i].WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.ArenaRealmID = input.ReadRawInt32();
+			this.ArenaGroupId = input.ReadRawInt32();
+			this.FinishRoleCount = input.ReadRawInt32();
+			this.GroupId = input.ReadRawInt32();
+			this.Status = input.ReadRawInt32();
+			var listCount = input.ReadRawUInt32();
+			if (listCount > RepeatedDBArenaPeakTrialDataOne_128.MaxCount)
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			this.List.Count = (int)listCount;
+			for (int i = 0; i < this.List.Count; i++)
+				this.List[i].ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<DBArenaPeakTrialDataAll>(ref this, "DBArenaPeakTrialDataAll");
 		}
 	}
 	/// <summary>
@@ -1673,35 +1875,35 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.BattleBriefStatistics Data;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "DBArenaVideoData";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return this.Data.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.DBArenaVideoData other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			this.Data.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.Data.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<DBArenaVideoData>(ref this, "DBArenaVideoData");
 		}
 	}
 	/// <summary>
@@ -1714,35 +1916,35 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.DBArenaDefenceData Data;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "DBArenaDefenceDataDB";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return this.Data.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.DBArenaDefenceDataDB other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			this.Data.WriteTo(output);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.Data.ReadFrom(input);
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<DBArenaDefenceDataDB>(ref this, "DBArenaDefenceDataDB");
 		}
 	}
 	/// <summary>
@@ -1763,35 +1965,51 @@ namespace ProtoCSStruct
 		public int IsRegister;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSArenaEnterReq";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 48 + this.DefenceData.CalculateSize();
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSArenaEnterReq other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt64(this.RankIndex);
+			output.WriteRawInt32(this.RealmId);
+			output.WriteRawInt64(this.CurBeginTime);
+			this.DefenceData.WriteTo(output);
+			output.WriteRawInt32(this.ArenaGroupId);
+			output.WriteRawInt64(this.LastEnterTime);
+			output.WriteRawInt32((int)this.ArenaType);
+			output.WriteRawInt32(this.IsRegister);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.Uid = input.ReadRawInt64();
+			this.RankIndex = input.ReadRawInt64();
+			this.RealmId = input.ReadRawInt32();
+			this.CurBeginTime = input.ReadRawInt64();
+			this.DefenceData.ReadFrom(input);
+			this.ArenaGroupId = input.ReadRawInt32();
+			this.LastEnterTime = input.ReadRawInt64();
+			this.ArenaType = (ArenaType)input.ReadRawInt32();
+			this.IsRegister = input.ReadRawInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSArenaEnterReq>(ref this, "SSArenaEnterReq");
 		}
 	}
 	public struct SimpleArenaGroupOne : global::ProtoCSStruct.IStructMessage<global::ProtoCSStruct.SimpleArenaGroupOne>, global::ProtoCSStruct.IStructMessage
@@ -1802,35 +2020,44 @@ namespace ProtoCSStruct
 		public global::ProtoCSStruct.RepeatedLong_6 List;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SimpleArenaGroupOne";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 8 + this.List.Count * 8;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SimpleArenaGroupOne other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt32(this.Num);
+			output.WriteRawInt32(this.List.Count);
+			for (int i = 0; i < this.List.Count; i++)
+				output.WriteRawInt64(this.List[i]);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.Num = input.ReadRawInt32();
+			var listCount = input.ReadRawUInt32();
+			if (listCount > RepeatedLong_6.MaxCount)
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			this.List.Count = (int)listCount;
+			for (int i = 0; i < this.List.Count; i++)
+				this.List[i] = input.ReadRawInt64();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SimpleArenaGroupOne>(ref this, "SimpleArenaGroupOne");
 		}
 	}
 	/// <summary>
@@ -1855,35 +2082,59 @@ namespace ProtoCSStruct
 		public int PeakTrialsGroupId;
 		public int StructSizeof()
 		{
-			throw null;
+			return SizeOf;
 		}
 		public string GetName()
 		{
-			throw null;
+			return "SSArenaEnterRes";
 		}
 		public int CalculateSize()
 		{
-			throw null;
+			return 68;
 		}
 		public void Clear()
 		{
-			throw null;
+			this = default;
 		}
 		public void CopyFrom(ref global::ProtoCSStruct.SSArenaEnterRes other)
 		{
-			throw null;
+			this = other;
 		}
 		public void WriteTo(global::Welritra.CodedOutputStream output)
 		{
-			throw null;
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt64(this.RankIndex);
+			output.WriteRawInt32(this.Integral);
+			output.WriteRawInt64(this.EndTime);
+			output.WriteRawInt32(this.Ret);
+			output.WriteRawInt64(this.BeginTime);
+			output.WriteRawInt32(this.ArenaGroupId);
+			output.WriteRawInt32((int)this.ArenaType);
+			output.WriteRawInt32(this.CurSeasonNum);
+			output.WriteRawInt32(this.IsInArena);
+			output.WriteRawInt32(this.Likes);
+			output.WriteRawInt32(this.ArenaRealmId);
+			output.WriteRawInt32(this.PeakTrialsGroupId);
 		}
 		public void ReadFrom(global::Welritra.CodedInputStream input)
 		{
-			throw null;
+			this.Uid = input.ReadRawInt64();
+			this.RankIndex = input.ReadRawInt64();
+			this.Integral = input.ReadRawInt32();
+			this.EndTime = input.ReadRawInt64();
+			this.Ret = input.ReadRawInt32();
+			this.BeginTime = input.ReadRawInt64();
+			this.ArenaGroupId = input.ReadRawInt32();
+			this.ArenaType = (ArenaType)input.ReadRawInt32();
+			this.CurSeasonNum = input.ReadRawInt32();
+			this.IsInArena = input.ReadRawInt32();
+			this.Likes = input.ReadRawInt32();
+			this.ArenaRealmId = input.ReadRawInt32();
+			this.PeakTrialsGroupId = input.ReadRawInt32();
 		}
 		public override string ToString()
 		{
-			throw null;
+			return JsonFormater.ToJson<SSArenaEnterRes>(ref this, "SSArenaEnterRes");
 		}
 	}
 }

@@ -13,14 +13,22 @@ namespace ProtoCSStruct
 		public uint GameSvrid;
 		public int OnlinePlayer;
 		public static StructMessageParser<SSGameReportReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSGameReportReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSGameReportReq";
+		public int CalculateSize() => 8;
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSGameReportReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawUInt32(this.GameSvrid);
+			output.WriteRawInt32(this.OnlinePlayer);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.GameSvrid = input.ReadRawUInt32();
+			this.OnlinePlayer = input.ReadRawInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSGameReportReq>(ref this, "SSGameReportReq");
 	}
 
 	/// <summary>
@@ -31,14 +39,20 @@ namespace ProtoCSStruct
 		public const int SizeOf = 264;
 		public RepeatedIDValue32_32 RealmOnline;
 		public static StructMessageParser<SSOnlineReport> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSOnlineReport other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSOnlineReport";
+		public int CalculateSize() => this.RealmOnline.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSOnlineReport other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.RealmOnline.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.RealmOnline.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSOnlineReport>(ref this, "SSOnlineReport");
 	}
 
 	/// <summary>
@@ -54,14 +68,30 @@ namespace ProtoCSStruct
 		public bool Logout;
 		public uint GameServerID;
 		public static StructMessageParser<SSSaveRoleReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSSaveRoleReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSSaveRoleReq";
+		public int CalculateSize() => 9 + this.RoleBase.CalculateSize() + this.RoleData.CalculateSize() + this.UnimportanceData.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSSaveRoleReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawUInt32(this.DataSeq);
+			this.RoleBase.WriteTo(output);
+			this.RoleData.WriteTo(output);
+			this.UnimportanceData.WriteTo(output);
+			output.WriteBool(this.Logout);
+			output.WriteRawUInt32(this.GameServerID);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.DataSeq = input.ReadRawUInt32();
+			this.RoleBase.ReadFrom(input);
+			this.RoleData.ReadFrom(input);
+			this.UnimportanceData.ReadFrom(input);
+			this.Logout = input.ReadBool();
+			this.GameServerID = input.ReadRawUInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSSaveRoleReq>(ref this, "SSSaveRoleReq");
 	}
 
 	/// <summary>
@@ -76,14 +106,28 @@ namespace ProtoCSStruct
 		public bool Logout;
 		public uint GameServerID;
 		public static StructMessageParser<SSSaveRoleRes> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSSaveRoleRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSSaveRoleRes";
+		public int CalculateSize() => 21;
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSSaveRoleRes other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.Ret);
+			output.WriteRawUInt32(this.DataSeq);
+			output.WriteRawInt64(this.Uid);
+			output.WriteBool(this.Logout);
+			output.WriteRawUInt32(this.GameServerID);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Ret = input.ReadRawInt32();
+			this.DataSeq = input.ReadRawUInt32();
+			this.Uid = input.ReadRawInt64();
+			this.Logout = input.ReadBool();
+			this.GameServerID = input.ReadRawUInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSSaveRoleRes>(ref this, "SSSaveRoleRes");
 	}
 
 	/// <summary>
@@ -94,14 +138,20 @@ namespace ProtoCSStruct
 		public const int SizeOf = 32776;
 		public FixedStructString16384 StrLogMessage;
 		public static StructMessageParser<SSBillLogReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSBillLogReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSBillLogReq";
+		public int CalculateSize() => this.StrLogMessage.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSBillLogReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.StrLogMessage.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.StrLogMessage.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSBillLogReq>(ref this, "SSBillLogReq");
 	}
 
 	/// <summary>
@@ -114,14 +164,24 @@ namespace ProtoCSStruct
 		public FixedStructString128 Event_uuid;
 		public int EventId;
 		public static StructMessageParser<SSBDCLogReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSBDCLogReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSBDCLogReq";
+		public int CalculateSize() => 4 + this.LogMsg.CalculateSize() + this.Event_uuid.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSBDCLogReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.LogMsg.WriteTo(output);
+			this.Event_uuid.WriteTo(output);
+			output.WriteRawInt32(this.EventId);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.LogMsg.ReadFrom(input);
+			this.Event_uuid.ReadFrom(input);
+			this.EventId = input.ReadRawInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSBDCLogReq>(ref this, "SSBDCLogReq");
 	}
 
 	/// <summary>
@@ -132,14 +192,20 @@ namespace ProtoCSStruct
 		public const int SizeOf = 32776;
 		public FixedStructString16384 LogMsg;
 		public static StructMessageParser<SSTALogReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSTALogReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSTALogReq";
+		public int CalculateSize() => this.LogMsg.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSTALogReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.LogMsg.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.LogMsg.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSTALogReq>(ref this, "SSTALogReq");
 	}
 
 	/// <summary>
@@ -150,14 +216,20 @@ namespace ProtoCSStruct
 		public const int SizeOf = 2120;
 		public RepeatedFixedStructString128_8 CmdStr;
 		public static StructMessageParser<SSGmCmd> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSGmCmd other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSGmCmd";
+		public int CalculateSize() => this.CmdStr.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSGmCmd other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.CmdStr.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.CmdStr.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSGmCmd>(ref this, "SSGmCmd");
 	}
 
 	/// <summary>
@@ -168,14 +240,20 @@ namespace ProtoCSStruct
 		public const int SizeOf = 104;
 		public RepeatedTypeIDValue32_6 PlayerSelectItem;
 		public static StructMessageParser<DBPayExData> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref DBPayExData other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "DBPayExData";
+		public int CalculateSize() => this.PlayerSelectItem.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref DBPayExData other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.PlayerSelectItem.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.PlayerSelectItem.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<DBPayExData>(ref this, "DBPayExData");
 	}
 
 	/// <summary>
@@ -196,14 +274,40 @@ namespace ProtoCSStruct
 		public int WorldId;
 		public FixedStructString32 PaymentId;
 		public static StructMessageParser<SSPayGoogleReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayGoogleReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayGoogleReq";
+		public int CalculateSize() => 29 + this.ItemID.CalculateSize() + this.OrderId.CalculateSize() + this.SelectItems.CalculateSize() + this.PaymentId.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayGoogleReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			this.ItemID.WriteTo(output);
+			output.WriteRawUInt32(this.Money);
+			output.WriteRawUInt32(this.Diamond);
+			this.OrderId.WriteTo(output);
+			output.WriteRawUInt32(this.PayType);
+			output.WriteBool(this.GmTestPay);
+			this.SelectItems.WriteTo(output);
+			output.WriteRawUInt32(this.HttpCtxId);
+			output.WriteRawInt32(this.WorldId);
+			this.PaymentId.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.ItemID.ReadFrom(input);
+			this.Money = input.ReadRawUInt32();
+			this.Diamond = input.ReadRawUInt32();
+			this.OrderId.ReadFrom(input);
+			this.PayType = input.ReadRawUInt32();
+			this.GmTestPay = input.ReadBool();
+			this.SelectItems.ReadFrom(input);
+			this.HttpCtxId = input.ReadRawUInt32();
+			this.WorldId = input.ReadRawInt32();
+			this.PaymentId.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayGoogleReq>(ref this, "SSPayGoogleReq");
 	}
 
 	/// <summary>
@@ -225,14 +329,42 @@ namespace ProtoCSStruct
 		public int WorldId;
 		public FixedStructString32 PaymentId;
 		public static StructMessageParser<SSPayGoogleRes> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayGoogleRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayGoogleRes";
+		public int CalculateSize() => 33 + this.ItemID.CalculateSize() + this.OrderId.CalculateSize() + this.SelectItems.CalculateSize() + this.PaymentId.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayGoogleRes other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.Ret);
+			output.WriteRawInt64(this.Uid);
+			this.ItemID.WriteTo(output);
+			this.OrderId.WriteTo(output);
+			output.WriteRawUInt32(this.Money);
+			output.WriteRawUInt32(this.Diamond);
+			output.WriteRawUInt32(this.PayType);
+			output.WriteBool(this.GmTestPay);
+			this.SelectItems.WriteTo(output);
+			output.WriteRawUInt32(this.HttpCtxId);
+			output.WriteRawInt32(this.WorldId);
+			this.PaymentId.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Ret = input.ReadRawInt32();
+			this.Uid = input.ReadRawInt64();
+			this.ItemID.ReadFrom(input);
+			this.OrderId.ReadFrom(input);
+			this.Money = input.ReadRawUInt32();
+			this.Diamond = input.ReadRawUInt32();
+			this.PayType = input.ReadRawUInt32();
+			this.GmTestPay = input.ReadBool();
+			this.SelectItems.ReadFrom(input);
+			this.HttpCtxId = input.ReadRawUInt32();
+			this.WorldId = input.ReadRawInt32();
+			this.PaymentId.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayGoogleRes>(ref this, "SSPayGoogleRes");
 	}
 
 	/// <summary>
@@ -260,14 +392,54 @@ namespace ProtoCSStruct
 		public int SubPayType;
 		public FixedStructString128 CpCustomMsg;
 		public static StructMessageParser<SSPayGoogleSuccessReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayGoogleSuccessReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayGoogleSuccessReq";
+		public int CalculateSize() => 45 + this.PurchaseData.CalculateSize() + this.Signature.CalculateSize() + this.OrderId.CalculateSize() + this.ItemID.CalculateSize() + this.OrderId3rd.CalculateSize() + this.Currency.CalculateSize() + this.PurchaseToken.CalculateSize() + this.CpCustomMsg.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayGoogleSuccessReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			this.PurchaseData.WriteTo(output);
+			this.Signature.WriteTo(output);
+			this.OrderId.WriteTo(output);
+			output.WriteRawUInt32(this.PayType);
+			this.ItemID.WriteTo(output);
+			output.WriteRawInt32(this.CheckSuccess3rd);
+			this.OrderId3rd.WriteTo(output);
+			output.WriteBool(this.GmTestPay);
+			output.WriteRawUInt32(this.HttpCtxId);
+			output.WriteRawInt32(this.PayParam1);
+			output.WriteRawInt32(this.PayParam2);
+			output.WriteRawInt64(this.PayTime3rd);
+			this.Currency.WriteTo(output);
+			output.WriteRawUInt32(this.Amount);
+			this.PurchaseToken.WriteTo(output);
+			output.WriteRawInt32(this.SubPayType);
+			this.CpCustomMsg.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.PurchaseData.ReadFrom(input);
+			this.Signature.ReadFrom(input);
+			this.OrderId.ReadFrom(input);
+			this.PayType = input.ReadRawUInt32();
+			this.ItemID.ReadFrom(input);
+			this.CheckSuccess3rd = input.ReadRawInt32();
+			this.OrderId3rd.ReadFrom(input);
+			this.GmTestPay = input.ReadBool();
+			this.HttpCtxId = input.ReadRawUInt32();
+			this.PayParam1 = input.ReadRawInt32();
+			this.PayParam2 = input.ReadRawInt32();
+			this.PayTime3rd = input.ReadRawInt64();
+			this.Currency.ReadFrom(input);
+			this.Amount = input.ReadRawUInt32();
+			this.PurchaseToken.ReadFrom(input);
+			this.SubPayType = input.ReadRawInt32();
+			this.CpCustomMsg.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayGoogleSuccessReq>(ref this, "SSPayGoogleSuccessReq");
 	}
 
 	/// <summary>
@@ -294,14 +466,52 @@ namespace ProtoCSStruct
 		public int SubPayType;
 		public FixedStructString128 CpCustomMsg;
 		public static StructMessageParser<SSPayGoogleSuccessRes> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayGoogleSuccessRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayGoogleSuccessRes";
+		public int CalculateSize() => 49 + this.ItemID.CalculateSize() + this.OrderId.CalculateSize() + this.OrderId3rd.CalculateSize() + this.Currency.CalculateSize() + this.PurchaseToken.CalculateSize() + this.CpCustomMsg.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayGoogleSuccessRes other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.Ret);
+			output.WriteRawInt64(this.Uid);
+			this.ItemID.WriteTo(output);
+			this.OrderId.WriteTo(output);
+			this.OrderId3rd.WriteTo(output);
+			output.WriteRawUInt32(this.PayType);
+			output.WriteRawInt32(this.Status);
+			output.WriteRawUInt32(this.HttpCtxId);
+			output.WriteRawInt32(this.PayParam1);
+			output.WriteRawInt32(this.PayParam2);
+			output.WriteRawInt64(this.PayTime3rd);
+			output.WriteBool(this.GmTestPay);
+			this.Currency.WriteTo(output);
+			output.WriteRawUInt32(this.Amount);
+			this.PurchaseToken.WriteTo(output);
+			output.WriteRawInt32(this.SubPayType);
+			this.CpCustomMsg.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Ret = input.ReadRawInt32();
+			this.Uid = input.ReadRawInt64();
+			this.ItemID.ReadFrom(input);
+			this.OrderId.ReadFrom(input);
+			this.OrderId3rd.ReadFrom(input);
+			this.PayType = input.ReadRawUInt32();
+			this.Status = input.ReadRawInt32();
+			this.HttpCtxId = input.ReadRawUInt32();
+			this.PayParam1 = input.ReadRawInt32();
+			this.PayParam2 = input.ReadRawInt32();
+			this.PayTime3rd = input.ReadRawInt64();
+			this.GmTestPay = input.ReadBool();
+			this.Currency.ReadFrom(input);
+			this.Amount = input.ReadRawUInt32();
+			this.PurchaseToken.ReadFrom(input);
+			this.SubPayType = input.ReadRawInt32();
+			this.CpCustomMsg.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayGoogleSuccessRes>(ref this, "SSPayGoogleSuccessRes");
 	}
 
 	/// <summary>
@@ -319,14 +529,34 @@ namespace ProtoCSStruct
 		public FixedStructString32 ReplaceItemId;
 		public uint Money;
 		public static StructMessageParser<SSPayDBAddDiamondStatusReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayDBAddDiamondStatusReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayDBAddDiamondStatusReq";
+		public int CalculateSize() => 28 + this.OrderId.CalculateSize() + this.ReplaceItemId.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayDBAddDiamondStatusReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			this.OrderId.WriteTo(output);
+			output.WriteRawUInt32(this.Diamond);
+			output.WriteRawUInt32(this.DiamondGift);
+			output.WriteRawUInt32(this.AmountExchange);
+			output.WriteRawUInt32(this.DiamondExchange);
+			this.ReplaceItemId.WriteTo(output);
+			output.WriteRawUInt32(this.Money);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.OrderId.ReadFrom(input);
+			this.Diamond = input.ReadRawUInt32();
+			this.DiamondGift = input.ReadRawUInt32();
+			this.AmountExchange = input.ReadRawUInt32();
+			this.DiamondExchange = input.ReadRawUInt32();
+			this.ReplaceItemId.ReadFrom(input);
+			this.Money = input.ReadRawUInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayDBAddDiamondStatusReq>(ref this, "SSPayDBAddDiamondStatusReq");
 	}
 
 	/// <summary>
@@ -342,14 +572,30 @@ namespace ProtoCSStruct
 		public long Uid;
 		public RepeatedTypeIDValue32_6 SelectItems;
 		public static StructMessageParser<SSPayDBAddDiamondStatusRes> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayDBAddDiamondStatusRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayDBAddDiamondStatusRes";
+		public int CalculateSize() => 20 + this.OrderId.CalculateSize() + this.SelectItems.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayDBAddDiamondStatusRes other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.Ret);
+			this.OrderId.WriteTo(output);
+			output.WriteRawInt32(this.Status);
+			output.WriteRawUInt32(this.Diamond);
+			output.WriteRawInt64(this.Uid);
+			this.SelectItems.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Ret = input.ReadRawInt32();
+			this.OrderId.ReadFrom(input);
+			this.Status = input.ReadRawInt32();
+			this.Diamond = input.ReadRawUInt32();
+			this.Uid = input.ReadRawInt64();
+			this.SelectItems.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayDBAddDiamondStatusRes>(ref this, "SSPayDBAddDiamondStatusRes");
 	}
 
 	/// <summary>
@@ -364,14 +610,28 @@ namespace ProtoCSStruct
 		public long RefundTime;
 		public uint HttpCtxId;
 		public static StructMessageParser<SSPaySendDBRefundReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPaySendDBRefundReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPaySendDBRefundReq";
+		public int CalculateSize() => 20 + this.OrderId.CalculateSize() + this.OrderId3rd.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPaySendDBRefundReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			this.OrderId.WriteTo(output);
+			this.OrderId3rd.WriteTo(output);
+			output.WriteRawInt64(this.RefundTime);
+			output.WriteRawUInt32(this.HttpCtxId);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.OrderId.ReadFrom(input);
+			this.OrderId3rd.ReadFrom(input);
+			this.RefundTime = input.ReadRawInt64();
+			this.HttpCtxId = input.ReadRawUInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPaySendDBRefundReq>(ref this, "SSPaySendDBRefundReq");
 	}
 
 	/// <summary>
@@ -387,14 +647,30 @@ namespace ProtoCSStruct
 		public uint HttpCtxId;
 		public int Ret;
 		public static StructMessageParser<SSPaySendDBRefundRes> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPaySendDBRefundRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPaySendDBRefundRes";
+		public int CalculateSize() => 24 + this.OrderId.CalculateSize() + this.OrderId3rd.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPaySendDBRefundRes other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			this.OrderId.WriteTo(output);
+			this.OrderId3rd.WriteTo(output);
+			output.WriteRawInt64(this.RefundTime);
+			output.WriteRawUInt32(this.HttpCtxId);
+			output.WriteRawInt32(this.Ret);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.OrderId.ReadFrom(input);
+			this.OrderId3rd.ReadFrom(input);
+			this.RefundTime = input.ReadRawInt64();
+			this.HttpCtxId = input.ReadRawUInt32();
+			this.Ret = input.ReadRawInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPaySendDBRefundRes>(ref this, "SSPaySendDBRefundRes");
 	}
 
 	/// <summary>
@@ -427,14 +703,64 @@ namespace ProtoCSStruct
 		public long ChannelId;
 		public int PackageType;
 		public static StructMessageParser<SSPayAddPlayerItemNotify> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayAddPlayerItemNotify other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayAddPlayerItemNotify";
+		public int CalculateSize() => 88 + this.CUid.CalculateSize() + this.CName.CalculateSize() + this.GoodsId.CalculateSize() + this.OrderNo.CalculateSize() + this.CpOrderId.CalculateSize() + this.Unit.CalculateSize() + this.RoleName.CalculateSize() + this.ServerName.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayAddPlayerItemNotify other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.CUid.WriteTo(output);
+			this.CName.WriteTo(output);
+			this.GoodsId.WriteTo(output);
+			this.OrderNo.WriteTo(output);
+			this.CpOrderId.WriteTo(output);
+			output.WriteRawUInt32(this.Amount);
+			this.Unit.WriteTo(output);
+			output.WriteRawInt64(this.PayTime);
+			output.WriteRawInt64(this.RoleId);
+			this.RoleName.WriteTo(output);
+			this.ServerName.WriteTo(output);
+			output.WriteRawInt32(this.ServerId);
+			output.WriteRawInt32(this.RoleLevel);
+			output.WriteRawInt32(this.VipLevel);
+			output.WriteRawInt64(this.TotalCharge);
+			output.WriteRawInt64(this.GetTime);
+			output.WriteRawInt64(this.ExtraGet1);
+			output.WriteRawInt64(this.ExtraGet2);
+			output.WriteRawInt32(this.MoneyType);
+			output.WriteRawInt32(this.PaymentMethod);
+			output.WriteRawInt32(this.IsTestPay);
+			output.WriteRawInt64(this.ChannelId);
+			output.WriteRawInt32(this.PackageType);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.CUid.ReadFrom(input);
+			this.CName.ReadFrom(input);
+			this.GoodsId.ReadFrom(input);
+			this.OrderNo.ReadFrom(input);
+			this.CpOrderId.ReadFrom(input);
+			this.Amount = input.ReadRawUInt32();
+			this.Unit.ReadFrom(input);
+			this.PayTime = input.ReadRawInt64();
+			this.RoleId = input.ReadRawInt64();
+			this.RoleName.ReadFrom(input);
+			this.ServerName.ReadFrom(input);
+			this.ServerId = input.ReadRawInt32();
+			this.RoleLevel = input.ReadRawInt32();
+			this.VipLevel = input.ReadRawInt32();
+			this.TotalCharge = input.ReadRawInt64();
+			this.GetTime = input.ReadRawInt64();
+			this.ExtraGet1 = input.ReadRawInt64();
+			this.ExtraGet2 = input.ReadRawInt64();
+			this.MoneyType = input.ReadRawInt32();
+			this.PaymentMethod = input.ReadRawInt32();
+			this.IsTestPay = input.ReadRawInt32();
+			this.ChannelId = input.ReadRawInt64();
+			this.PackageType = input.ReadRawInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayAddPlayerItemNotify>(ref this, "SSPayAddPlayerItemNotify");
 	}
 
 	/// <summary>
@@ -450,14 +776,30 @@ namespace ProtoCSStruct
 		public long Uid;
 		public int IsTestPay;
 		public static StructMessageParser<SSHttpRequest> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSHttpRequest other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSHttpRequest";
+		public int CalculateSize() => 16 + this.Url.CalculateSize() + this.Content.CalculateSize() + this.OrderId.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSHttpRequest other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.Url.WriteTo(output);
+			output.WriteRawInt32(this.Method);
+			this.Content.WriteTo(output);
+			this.OrderId.WriteTo(output);
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt32(this.IsTestPay);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Url.ReadFrom(input);
+			this.Method = input.ReadRawInt32();
+			this.Content.ReadFrom(input);
+			this.OrderId.ReadFrom(input);
+			this.Uid = input.ReadRawInt64();
+			this.IsTestPay = input.ReadRawInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSHttpRequest>(ref this, "SSHttpRequest");
 	}
 
 	/// <summary>
@@ -468,14 +810,20 @@ namespace ProtoCSStruct
 		public const int SizeOf = 17200;
 		public SSHttpRequest Http;
 		public static StructMessageParser<SSPayHeroSaveHttpContentReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayHeroSaveHttpContentReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayHeroSaveHttpContentReq";
+		public int CalculateSize() => this.Http.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayHeroSaveHttpContentReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.Http.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Http.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayHeroSaveHttpContentReq>(ref this, "SSPayHeroSaveHttpContentReq");
 	}
 
 	/// <summary>
@@ -486,14 +834,20 @@ namespace ProtoCSStruct
 		public const int SizeOf = 17200;
 		public SSHttpRequest Http;
 		public static StructMessageParser<SSPayHeroSaveHttpContentRes> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayHeroSaveHttpContentRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayHeroSaveHttpContentRes";
+		public int CalculateSize() => this.Http.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayHeroSaveHttpContentRes other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.Http.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Http.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayHeroSaveHttpContentRes>(ref this, "SSPayHeroSaveHttpContentRes");
 	}
 
 	/// <summary>
@@ -503,14 +857,20 @@ namespace ProtoCSStruct
 	{
 		public const int SizeOf = 8;
 		public static StructMessageParser<SSPayHeroSelectHttpContentReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayHeroSelectHttpContentReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayHeroSelectHttpContentReq";
+		public int CalculateSize() => 0;
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayHeroSelectHttpContentReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayHeroSelectHttpContentReq>(ref this, "SSPayHeroSelectHttpContentReq");
 	}
 
 	/// <summary>
@@ -521,14 +881,33 @@ namespace ProtoCSStruct
 		public const int SizeOf = 172008;
 		public RepeatedSSHttpRequest_10 Http;
 		public static StructMessageParser<SSPayHeroSelectHttpContentRes> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayHeroSelectHttpContentRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayHeroSelectHttpContentRes";
+		public int CalculateSize()
+		{
+			int size = 4;
+			for (int i = 0; i < this.Http.Count; i++)
+				size += this.Http[i].CalculateSize();
+			return size;
+		}
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayHeroSelectHttpContentRes other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.Http.Count);
+			for (int i = 0; i < this.Http.Count; i++)
+				this.Http[i].WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			var httpCount = input.ReadRawUInt32();
+			if (httpCount > RepeatedSSHttpRequest_10.MaxCount)
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			this.Http.Count = (int)httpCount;
+			for (int i = 0; i < this.Http.Count; i++)
+				this.Http[i].ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayHeroSelectHttpContentRes>(ref this, "SSPayHeroSelectHttpContentRes");
 	}
 
 	/// <summary>
@@ -540,14 +919,22 @@ namespace ProtoCSStruct
 		public long Uid;
 		public FixedStructString128 OrderId;
 		public static StructMessageParser<SSPayHeroDeleteHttpContentNotify> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayHeroDeleteHttpContentNotify other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayHeroDeleteHttpContentNotify";
+		public int CalculateSize() => 8 + this.OrderId.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayHeroDeleteHttpContentNotify other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			this.OrderId.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.OrderId.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayHeroDeleteHttpContentNotify>(ref this, "SSPayHeroDeleteHttpContentNotify");
 	}
 
 	/// <summary>
@@ -558,14 +945,20 @@ namespace ProtoCSStruct
 		public const int SizeOf = 8;
 		public long Uid;
 		public static StructMessageParser<SSQueryPayGoogleSuccOrder> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSQueryPayGoogleSuccOrder other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSQueryPayGoogleSuccOrder";
+		public int CalculateSize() => 8;
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSQueryPayGoogleSuccOrder other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSQueryPayGoogleSuccOrder>(ref this, "SSQueryPayGoogleSuccOrder");
 	}
 
 	/// <summary>
@@ -583,14 +976,34 @@ namespace ProtoCSStruct
 		public int PayParam2;
 		public long PayTime;
 		public static StructMessageParser<SSGMTestHeroPaySucc> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSGMTestHeroPaySucc other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSGMTestHeroPaySucc";
+		public int CalculateSize() => 28 + this.OrderId.CalculateSize() + this.OrderId3rd.CalculateSize() + this.ItemID.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSGMTestHeroPaySucc other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			this.OrderId.WriteTo(output);
+			this.OrderId3rd.WriteTo(output);
+			this.ItemID.WriteTo(output);
+			output.WriteRawInt32(this.MoneyUSD);
+			output.WriteRawInt32(this.PayParam1);
+			output.WriteRawInt32(this.PayParam2);
+			output.WriteRawInt64(this.PayTime);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.OrderId.ReadFrom(input);
+			this.OrderId3rd.ReadFrom(input);
+			this.ItemID.ReadFrom(input);
+			this.MoneyUSD = input.ReadRawInt32();
+			this.PayParam1 = input.ReadRawInt32();
+			this.PayParam2 = input.ReadRawInt32();
+			this.PayTime = input.ReadRawInt64();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSGMTestHeroPaySucc>(ref this, "SSGMTestHeroPaySucc");
 	}
 
 	public struct WaitAckDiamondHolderOne:IStructMessage<WaitAckDiamondHolderOne>
@@ -607,14 +1020,38 @@ namespace ProtoCSStruct
 		public QQPayInfo Qqpayinfo;
 		public int ReasonId;
 		public static StructMessageParser<WaitAckDiamondHolderOne> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref WaitAckDiamondHolderOne other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "WaitAckDiamondHolderOne";
+		public int CalculateSize() => 33 + this.OrderId.CalculateSize() + this.Account.CalculateSize() + this.Qqpayinfo.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref WaitAckDiamondHolderOne other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.OrderId.WriteTo(output);
+			output.WriteRawInt32(this.ReqType);
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt32(this.RealmId);
+			output.WriteRawInt32(this.Value);
+			output.WriteRawInt64(this.CreateTime);
+			output.WriteBool(this.Mutex);
+			this.Account.WriteTo(output);
+			this.Qqpayinfo.WriteTo(output);
+			output.WriteRawInt32(this.ReasonId);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.OrderId.ReadFrom(input);
+			this.ReqType = input.ReadRawInt32();
+			this.Uid = input.ReadRawInt64();
+			this.RealmId = input.ReadRawInt32();
+			this.Value = input.ReadRawInt32();
+			this.CreateTime = input.ReadRawInt64();
+			this.Mutex = input.ReadBool();
+			this.Account.ReadFrom(input);
+			this.Qqpayinfo.ReadFrom(input);
+			this.ReasonId = input.ReadRawInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<WaitAckDiamondHolderOne>(ref this, "WaitAckDiamondHolderOne");
 	}
 
 	/// <summary>
@@ -628,14 +1065,26 @@ namespace ProtoCSStruct
 		public AccountInfo Account;
 		public QQPayInfo Qqpayinfo;
 		public static StructMessageParser<SSPayDiamondHolderQueryReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayDiamondHolderQueryReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayDiamondHolderQueryReq";
+		public int CalculateSize() => 12 + this.Account.CalculateSize() + this.Qqpayinfo.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayDiamondHolderQueryReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt32(this.RealmId);
+			this.Account.WriteTo(output);
+			this.Qqpayinfo.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.RealmId = input.ReadRawInt32();
+			this.Account.ReadFrom(input);
+			this.Qqpayinfo.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayDiamondHolderQueryReq>(ref this, "SSPayDiamondHolderQueryReq");
 	}
 
 	public struct SSPayDiamondHolderQueryRes:IStructMessage<SSPayDiamondHolderQueryRes>
@@ -646,14 +1095,26 @@ namespace ProtoCSStruct
 		public AccountInfo Account;
 		public QQPayInfo Qqpayinfo;
 		public static StructMessageParser<SSPayDiamondHolderQueryRes> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayDiamondHolderQueryRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayDiamondHolderQueryRes";
+		public int CalculateSize() => 12 + this.Account.CalculateSize() + this.Qqpayinfo.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayDiamondHolderQueryRes other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt32(this.Diamond);
+			this.Account.WriteTo(output);
+			this.Qqpayinfo.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.Diamond = input.ReadRawInt32();
+			this.Account.ReadFrom(input);
+			this.Qqpayinfo.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayDiamondHolderQueryRes>(ref this, "SSPayDiamondHolderQueryRes");
 	}
 
 	public struct SSPayDiamondHolderCostReq:IStructMessage<SSPayDiamondHolderCostReq>
@@ -667,14 +1128,32 @@ namespace ProtoCSStruct
 		public QQPayInfo Qqpayinfo;
 		public int OpType;
 		public static StructMessageParser<SSPayDiamondHolderCostReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayDiamondHolderCostReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayDiamondHolderCostReq";
+		public int CalculateSize() => 20 + this.OrderId.CalculateSize() + this.Account.CalculateSize() + this.Qqpayinfo.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayDiamondHolderCostReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt32(this.RealmId);
+			output.WriteRawInt32(this.Cost);
+			this.OrderId.WriteTo(output);
+			this.Account.WriteTo(output);
+			this.Qqpayinfo.WriteTo(output);
+			output.WriteRawInt32(this.OpType);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.RealmId = input.ReadRawInt32();
+			this.Cost = input.ReadRawInt32();
+			this.OrderId.ReadFrom(input);
+			this.Account.ReadFrom(input);
+			this.Qqpayinfo.ReadFrom(input);
+			this.OpType = input.ReadRawInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayDiamondHolderCostReq>(ref this, "SSPayDiamondHolderCostReq");
 	}
 
 	public struct SSPayDiamondHolderCostRes:IStructMessage<SSPayDiamondHolderCostRes>
@@ -691,14 +1170,38 @@ namespace ProtoCSStruct
 		public int OldDiamond;
 		public int OpType;
 		public static StructMessageParser<SSPayDiamondHolderCostRes> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayDiamondHolderCostRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayDiamondHolderCostRes";
+		public int CalculateSize() => 32 + this.OrderId.CalculateSize() + this.Account.CalculateSize() + this.Qqpayinfo.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayDiamondHolderCostRes other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt32(this.NewDiamond);
+			output.WriteRawInt32(this.Ret);
+			this.OrderId.WriteTo(output);
+			output.WriteRawInt32(this.RealmId);
+			output.WriteRawInt32(this.Cost);
+			this.Account.WriteTo(output);
+			this.Qqpayinfo.WriteTo(output);
+			output.WriteRawInt32(this.OldDiamond);
+			output.WriteRawInt32(this.OpType);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.NewDiamond = input.ReadRawInt32();
+			this.Ret = input.ReadRawInt32();
+			this.OrderId.ReadFrom(input);
+			this.RealmId = input.ReadRawInt32();
+			this.Cost = input.ReadRawInt32();
+			this.Account.ReadFrom(input);
+			this.Qqpayinfo.ReadFrom(input);
+			this.OldDiamond = input.ReadRawInt32();
+			this.OpType = input.ReadRawInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayDiamondHolderCostRes>(ref this, "SSPayDiamondHolderCostRes");
 	}
 
 	public struct SSPayDiamondHolderCostCancelReq:IStructMessage<SSPayDiamondHolderCostCancelReq>
@@ -711,14 +1214,30 @@ namespace ProtoCSStruct
 		public AccountInfo Account;
 		public QQPayInfo Qqpayinfo;
 		public static StructMessageParser<SSPayDiamondHolderCostCancelReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayDiamondHolderCostCancelReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayDiamondHolderCostCancelReq";
+		public int CalculateSize() => 16 + this.OrderId.CalculateSize() + this.Account.CalculateSize() + this.Qqpayinfo.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayDiamondHolderCostCancelReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt32(this.RealmId);
+			output.WriteRawInt32(this.Cost);
+			this.OrderId.WriteTo(output);
+			this.Account.WriteTo(output);
+			this.Qqpayinfo.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.RealmId = input.ReadRawInt32();
+			this.Cost = input.ReadRawInt32();
+			this.OrderId.ReadFrom(input);
+			this.Account.ReadFrom(input);
+			this.Qqpayinfo.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayDiamondHolderCostCancelReq>(ref this, "SSPayDiamondHolderCostCancelReq");
 	}
 
 	public struct SSPayDiamondHolderAddReq:IStructMessage<SSPayDiamondHolderAddReq>
@@ -733,14 +1252,34 @@ namespace ProtoCSStruct
 		public QQPayInfo Qqpayinfo;
 		public int ReasonId;
 		public static StructMessageParser<SSPayDiamondHolderAddReq> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayDiamondHolderAddReq other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayDiamondHolderAddReq";
+		public int CalculateSize() => 21 + this.OrderId.CalculateSize() + this.Account.CalculateSize() + this.Qqpayinfo.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayDiamondHolderAddReq other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt32(this.RealmId);
+			output.WriteRawInt32(this.Add);
+			this.OrderId.WriteTo(output);
+			output.WriteBool(this.Mutex);
+			this.Account.WriteTo(output);
+			this.Qqpayinfo.WriteTo(output);
+			output.WriteRawInt32(this.ReasonId);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.RealmId = input.ReadRawInt32();
+			this.Add = input.ReadRawInt32();
+			this.OrderId.ReadFrom(input);
+			this.Mutex = input.ReadBool();
+			this.Account.ReadFrom(input);
+			this.Qqpayinfo.ReadFrom(input);
+			this.ReasonId = input.ReadRawInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayDiamondHolderAddReq>(ref this, "SSPayDiamondHolderAddReq");
 	}
 
 	public struct SSPayDiamondHolderAddRes:IStructMessage<SSPayDiamondHolderAddRes>
@@ -755,14 +1294,34 @@ namespace ProtoCSStruct
 		public int OldDiamond;
 		public int ReasonId;
 		public static StructMessageParser<SSPayDiamondHolderAddRes> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSPayDiamondHolderAddRes other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSPayDiamondHolderAddRes";
+		public int CalculateSize() => 24 + this.OrderId.CalculateSize() + this.Account.CalculateSize() + this.Qqpayinfo.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSPayDiamondHolderAddRes other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawInt32(this.NewDiamond);
+			output.WriteRawInt32(this.Ret);
+			this.OrderId.WriteTo(output);
+			this.Account.WriteTo(output);
+			this.Qqpayinfo.WriteTo(output);
+			output.WriteRawInt32(this.OldDiamond);
+			output.WriteRawInt32(this.ReasonId);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.NewDiamond = input.ReadRawInt32();
+			this.Ret = input.ReadRawInt32();
+			this.OrderId.ReadFrom(input);
+			this.Account.ReadFrom(input);
+			this.Qqpayinfo.ReadFrom(input);
+			this.OldDiamond = input.ReadRawInt32();
+			this.ReasonId = input.ReadRawInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSPayDiamondHolderAddRes>(ref this, "SSPayDiamondHolderAddRes");
 	}
 
 	public struct SSUpdateRoleDataToWorld:IStructMessage<SSUpdateRoleDataToWorld>
@@ -770,14 +1329,33 @@ namespace ProtoCSStruct
 		public const int SizeOf = 264;
 		public RepeatedDBFriendHeroOne_8 MainlineHeros;
 		public static StructMessageParser<SSUpdateRoleDataToWorld> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSUpdateRoleDataToWorld other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSUpdateRoleDataToWorld";
+		public int CalculateSize()
+		{
+			int size = 4;
+			for (int i = 0; i < this.MainlineHeros.Count; i++)
+				size += this.MainlineHeros[i].CalculateSize();
+			return size;
+		}
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSUpdateRoleDataToWorld other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt32(this.MainlineHeros.Count);
+			for (int i = 0; i < this.MainlineHeros.Count; i++)
+				this.MainlineHeros[i].WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			var mainlineHerosCount = input.ReadRawUInt32();
+			if (mainlineHerosCount > RepeatedDBFriendHeroOne_8.MaxCount)
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			this.MainlineHeros.Count = (int)mainlineHerosCount;
+			for (int i = 0; i < this.MainlineHeros.Count; i++)
+				this.MainlineHeros[i].ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSUpdateRoleDataToWorld>(ref this, "SSUpdateRoleDataToWorld");
 	}
 
 	public struct SSUpdateRolebaseToWorld:IStructMessage<SSUpdateRolebaseToWorld>
@@ -787,14 +1365,24 @@ namespace ProtoCSStruct
 		public FixedStructString32 ClientIpAddr;
 		public int PayCount;
 		public static StructMessageParser<SSUpdateRolebaseToWorld> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSUpdateRolebaseToWorld other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSUpdateRolebaseToWorld";
+		public int CalculateSize() => 4 + this.Rolebase.CalculateSize() + this.ClientIpAddr.CalculateSize();
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSUpdateRolebaseToWorld other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.Rolebase.WriteTo(output);
+			this.ClientIpAddr.WriteTo(output);
+			output.WriteRawInt32(this.PayCount);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Rolebase.ReadFrom(input);
+			this.ClientIpAddr.ReadFrom(input);
+			this.PayCount = input.ReadRawInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSUpdateRolebaseToWorld>(ref this, "SSUpdateRolebaseToWorld");
 	}
 
 	public struct SSGamePlayerDestroy:IStructMessage<SSGamePlayerDestroy>
@@ -803,14 +1391,22 @@ namespace ProtoCSStruct
 		public long Uid;
 		public uint CurLoginSerialNum;
 		public static StructMessageParser<SSGamePlayerDestroy> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSGamePlayerDestroy other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSGamePlayerDestroy";
+		public int CalculateSize() => 12;
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSGamePlayerDestroy other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Uid);
+			output.WriteRawUInt32(this.CurLoginSerialNum);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Uid = input.ReadRawInt64();
+			this.CurLoginSerialNum = input.ReadRawUInt32();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSGamePlayerDestroy>(ref this, "SSGamePlayerDestroy");
 	}
 
 	/// <summary>
@@ -821,14 +1417,20 @@ namespace ProtoCSStruct
 		public const int SizeOf = 8;
 		public long Offset;
 		public static StructMessageParser<SSAddServerTimeSync> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSAddServerTimeSync other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSAddServerTimeSync";
+		public int CalculateSize() => 8;
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSAddServerTimeSync other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			output.WriteRawInt64(this.Offset);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Offset = input.ReadRawInt64();
+		}
+		public override string ToString() => JsonFormater.ToJson<SSAddServerTimeSync>(ref this, "SSAddServerTimeSync");
 	}
 
 	public struct SSGoogleFirebasePush:IStructMessage<SSGoogleFirebasePush>
@@ -840,14 +1442,48 @@ namespace ProtoCSStruct
 		public FixedStructString32 ParamKey;
 		public FixedStructString32 ParamValue;
 		public static StructMessageParser<SSGoogleFirebasePush> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSGoogleFirebasePush other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSGoogleFirebasePush";
+		public int CalculateSize()
+		{
+			int size = 8 + this.Content.CalculateSize() + this.PushUids.Count * 8 + this.ParamKey.CalculateSize() + this.ParamValue.CalculateSize();
+			for (int i = 0; i < this.PushIds.Count; i++)
+				size += this.PushIds[i].CalculateSize();
+			return size;
+		}
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSGoogleFirebasePush other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+			this.Content.WriteTo(output);
+			output.WriteRawInt32(this.PushIds.Count);
+			for (int i = 0; i < this.PushIds.Count; i++)
+				this.PushIds[i].WriteTo(output);
+			output.WriteRawInt32(this.PushUids.Count);
+			for (int i = 0; i < this.PushUids.Count; i++)
+				output.WriteRawInt64(this.PushUids[i]);
+			this.ParamKey.WriteTo(output);
+			this.ParamValue.WriteTo(output);
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+			this.Content.ReadFrom(input);
+			var pushIdsCount = input.ReadRawUInt32();
+			if (pushIdsCount > RepeatedFixedStructString64_128.MaxCount)
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			this.PushIds.Count = (int)pushIdsCount;
+			for (int i = 0; i < this.PushIds.Count; i++)
+				this.PushIds[i].ReadFrom(input);
+			var pushUidsCount = input.ReadRawUInt32();
+			if (pushUidsCount > RepeatedLong_128.MaxCount)
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			this.PushUids.Count = (int)pushUidsCount;
+			for (int i = 0; i < this.PushUids.Count; i++)
+				this.PushUids[i] = input.ReadRawInt64();
+			this.ParamKey.ReadFrom(input);
+			this.ParamValue.ReadFrom(input);
+		}
+		public override string ToString() => JsonFormater.ToJson<SSGoogleFirebasePush>(ref this, "SSGoogleFirebasePush");
 	}
 
 	/// <summary>
@@ -857,14 +1493,20 @@ namespace ProtoCSStruct
 	{
 		public const int SizeOf = 8;
 		public static StructMessageParser<SSGmStopServerNotify> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSGmStopServerNotify other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSGmStopServerNotify";
+		public int CalculateSize() => 0;
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSGmStopServerNotify other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+
+		}
+		public override string ToString() => JsonFormater.ToJson<SSGmStopServerNotify>(ref this, "SSGmStopServerNotify");
 	}
 
 	/// <summary>
@@ -874,13 +1516,19 @@ namespace ProtoCSStruct
 	{
 		public const int SizeOf = 8;
 		public static StructMessageParser<SSServerStopNotify> Parser;
-		public int StructSizeof() => throw null;
-		public string GetName() => throw null;
-		public int CalculateSize() => throw null;
-		public void Clear() => throw null;
-		public void CopyFrom(ref SSServerStopNotify other) => throw null;
-		public void WriteTo(CodedOutputStream output) => throw null;
-		public void ReadFrom(CodedInputStream input) => throw null;
-		public override string ToString() => throw null;
+		public int StructSizeof() => SizeOf;
+		public string GetName() => "SSServerStopNotify";
+		public int CalculateSize() => 0;
+		public void Clear() => this = default;
+		public void CopyFrom(ref SSServerStopNotify other) => this = other;
+		public void WriteTo(CodedOutputStream output)
+		{
+
+		}
+		public void ReadFrom(CodedInputStream input)
+		{
+
+		}
+		public override string ToString() => JsonFormater.ToJson<SSServerStopNotify>(ref this, "SSServerStopNotify");
 	}
 }
