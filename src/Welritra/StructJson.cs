@@ -11,6 +11,15 @@ namespace ProtoCSStruct
         }
     }
 
+    // The text of a struct for ToString, as the generated struct files call it.
+    public static class DataFormat
+    {
+        public static string InitData(object value)
+        {
+            return value.ToJson();
+        }
+    }
+
     public static class JsonFormater
     {
         public static string ToJson<T>(ref T value, string name)

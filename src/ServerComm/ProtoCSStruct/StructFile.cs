@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.CodeDom;
 using ProtoBuf;
-using NoteInfo_Csharp;
-using NoteInfo_Csharp.Note;
 
 
 namespace ProtoCSStruct
