@@ -39,5 +39,12 @@ namespace ProtoCSStruct
         {
             input.ReadFixedStructString16384(ref this);
         }
+        /// <summary>
+        /// StructSizeof
+        /// </summary>
+        public int StructSizeof() 
+        {
+            return 4 + BuffSize * 2;
+        }
     }
 }

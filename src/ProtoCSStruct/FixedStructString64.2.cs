@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using System.Text;
 namespace ProtoCSStruct
 {
@@ -38,6 +39,28 @@ namespace ProtoCSStruct
         public void ReadFrom(CodedInputStream input) 
         {
             input.ReadFixedStructString64(ref this);
+        }
+        /// <summary>
+        /// SizeOf
+        /// </summary>
+        public const int SizeOf = 4 + BuffSize * 2;
+        /// <summary>
+        /// WriteUnsafe
+        /// </summary>
+        public unsafe void WriteUnsafe(CodedOutputStream output) 
+        {
+            output.WriteRawBytes((byte*)Unsafe.AsPointer(ref this), SizeOf);
+        }
+        /// <summary>
+        /// ReadUnsafe
+        /// </summary>
+        public unsafe void ReadUnsafe(CodedInputStream input) 
+        {
+            input.ReadRawBytes((byte*)Unsafe.AsPointer(ref this), SizeOf);
+            if ((uint)Count > BuffSize)
+            {
+                throw new System.IO.InvalidDataException("Struct message string of " + Count + " chars exceeds capacity " + BuffSize + ".");
+            }
         }
     }
 }

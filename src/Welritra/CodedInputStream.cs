@@ -212,6 +212,7 @@ namespace Welritra
         public void ReadFixedStructString512(ref FixedStructString512 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString512.BuffSize); }
         public void ReadFixedStructString1024(ref FixedStructString1024 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString1024.BuffSize); }
         public void ReadFixedStructString2048(ref FixedStructString2048 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString2048.BuffSize); }
+        public void ReadFixedStructString4096(ref FixedStructString4096 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString4096.BuffSize); }
         public void ReadFixedStructString8192(ref FixedStructString8192 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString8192.BuffSize); }
         public void ReadFixedStructString16384(ref FixedStructString16384 value) { fixed (char* p = value.m_buff) value.Count = ReadChars(p, FixedStructString16384.BuffSize); }
 

@@ -141,6 +141,7 @@ namespace Welritra
         public void WriteFixedStructString512(FixedStructString512 value) => WriteChars(value.m_buff, value.Count);
         public void WriteFixedStructString1024(FixedStructString1024 value) => WriteChars(value.m_buff, value.Count);
         public void WriteFixedStructString2048(FixedStructString2048 value) => WriteChars(value.m_buff, value.Count);
+        public void WriteFixedStructString4096(FixedStructString4096 value) => WriteChars(value.m_buff, value.Count);
         public void WriteFixedStructString8192(FixedStructString8192 value) => WriteChars(value.m_buff, value.Count);
         public void WriteFixedStructString16384(FixedStructString16384 value) => WriteChars(value.m_buff, value.Count);
         #endregion

@@ -1,0 +1,43 @@
+using System.Text;
+namespace ProtoCSStruct
+{
+    public partial struct FixedStructString4096
+    {
+        /// <summary>
+        /// CalculateSize
+        /// </summary>
+        public int CalculateSize() 
+        {
+            int length = Encoding.UTF8.GetByteCount(ToString());
+            return CodedOutputStream.ComputeRawVarint32Size((uint)length) + length;
+        }
+        /// <summary>
+        /// Clear
+        /// </summary>
+        public void Clear() 
+        {
+            Count = 0;
+        }
+        /// <summary>
+        /// CopyFrom
+        /// </summary>
+        public void CopyFrom(ref FixedStructString4096 other) 
+        {
+            this = other;
+        }
+        /// <summary>
+        /// WriteTo
+        /// </summary>
+        public void WriteTo(CodedOutputStream output) 
+        {
+            output.WriteFixedStructString4096(this);
+        }
+        /// <summary>
+        /// ReadFrom
+        /// </summary>
+        public void ReadFrom(CodedInputStream input) 
+        {
+            input.ReadFixedStructString4096(ref this);
+        }
+    }
+}
