@@ -1,7 +1,7 @@
 using System.Text;
 namespace ProtoCSStruct
 {
-    public partial struct FixedStructString1024
+    public partial struct FixedStructString1024 : IStructMessage
     {
         /// <summary>
         /// CalculateSize
@@ -38,6 +38,20 @@ namespace ProtoCSStruct
         public void ReadFrom(CodedInputStream input) 
         {
             input.ReadFixedStructString1024(ref this);
+        }
+        /// <summary>
+        /// GetName
+        /// </summary>
+        public string GetName() 
+        {
+            return "FixedStructString1024";
+        }
+        /// <summary>
+        /// StructSizeof
+        /// </summary>
+        public int StructSizeof() 
+        {
+            return 4 + BuffSize * 2;
         }
     }
 }

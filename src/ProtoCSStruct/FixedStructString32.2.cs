@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 namespace ProtoCSStruct
 {
-    public partial struct FixedStructString32
+    public partial struct FixedStructString32 : IStructMessage
     {
         /// <summary>
         /// CalculateSize
@@ -68,6 +68,13 @@ namespace ProtoCSStruct
             {
                 throw new System.IO.InvalidDataException("Struct message string of " + Count + " chars exceeds capacity " + BuffSize + ".");
             }
+        }
+        /// <summary>
+        /// GetName
+        /// </summary>
+        public string GetName() 
+        {
+            return "FixedStructString32";
         }
     }
 }

@@ -1,7 +1,7 @@
 using System.Text;
 namespace ProtoCSStruct
 {
-    public partial struct FixedStructString4096
+    public partial struct FixedStructString4096 : IStructMessage
     {
         /// <summary>
         /// CalculateSize
@@ -38,6 +38,20 @@ namespace ProtoCSStruct
         public void ReadFrom(CodedInputStream input) 
         {
             input.ReadFixedStructString4096(ref this);
+        }
+        /// <summary>
+        /// GetName
+        /// </summary>
+        public string GetName() 
+        {
+            return "FixedStructString4096";
+        }
+        /// <summary>
+        /// StructSizeof
+        /// </summary>
+        public int StructSizeof() 
+        {
+            return 4 + BuffSize * 2;
         }
     }
 }

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 namespace ProtoCSStruct
 {
-    public partial struct FixedStructString512
+    public partial struct FixedStructString512 : IStructMessage
     {
         /// <summary>
         /// CalculateSize
@@ -61,6 +61,20 @@ namespace ProtoCSStruct
             {
                 throw new System.IO.InvalidDataException("Struct message string of " + Count + " chars exceeds capacity " + BuffSize + ".");
             }
+        }
+        /// <summary>
+        /// GetName
+        /// </summary>
+        public string GetName() 
+        {
+            return "FixedStructString512";
+        }
+        /// <summary>
+        /// StructSizeof
+        /// </summary>
+        public int StructSizeof() 
+        {
+            return 4 + BuffSize * 2;
         }
     }
 }

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public struct RepeatedDropDataOne_128
+    public struct RepeatedDropDataOne_128 : IStructMessage
     {
         public const Int32 MaxCount = 128;
         private const Int32 BuffSize = 3072;
@@ -16,6 +16,9 @@ namespace ProtoCSStruct
         public Int32 Count;
         public BufferStorage Buffer;
         public const Int32 SizeOf = 3076;
+        public string GetName() {
+			return "RepeatedDropDataOne_128";
+		}
         public Int32 StructSizeof() {
 			return 3076;
 		}

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public struct RepeatedDropDataOne_16
+    public struct RepeatedDropDataOne_16 : IStructMessage
     {
         public const Int32 MaxCount = 16;
         private const Int32 BuffSize = 384;
@@ -15,6 +15,9 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedDropDataOne_16";
+		}
         public Int32 StructSizeof() {
 			return 388;
 		}

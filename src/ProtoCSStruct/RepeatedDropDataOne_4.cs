@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public struct RepeatedDropDataOne_4
+    public struct RepeatedDropDataOne_4 : IStructMessage
     {
         public const Int32 MaxCount = 4;
         private const Int32 BuffSize = 96;
@@ -15,6 +15,9 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedDropDataOne_4";
+		}
         public Int32 StructSizeof() {
 			return 100;
 		}

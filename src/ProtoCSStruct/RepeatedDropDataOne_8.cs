@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public struct RepeatedDropDataOne_8
+    public struct RepeatedDropDataOne_8 : IStructMessage
     {
         public const Int32 MaxCount = 8;
         private const Int32 BuffSize = 192;
@@ -15,6 +15,9 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedDropDataOne_8";
+		}
         public Int32 StructSizeof() {
 			return 196;
 		}

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public struct RepeatedFixedStructString128_8
+    public struct RepeatedFixedStructString128_8 : IStructMessage
     {
         public const Int32 MaxCount = 8;
         private const Int32 BuffSize = 2080;
@@ -15,6 +15,12 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedFixedStructString128_8";
+		}
+        public Int32 StructSizeof() {
+			return 2084;
+		}
         public unsafe ref FixedStructString128 Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public struct RepeatedIDValue32_32
+    public struct RepeatedIDValue32_32 : IStructMessage
     {
         public const Int32 MaxCount = 32;
         private const Int32 BuffSize = 256;
@@ -15,6 +15,12 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedIDValue32_32";
+		}
+        public Int32 StructSizeof() {
+			return 260;
+		}
         public unsafe ref IDValue32 Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{

@@ -3,8 +3,11 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public partial struct RepeatedIDValue32_8 : IRepeatedStruct
+    public partial struct RepeatedIDValue32_8 : IStructMessage, IRepeatedStruct
     {
+        public string GetName() {
+			return "RepeatedIDValue32_8";
+		}
         public Int32 StructSizeof() {
 			return 68;
 		}

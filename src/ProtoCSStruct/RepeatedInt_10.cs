@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public struct RepeatedInt_10
+    public struct RepeatedInt_10 : IStructMessage
     {
         public const Int32 MaxCount = 10;
         private const Int32 BuffSize = 40;
@@ -15,6 +15,12 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedInt_10";
+		}
+        public Int32 StructSizeof() {
+			return 44;
+		}
         public unsafe ref Int32 Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{

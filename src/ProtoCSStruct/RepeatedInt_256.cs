@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public struct RepeatedInt_256
+    public struct RepeatedInt_256 : IStructMessage
     {
         public const Int32 MaxCount = 256;
         private const Int32 BuffSize = 1024;
@@ -15,6 +15,12 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedInt_256";
+		}
+        public Int32 StructSizeof() {
+			return 1028;
+		}
         public unsafe ref Int32 Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public struct RepeatedInt_32
+    public struct RepeatedInt_32 : IStructMessage
     {
         public const Int32 MaxCount = 32;
         private const Int32 BuffSize = 128;
@@ -15,6 +15,9 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedInt_32";
+		}
         public Int32 StructSizeof() {
 			return 132;
 		}

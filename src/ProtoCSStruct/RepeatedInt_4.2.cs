@@ -3,8 +3,11 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public partial struct RepeatedInt_4 : IRepeatedStruct
+    public partial struct RepeatedInt_4 : IStructMessage, IRepeatedStruct
     {
+        public string GetName() {
+			return "RepeatedInt_4";
+		}
         public Int32 StructSizeof() {
 			return 20;
 		}

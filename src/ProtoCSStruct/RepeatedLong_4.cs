@@ -3,8 +3,14 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public partial struct RepeatedLong_4 : IRepeatedStruct
+    public partial struct RepeatedLong_4 : IStructMessage, IRepeatedStruct
     {
+        public string GetName() {
+			return "RepeatedLong_4";
+		}
+        public Int32 StructSizeof() {
+			return 36;
+		}
         public unsafe ref Int64 Get(Int32 index) {
 			fixed (byte* p = this.Buffer)
 			{

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public struct RepeatedLong_8
+    public struct RepeatedLong_8 : IStructMessage
     {
         public const Int32 MaxCount = 8;
         private const Int32 BuffSize = 64;
@@ -15,6 +15,12 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedLong_8";
+		}
+        public Int32 StructSizeof() {
+			return 68;
+		}
         public unsafe ref Int64 Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{

@@ -3,10 +3,13 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public partial struct RepeatedTypeIDValue32_4
+    public partial struct RepeatedTypeIDValue32_4 : IStructMessage
     {
         public RepeatedTypeIDValue32_4(Int32 elementSize, Int32 maxCount) {
 			this.Count = 0;
+		}
+        public string GetName() {
+			return "RepeatedTypeIDValue32_4";
 		}
         public Int32 StructSizeof() {
 			return 68;

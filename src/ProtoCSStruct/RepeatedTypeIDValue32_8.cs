@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public struct RepeatedTypeIDValue32_8
+    public struct RepeatedTypeIDValue32_8 : IStructMessage
     {
         public const Int32 MaxCount = 8;
         private const Int32 BuffSize = 128;
@@ -15,6 +15,12 @@ namespace ProtoCSStruct
         }
         public Int32 Count;
         public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedTypeIDValue32_8";
+		}
+        public Int32 StructSizeof() {
+			return 132;
+		}
         public unsafe ref TypeIDValue32 Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
