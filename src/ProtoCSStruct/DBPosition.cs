@@ -1,7 +1,9 @@
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace ProtoCSStruct
 {
+	// No first-commit line names its fields: it is the 16 bytes its holders' SizeOf give it, carried as they are.
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct DBPosition : IStructMessage<DBPosition>, IStructMessage
 	{
@@ -19,23 +21,27 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			return 0;
+			return 16;
 		}
 
 		public void Clear()
 		{
+			this = default;
 		}
 
 		public void CopyFrom(ref DBPosition other)
 		{
+			this = other;
 		}
 
-		public void WriteTo(CodedOutputStream output)
+		public unsafe void WriteTo(CodedOutputStream output)
 		{
+			output.WriteRawBytes((byte*)Unsafe.AsPointer(ref this), 16);
 		}
 
-		public void ReadFrom(CodedInputStream input)
+		public unsafe void ReadFrom(CodedInputStream input)
 		{
+			input.ReadRawBytes((byte*)Unsafe.AsPointer(ref this), 16);
 		}
 
 		public override string ToString()

@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using System.Text;
 namespace ProtoCSStruct
 {
@@ -90,6 +91,24 @@ namespace ProtoCSStruct
         public static bool operator !=(FixedStructString512 a, object b) 
         {
             return !(a == b);
+        }
+        /// <summary>
+        /// WriteUnsafe
+        /// </summary>
+        public unsafe void WriteUnsafe(CodedOutputStream output) 
+        {
+            output.WriteRawBytes((byte*)Unsafe.AsPointer(ref this), SizeOf);
+        }
+        /// <summary>
+        /// ReadUnsafe
+        /// </summary>
+        public unsafe void ReadUnsafe(CodedInputStream input) 
+        {
+            input.ReadRawBytes((byte*)Unsafe.AsPointer(ref this), SizeOf);
+            if ((uint)Count > BuffSize)
+            {
+                throw new System.IO.InvalidDataException("Struct message string of " + Count + " chars exceeds capacity " + BuffSize + ".");
+            }
         }
     }
 }

@@ -92,11 +92,6 @@ namespace ProtoCSStruct
     {
         public static string ToJson<T>(T message) => message.ToJson();
     }
-
-    public static class DataFormat
-    {
-        public static string InitData(object value) => value.ToJson();
-    }
 }
 
 namespace Welritra.LitJson
