@@ -24,6 +24,23 @@ namespace ServerComm.Tests
         }
 
         [Fact]
+        public void ServerMailRequestsRoundTrip()
+        {
+            // Welritra_Server/proto_cs: fixed-width fields, a repeated field as its count and then each element
+            var req = SSQueryMailReq.Parser.ParseFrom(new SSQueryMailReq { Uid = 1L << 33 }.ToByteBuffer());
+            Assert.Equal(1L << 33, req.Uid);
+
+            var op = new SSMailOpReq { UniqueID = req.Uid, OpType = 3, AckGameServerID = 0xFFFF0001u };
+            op.ListMId.Add(-1L);
+            op.ListMId.Add(long.MaxValue);
+            SSMailOpReq read = SSMailOpReq.Parser.ParseFrom(op.ToByteBuffer());
+            Assert.Equal(0xFFFF0001u, read.AckGameServerID);
+            Assert.Equal(3, read.OpType);
+            Assert.Equal(2, read.ListMId.Count);
+            Assert.Equal(long.MaxValue, read.ListMId[1]);
+        }
+
+        [Fact]
         public void MalformedInputIsRejected()
         {
             // a varint longer than 64 bits

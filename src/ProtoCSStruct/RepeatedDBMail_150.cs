@@ -1,0 +1,112 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace ProtoCSStruct
+{
+    public struct RepeatedDBMail_150 : IStructMessage
+    {
+        public const Int32 MaxCount = 150;
+        private const Int32 BuffSize = 1194000;
+        [StructLayout(LayoutKind.Sequential, Size = 1194000)]
+        public unsafe struct BufferStorage
+        {
+             public byte FixedElementField;
+        }
+        public Int32 Count;
+        public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedDBMail_150";
+		}
+        public Int32 StructSizeof() {
+			return 1194004;
+		}
+        public unsafe ref DBMail Get(Int32 index) {
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* Ret = p + (index * 7960);
+			return ref Unsafe.AsRef<DBMail>(Ret);
+			}
+		}
+        public ref DBMail this[int index]{
+            get {
+				return ref this.Get(index);
+			}
+        }
+        public unsafe void Add(ref DBMail item) {
+			if (this.Count >= 150) return;
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* dst = p + (this.Count * 7960);
+				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 7960, 7960);
+			}
+			this.Count += 1;
+		}
+        public void Add(DBMail item) {
+			this.Add(ref item);
+		}
+        public unsafe void CopyFrom(ref RepeatedDBMail_150 other) {
+			this.Count = other.Count;
+			
+			fixed (byte* dst = &this.Buffer.FixedElementField)
+			{
+				fixed (byte* src = &other.Buffer.FixedElementField)
+				{
+					System.Buffer.MemoryCopy(src, dst, 1194000, this.Count * 7960);
+				}
+			}
+		}
+        public unsafe void RemoveAt(int index) {
+			if ((index >= this.Count) || (index < 0)) {
+				return;
+			}
+			
+			int moveCount = this.Count - index - 1;
+			if (moveCount > 0) {
+				fixed (byte* p = &this.Buffer.FixedElementField)
+				{
+					byte* dst = p + (index * 7960);
+					byte* src = p + ((index + 1) * 7960);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 7960, moveCount * 7960);
+				}
+			}
+			
+			this.Count--;
+		}
+        public void Clear() {
+			this.Count = 0;
+		}
+        public Int32 CalculateSize() {
+			Int32 size = 4;
+			for (int i = 0; i < this.Count; i++) {
+				size += this.Get(i).CalculateSize();
+			}
+			
+			return size;
+		}
+        public void WriteTo(CodedOutputStream output) {
+			output.WriteRawUInt32((uint)this.Count);
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).WriteTo(output);
+			}
+		}
+        public void ReadFrom(CodedInputStream input) {
+			var count = input.ReadRawUInt32();
+			if (count > MaxCount) {
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			}
+			this.Count = (Int32)count;
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).ReadFrom(input);
+			}
+		}
+        public override string ToString() {
+			var list = new System.Collections.Generic.List<DBMail>();
+            for (int i = 0; i < this.Count; i++) {
+				list.Add(this.Get(i));
+			}
+			
+			return list.ToJson();
+		}
+    }
+}
