@@ -518,6 +518,9 @@ public const int SizeOf = 144;
 	/// </summary>
 	public struct CSBattleReplay : IStructMessage<CSBattleReplay>
 	{
+		public static bool operator ==(CSBattleReplay a, CSBattleReplay b) => CodeUtil.StructEquals(ref a, ref b);
+		public static bool operator !=(CSBattleReplay a, CSBattleReplay b) => !(a == b);
+		public static implicit operator CSBattleReplay(StructNull value) => default;
 public static StructMessageParser<CSBattleReplay> Parser = new StructMessageParser<CSBattleReplay>(() => new CSBattleReplay());
 public const int SizeOf = 22512;
 		/// <summary>

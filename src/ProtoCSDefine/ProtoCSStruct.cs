@@ -217,6 +217,7 @@ namespace ProtoCSStruct
     public enum HeroAtlasOpType : int
     {
         None = 0,
+        HAOT_None = None, // the name NetworkMessage/LCS/Generate/CsMessageBegin.cs uses
         PutOn = 1,
         TakeOff = 2,
         AllPutOn = 3,
@@ -242,6 +243,7 @@ namespace ProtoCSStruct
     public enum HeroOPReqType : int
     {
         None = 0,
+        HeroOP_None = None, // the name NetworkMessage/LCS/Generate/CsMessageBegin.cs uses
         PutOnSkin = 1,
         PutOffSkin = 2,
     }
@@ -1097,6 +1099,7 @@ namespace ProtoCSStruct
     public enum RenownOpType : int
     {
         None = 0,
+        RenownOT_None = None, // the name NetworkMessage/LCS/Generate/CsMessageBegin.cs uses
         UnLock = 1,
         UpLv = 2,
     }

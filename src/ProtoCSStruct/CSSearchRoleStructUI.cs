@@ -2,6 +2,9 @@ namespace ProtoCSStruct
 {
 public struct QueryRoleShowInfo : IStructMessage<QueryRoleShowInfo>
 {
+    public static bool operator ==(QueryRoleShowInfo a, QueryRoleShowInfo b) => CodeUtil.StructEquals(ref a, ref b);
+    public static bool operator !=(QueryRoleShowInfo a, QueryRoleShowInfo b) => !(a == b);
+    public static implicit operator QueryRoleShowInfo(StructNull value) => default;
     public static StructMessageParser<QueryRoleShowInfo> Parser = new StructMessageParser<QueryRoleShowInfo>(() => new QueryRoleShowInfo());
     public const int SizeOf = 544;
 

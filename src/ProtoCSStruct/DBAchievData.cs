@@ -4,6 +4,8 @@ namespace ProtoCSStruct
 {
 	public struct DBAchievData : IStructMessage<DBAchievData>, IStructMessage
 	{
+		public unsafe void WriteUnsafe(CodedOutputStream output) => output.WriteRawBytes((byte*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), System.Runtime.CompilerServices.Unsafe.SizeOf<DBAchievData>());
+		public unsafe void ReadUnsafe(CodedInputStream input) => input.ReadRawBytes((byte*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), System.Runtime.CompilerServices.Unsafe.SizeOf<DBAchievData>());
 		public static StructMessageParser<DBAchievData> Parser;
 		public const int SizeOf = 0;
 		public int StructSizeof()

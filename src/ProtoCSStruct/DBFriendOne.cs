@@ -38,6 +38,10 @@ namespace ProtoCSStruct
 		{
 		}
 
+		public static bool operator ==(DBFriendOne a, DBFriendOne b) => CodeUtil.StructEquals(ref a, ref b);
+		public static bool operator !=(DBFriendOne a, DBFriendOne b) => !(a == b);
+		public static implicit operator DBFriendOne(StructNull value) => default;
+
 		public override string ToString()
 		{
 			return JsonFormater.ToJson<DBFriendOne>(ref this, "DBFriendOne");

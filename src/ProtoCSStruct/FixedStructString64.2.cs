@@ -82,6 +82,14 @@ namespace ProtoCSStruct
             return ret;
         }
         /// <summary>
+        /// Value: the text, as a string
+        /// </summary>
+        public string Value 
+        {
+            get { return ToString(); }
+            set { this = value; }
+        }
+        /// <summary>
         /// A string equals another string of the same text; it is never null.
         /// </summary>
         public static bool operator ==(FixedStructString64 a, object b) 

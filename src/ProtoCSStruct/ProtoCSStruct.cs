@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-    public struct RepeatedGameGateSvrInfo_8
+    public partial struct RepeatedGameGateSvrInfo_8
     {
         public const Int32 MaxCount = 8;
         private const Int32 BuffSize = 64;
@@ -121,7 +121,7 @@ namespace ProtoCSStruct
 			return list.ToJson();
 		}
     }
-    public struct RepeatedSnsFriendInfoAccount_128
+    public partial struct RepeatedSnsFriendInfoAccount_128
     {
         public const Int32 MaxCount = 128;
         private const Int32 BuffSize = 88064;

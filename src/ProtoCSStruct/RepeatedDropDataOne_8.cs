@@ -100,6 +100,9 @@ namespace ProtoCSStruct
 				this.Get(i).ReadFrom(input);
 			}
 		}
+        public static RepeatedDropDataOne_8 Create() {
+			return new RepeatedDropDataOne_8();
+		}
         public override string ToString() {
 			var list = new System.Collections.Generic.List<DropDataOne>();
             for (int i = 0; i < this.Count; i++) {

@@ -21,11 +21,11 @@ namespace ProtoCSStruct
         public Int32 StructSizeof() {
 			return 132;
 		}
-        public unsafe byte* Value {
+        public unsafe IntPtr Value {
             get {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					return p;
+					return (IntPtr)p;
 				}
 			}
         }

@@ -18,11 +18,11 @@ namespace ProtoCSStruct
         public Int32 StructSizeof() {
 			return 28;
 		}
-        public unsafe byte* Value {
+        public unsafe IntPtr Value {
             get {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					return p;
+					return (IntPtr)p;
 				}
 			}
         }

@@ -8,11 +8,11 @@ namespace ProtoCSStruct
         public Int32 StructSizeof() {
 			return 804;
 		}
-        public unsafe byte* Value {
+        public unsafe IntPtr Value {
             get {
 				fixed (byte* p = this.Buffer)
 				{
-					return p;
+					return (IntPtr)p;
 				}
 			}
         }

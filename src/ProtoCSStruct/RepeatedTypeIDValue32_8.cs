@@ -100,6 +100,9 @@ namespace ProtoCSStruct
 				this.Get(i).ReadFrom(input);
 			}
 		}
+        public static RepeatedTypeIDValue32_8 Create() {
+			return new RepeatedTypeIDValue32_8();
+		}
         public override string ToString() {
 			var list = new System.Collections.Generic.List<TypeIDValue32>();
             for (int i = 0; i < this.Count; i++) {

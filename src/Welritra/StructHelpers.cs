@@ -30,6 +30,9 @@ namespace ProtoCSStruct
         {
             return MemoryMarshal.AsBytes(MemoryMarshal.CreateSpan(ref a, 1)).SequenceEqual(MemoryMarshal.AsBytes(MemoryMarshal.CreateSpan(ref b, 1)));
         }
+
+        // element.Equals(ref item), as the repeated containers' Remove calls it.
+        public static bool Equals<T>(ref this T a, ref T b) where T : struct => StructEquals(ref a, ref b);
     }
 
     // The type of the null that generated files (proto/) assign to a struct field: the struct's implicit
@@ -88,6 +91,17 @@ namespace ProtoCSStruct
         public static string DebuggerDisplay<T>(this T message) where T : struct, IStructMessage => message.GetName() + " " + message.ToJson();
     }
 
+    // The element forms of the tagged repeated containers (ProtoCSStruct/ProtoCSStruct.cs, proto/crossstruct.pb.cs):
+    // the container writes its tag and count, each element its body as its own WriteTo writes it.
+    public static class StructTagExtensions
+    {
+        public static int CalculateSize<T>(this T message, uint tag) where T : struct => CodedOutputStream.ComputeStructSize(message);
+
+        public static void WriteTo<T>(this T message, CodedOutputStream output, uint tag) where T : struct => output.WriteStruct(message);
+
+        public static void ReadFrom<T>(ref this T message, CodedInputStream input, uint tag) where T : struct => StructCodec<T>.ReadFrom(ref message, input);
+    }
+
     public static class ProtobufJsonSerializer
     {
         public static string ToJson<T>(T message) => message.ToJson();
@@ -139,9 +153,9 @@ namespace Welritra
     public static unsafe class SAllocUtils
     {
         // Copies count bytes of the value buffer src to dst.
-        public static void MemCopyValue(void* dst, void* src, int count)
+        public static void MemCopyValue(IntPtr dst, IntPtr src, int count)
         {
-            Buffer.MemoryCopy(src, dst, count, count);
+            Buffer.MemoryCopy((void*)src, (void*)dst, count, count);
         }
     }
 }

@@ -2950,7 +2950,7 @@ namespace ProtoCSStruct
 		{
 			LogTime = 0L;
 			ResourceId = 0;
-			ResourceOpType = HomeResourceOpType.BUILD_INSTALL;
+			ResourceOpType = HomeResourceOpType.None;
 			this.PlayerBase.Clear();
 		}
 		public void CopyFrom(ref DBHomeLogDetail other)

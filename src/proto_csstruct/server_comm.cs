@@ -443,7 +443,7 @@ namespace ProtoCSStruct
 		{
 			int size = 0;
 			size += 16;
-			size += ServerUrl.SizeOf;
+			size += FixedStructString32.SizeOf;
 			return size;
 		}
 
@@ -1887,7 +1887,7 @@ namespace ProtoCSStruct
 		{
 			int size = 0;
 			size += 16;
-			size += SpellCD.SizeOf;
+			size += DBIDValue.SizeOf;
 			return size;
 		}
 

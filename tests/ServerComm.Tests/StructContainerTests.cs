@@ -42,6 +42,48 @@ namespace ServerComm.Tests
         }
 
         [Fact]
+        public void TurnTableRewardsRoundTripAndCopy()
+        {
+            // proto/CSProto: varint fields, the family-04 containers RepeatedTurnTableReword_4/_8 in their own form
+            var res = new CSGetActivityTurnTableRewardRes { Ret = -3, ActivityId = 12, IsLast = 1 };
+            res.RewardList.Add(new TurnTableReword { Reword = new TurnTableRewordOne { RewordItemId = 900 }, RewordId = 2, Count = 5 });
+            res.ExtarRewardList.Add(new TurnTableReword { RewordId = 7, Probabitily = 3000 });
+
+            var read = CSGetActivityTurnTableRewardRes.Parser.ParseFrom(res.ToByteBuffer());
+            var copy = new CSGetActivityTurnTableRewardRes();
+            copy.CopyFrom(ref read);
+            Assert.Equal(-3, copy.Ret);
+            Assert.Equal(1, copy.RewardList.Count);
+            Assert.Equal(900, copy.RewardList[0].Reword.RewordItemId);
+            Assert.Equal(5, copy.RewardList[0].Count);
+            Assert.Equal(3000, copy.ExtarRewardList[0].Probabitily);
+        }
+
+        [Fact]
+        public void TaggedContainersRoundTripInTheirOtherForms()
+        {
+            // _____/ProtoCSStruct.cs: a tagged container written in its untagged form, read back by ReadStructList8
+            var report = new SSGameReportRealmlistReq { WorldSvrid = 3, OnlinePlayer = 40 };
+            report.Gates.Add(new GameGateSvrInfo { GateSvrid = 77, OnlinePlayer = 25 });
+            var gates = SSGameReportRealmlistReq.Parser.ParseFrom(report.ToByteBuffer());
+            Assert.Equal(1, gates.Gates.Count);
+            Assert.Equal(77u, gates.Gates[0].GateSvrid);
+            Assert.Equal(40, gates.OnlinePlayer);
+
+            // proto/crossstruct.pb.cs: protobuf tags, a container as its Length and body
+            var horses = new DBHorseData { HorseIndex = 2, LastRewardTime = 1L << 35 };
+            var horse = new DBHorseOne { SerialNum = 9, Level = 4 };
+            horse.AddProp.Add(new IDValue64 { Id = 1, Value = -8 });
+            horses.HorseList.Add(horse);
+            horses.AdventureHorse.Add(6);
+            var read = DBHorseData.Parser.ParseFrom(horses.ToByteBuffer());
+            Assert.Equal(1L << 35, read.LastRewardTime);
+            Assert.Equal(4, read.HorseList[0].Level);
+            Assert.Equal(-8, read.HorseList[0].AddProp[0].Value);
+            Assert.Equal(6, read.AdventureHorse[0]);
+        }
+
+        [Fact]
         public void AddPastMaxCountIsIgnored()
         {
             var list = new RepeatedInt_8();

@@ -166,6 +166,8 @@ namespace ProtoCSStruct
     }
     public struct DBRolePayData : IStructMessage<DBRolePayData>, IStructMessage
     {
+        public unsafe void WriteUnsafe(CodedOutputStream output) => output.WriteRawBytes((byte*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), System.Runtime.CompilerServices.Unsafe.SizeOf<DBRolePayData>());
+        public unsafe void ReadUnsafe(CodedInputStream input) => input.ReadRawBytes((byte*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), System.Runtime.CompilerServices.Unsafe.SizeOf<DBRolePayData>());
         public const int SizeOf = 138384;
         public RepeatedDBRolePaySuccRecord_512 PaySuccessRecord;
         public RepeatedDBPaySuccWaitAddRole_64 PaySuccWaitAddRole;
@@ -3195,6 +3197,9 @@ namespace ProtoCSStruct
     /// </summary>
     public struct DBFriendSelf : IStructMessage<DBFriendSelf>, IStructMessage
     {
+        public static bool operator ==(DBFriendSelf a, DBFriendSelf b) => CodeUtil.StructEquals(ref a, ref b);
+        public static bool operator !=(DBFriendSelf a, DBFriendSelf b) => !(a == b);
+        public static implicit operator DBFriendSelf(StructNull value) => default;
         public const int SizeOf = 2136;
         public long Uid;
         public FixedStructString32 Icon;

@@ -9,6 +9,8 @@ namespace ProtoCSStruct
 		Success = None,
 		/** 常规失败 */
 		Fail = 1,
+		/** 无效请求, the failure CsMessageBegin.cs's Clear sets */
+		InvalidReqeust = Fail,
 		/** 运维维护中服务器正在维护 */
 		ServerMaintenance = 8000,
 		/** 上个异步操作尚未完成 */

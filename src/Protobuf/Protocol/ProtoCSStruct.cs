@@ -4,7 +4,6 @@ using System.Buffers.Binary;
 using System.Linq;
 using System.Text;
 using System.Text.Json;
-using ET;
 using MongoDB.Bson.Serialization.Attributes;
 namespace ProtoCSStruct {
 	public struct CSQueryRankSelfReq: IStructMessage<CSQueryRankSelfReq> {

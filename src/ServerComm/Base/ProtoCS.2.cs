@@ -149,6 +149,10 @@ namespace ProtoCSStruct
 	}
 	public unsafe partial struct RepeatedLong_32
 	{
+		public static RepeatedLong_32 Create()
+		{
+			return new RepeatedLong_32();
+		}
 		public Span<T> AsSpan<T>() where T : unmanaged
 		{
 			fixed (byte* p = Buffer)

@@ -9,6 +9,7 @@ namespace ProtoCSStruct
 
     public struct DBRoleBase : IStructMessage<DBRoleBase>
     {
+        public static implicit operator DBRoleBase(StructNull value) => default;
 
         public static StructMessageParser<DBRoleBase> Parser = new StructMessageParser<DBRoleBase>();
 

@@ -166,7 +166,7 @@ namespace ProtoCSStruct
     }
 
     /// <summary> IDValue32 的定长数组, 容量上限16 </summary>
-    public struct RepeatedIDValue32_16 {
+    public partial struct RepeatedIDValue32_16 {
         public static RepeatedIDValue32_16 Create() { return new RepeatedIDValue32_16(); }
         [StructLayout(LayoutKind.Sequential, Size=128)] // BuffSize * 1
         [UnsafeValueType]
@@ -1447,7 +1447,7 @@ namespace ProtoCSStruct
     }
 
     /// <summary> IDValue64 的定长数组, 容量上限6 </summary>
-    public struct RepeatedIDValue64_6 {
+    public partial struct RepeatedIDValue64_6 {
         [StructLayout(LayoutKind.Sequential, Size=96)] // BuffSize * 1
         [UnsafeValueType]
         public struct FixedBuffer {
@@ -1527,7 +1527,7 @@ namespace ProtoCSStruct
     }
 
     /// <summary> DBHorseOne 的定长数组, 容量上限32 </summary><remarks>已优化 DBHorseOne <= 120 字节</remarks>
-    public struct RepeatedDBHorseOne_32 {
+    public partial struct RepeatedDBHorseOne_32 {
         [StructLayout(LayoutKind.Sequential, Size=3840)] // BuffSize * 1
         [UnsafeValueType]
         public struct FixedBuffer {
@@ -1607,7 +1607,7 @@ namespace ProtoCSStruct
     }
 
     /// <summary> IDValue64 的定长数组, 容量上限10 </summary>
-    public struct RepeatedIDValue64_10 {
+    public partial struct RepeatedIDValue64_10 {
         [StructLayout(LayoutKind.Sequential, Size=160)] // BuffSize * 1
         [UnsafeValueType]
         public struct FixedBuffer {
@@ -1687,7 +1687,7 @@ namespace ProtoCSStruct
     }
 
     /// <summary> IDValue64 的定长数组, 容量上限4 </summary>
-    public struct RepeatedIDValue64_4 {
+    public partial struct RepeatedIDValue64_4 {
         [StructLayout(LayoutKind.Sequential, Size=64)] // BuffSize * 1
         [UnsafeValueType]
         public struct FixedBuffer {
@@ -1767,7 +1767,7 @@ namespace ProtoCSStruct
     }
 
     /// <summary> DBGemOne 的定长数组, 容量上限200 </summary><remarks>已优化 DBGemOne <= 32 字节</remarks>
-    public struct RepeatedDBGemOne_200 {
+    public partial struct RepeatedDBGemOne_200 {
         [StructLayout(LayoutKind.Sequential, Size=6400)] // BuffSize * 1
         [UnsafeValueType]
         public struct FixedBuffer {
@@ -1847,7 +1847,7 @@ namespace ProtoCSStruct
     }
 
     /// <summary> DBGemPlanOne 的定长数组, 容量上限10 </summary><remarks>已优化 DBGemPlanOne <= 1056 字节</remarks>
-    public struct RepeatedDBGemPlanOne_10 {
+    public partial struct RepeatedDBGemPlanOne_10 {
         [StructLayout(LayoutKind.Sequential, Size=10560)] // BuffSize * 1
         [UnsafeValueType]
         public struct FixedBuffer {

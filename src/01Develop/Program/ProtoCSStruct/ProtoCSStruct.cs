@@ -637,6 +637,8 @@ namespace ProtoCSStruct
 		public enum TalentOpType
 		{
 			None = 0,
+			/// <summary>None, the name NetworkMessage/LCS/Generate/CsMessageBegin.cs uses</summary>
+			TalentOT_None = None,
 			/// <summary>选中方案升级</summary>
 			UpSteps = 1,
 			/// <summary>激活talenttype</summary>

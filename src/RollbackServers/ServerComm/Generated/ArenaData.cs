@@ -1232,6 +1232,9 @@ namespace ProtoCSStruct
     }
     public struct ArenaDefenceBaseData : Welritra.IStructMessage<ArenaDefenceBaseData>, Welritra.IStructMessage
     {
+        public static bool operator ==(ArenaDefenceBaseData a, ArenaDefenceBaseData b) => CodeUtil.StructEquals(ref a, ref b);
+        public static bool operator !=(ArenaDefenceBaseData a, ArenaDefenceBaseData b) => !(a == b);
+        public static implicit operator ArenaDefenceBaseData(StructNull value) => default;
         public static Welritra.StructMessageParser<ArenaDefenceBaseData> Parser;
         public const int SizeOf = 384;
         public ProtoCSStruct.ArenaType ArenaType;
@@ -1380,6 +1383,9 @@ namespace ProtoCSStruct
     }
     public struct ArenaDefenceLineupData : Welritra.IStructMessage<ArenaDefenceLineupData>, Welritra.IStructMessage
     {
+        public static bool operator ==(ArenaDefenceLineupData a, ArenaDefenceLineupData b) => CodeUtil.StructEquals(ref a, ref b);
+        public static bool operator !=(ArenaDefenceLineupData a, ArenaDefenceLineupData b) => !(a == b);
+        public static implicit operator ArenaDefenceLineupData(StructNull value) => default;
         public static Welritra.StructMessageParser<ArenaDefenceLineupData> Parser;
         public const int SizeOf = 6312;
         public System.Int64 Power;
@@ -1430,6 +1436,9 @@ namespace ProtoCSStruct
     }
     public struct DBArenaDefenceData : Welritra.IStructMessage<DBArenaDefenceData>, Welritra.IStructMessage
     {
+        public static bool operator ==(DBArenaDefenceData a, DBArenaDefenceData b) => CodeUtil.StructEquals(ref a, ref b);
+        public static bool operator !=(DBArenaDefenceData a, DBArenaDefenceData b) => !(a == b);
+        public static implicit operator DBArenaDefenceData(StructNull value) => default;
         public static Welritra.StructMessageParser<DBArenaDefenceData> Parser;
         public const int SizeOf = 26232;
         public ProtoCSStruct.ArenaDefenceBaseData Base;
@@ -1814,6 +1823,9 @@ namespace ProtoCSStruct
     }
     public struct ArenaRankRoleShowData : Welritra.IStructMessage<ArenaRankRoleShowData>, Welritra.IStructMessage
     {
+        public static bool operator ==(ArenaRankRoleShowData a, ArenaRankRoleShowData b) => CodeUtil.StructEquals(ref a, ref b);
+        public static bool operator !=(ArenaRankRoleShowData a, ArenaRankRoleShowData b) => !(a == b);
+        public static implicit operator ArenaRankRoleShowData(StructNull value) => default;
         public static Welritra.StructMessageParser<ArenaRankRoleShowData> Parser;
         public const int SizeOf = 168;
         public System.Int64 Uid;

@@ -36,7 +36,7 @@ namespace ProtoCSStruct
         public void ReadFrom(CodedInputStream input)
         {
             var count = 0;
-			count = Daily.ReadFrom(input);
+			Daily.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -213,8 +213,8 @@ namespace ProtoCSStruct
         {
             var count = 0;
 			input.Read(out IsNewDay);
-			count = Daily.ReadFrom(input);
-			count = Total.ReadFrom(input);
+			Daily.ReadFrom(input);
+			Total.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -289,7 +289,7 @@ namespace ProtoCSStruct
 			input.Read(out GetReward);
 			input.Read(out PositionScore);
 			input.Read(out PositionFriendCount);
-			count = PositionListLastWeek.ReadFrom(input);
+			PositionListLastWeek.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -502,9 +502,9 @@ namespace ProtoCSStruct
         {
             var count = 0;
 			input.Read(out PlayerUid);
-			count = RoleBase.ReadFrom(input);
-			count = Lang.ReadFrom(input);
-			count = SysData.ReadFrom(input);
+			RoleBase.ReadFrom(input);
+			Lang.ReadFrom(input);
+			SysData.ReadFrom(input);
 			input.Read(out NeedSycClient);
 			count = (int)input.ReadEnumInt32(out Ret);
 			input.Read(out RealmId);
@@ -633,11 +633,11 @@ namespace ProtoCSStruct
             var count = 0;
 			input.Read(out Uid);
 			input.Read(out Type);
-			count = Message.ReadFrom(input);
+			Message.ReadFrom(input);
 			input.Read(out TargetUid);
 			count = (int)input.ReadEnumInt32(out ChatChannelType);
 			input.Read(out VipCardId);
-			count = Lang.ReadFrom(input);
+			Lang.ReadFrom(input);
 			input.Read(out CheckToken);
 			input.Read(out LocalChatSeq);
 			input.Read(out ChannelParam);
@@ -745,10 +745,10 @@ namespace ProtoCSStruct
         {
             var count = 0;
 			input.Read(out Uid);
-			count = Nick.ReadFrom(input);
-			count = Icon.ReadFrom(input);
+			Nick.ReadFrom(input);
+			Icon.ReadFrom(input);
 			input.Read(out Gender);
-			count = Message.ReadFrom(input);
+			Message.ReadFrom(input);
 			input.Read(out TargetUid);
 			input.Read(out Ret);
 			count = (int)input.ReadEnumInt32(out ChatChannelType);
@@ -858,7 +858,7 @@ namespace ProtoCSStruct
             var count = 0;
 			count = (int)input.ReadEnumInt32(out ChatChannelType);
 			input.Read(out ChannelParam);
-			count = ChatCache.ReadFrom(input);
+			ChatCache.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -942,7 +942,7 @@ namespace ProtoCSStruct
         {
             var count = 0;
 			input.Read(out Uid);
-			count = ChatList.ReadFrom(input);
+			ChatList.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -1050,7 +1050,7 @@ namespace ProtoCSStruct
 			input.Read(out EndTime);
 			input.Read(out ShowInterval);
 			input.Read(out ShowCount);
-			count = Content.ReadFrom(input);
+			Content.ReadFrom(input);
 			input.Read(out Id);
 			input.Read(out EnvType);
         }
@@ -1177,13 +1177,13 @@ namespace ProtoCSStruct
 			input.Read(out Seq);
 			input.Read(out StartTime);
 			input.Read(out EndTime);
-			count = Title.ReadFrom(input);
-			count = Content.ReadFrom(input);
-			count = Icon.ReadFrom(input);
-			count = Pic.ReadFrom(input);
+			Title.ReadFrom(input);
+			Content.ReadFrom(input);
+			Icon.ReadFrom(input);
+			Pic.ReadFrom(input);
 			input.Read(out Jump);
 			input.Read(out Id);
-			count = Link.ReadFrom(input);
+			Link.ReadFrom(input);
 			input.Read(out Dungeonid);
 			input.Read(out Sort);
 			input.Read(out Showtimetext);
@@ -1193,7 +1193,7 @@ namespace ProtoCSStruct
 			input.Read(out Giftbagcustoms);
 			input.Read(out JumpParam);
 			input.Read(out Type);
-			count = TextParams.ReadFrom(input);
+			TextParams.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -1260,11 +1260,11 @@ namespace ProtoCSStruct
         {
             var count = 0;
 			input.Read(out Id);
-			count = Title.ReadFrom(input);
-			count = Content.ReadFrom(input);
+			Title.ReadFrom(input);
+			Content.ReadFrom(input);
 			input.Read(out Sort);
 			input.Read(out StartTime);
-			count = Pic.ReadFrom(input);
+			Pic.ReadFrom(input);
 			input.Read(out Aotupop);
         }
 		public override string ToString()
@@ -1315,8 +1315,8 @@ namespace ProtoCSStruct
         {
             var count = 0;
 			input.Read(out Seq);
-			count = DeviceId.ReadFrom(input);
-			count = Language.ReadFrom(input);
+			DeviceId.ReadFrom(input);
+			Language.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -1356,7 +1356,7 @@ namespace ProtoCSStruct
         public void ReadFrom(CodedInputStream input)
         {
             var count = 0;
-			count = NoticeList.ReadFrom(input);
+			NoticeList.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -1401,7 +1401,7 @@ namespace ProtoCSStruct
         {
             var count = 0;
 			input.Read(out Seq);
-			count = Lang.ReadFrom(input);
+			Lang.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -1456,8 +1456,8 @@ namespace ProtoCSStruct
             var count = 0;
 			input.Read(out Ret);
 			input.Read(out LastSeq);
-			count = PopupList.ReadFrom(input);
-			count = ClickList.ReadFrom(input);
+			PopupList.ReadFrom(input);
+			ClickList.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -1503,7 +1503,7 @@ namespace ProtoCSStruct
         {
             var count = 0;
 			count = (int)input.ReadEnumInt32(out Noticetype);
-			count = Uppotice.ReadFrom(input);
+			Uppotice.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -1547,7 +1547,7 @@ namespace ProtoCSStruct
         public void ReadFrom(CodedInputStream input)
         {
             var count = 0;
-			count = SurveyUrl.ReadFrom(input);
+			SurveyUrl.ReadFrom(input);
 			input.Read(out PassMainlandId);
         }
 		public override string ToString()
@@ -1622,7 +1622,7 @@ namespace ProtoCSStruct
         public void ReadFrom(CodedInputStream input)
         {
             var count = 0;
-			count = SurveyInfo.ReadFrom(input);
+			SurveyInfo.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -1986,7 +1986,7 @@ namespace ProtoCSStruct
         public void ReadFrom(CodedInputStream input)
         {
             var count = 0;
-			count = ChgActivity.ReadFrom(input);
+			ChgActivity.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -2109,8 +2109,8 @@ namespace ProtoCSStruct
         public void ReadFrom(CodedInputStream input)
         {
             var count = 0;
-			count = Cmd.ReadFrom(input);
-			count = Params.ReadFrom(input);
+			Cmd.ReadFrom(input);
+			Params.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -2160,8 +2160,8 @@ namespace ProtoCSStruct
         {
             var count = 0;
 			input.Read(out Ret);
-			count = Cmd.ReadFrom(input);
-			count = Params.ReadFrom(input);
+			Cmd.ReadFrom(input);
+			Params.ReadFrom(input);
         }
 		public override string ToString()
         {
@@ -2170,6 +2170,8 @@ namespace ProtoCSStruct
 	}   
 	public struct DBRankPlayerInfo : IStructMessage<DBRankPlayerInfo>
     {
+		public unsafe void WriteUnsafe(CodedOutputStream output) => output.WriteRawBytes((byte*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), System.Runtime.CompilerServices.Unsafe.SizeOf<DBRankPlayerInfo>());
+		public unsafe void ReadUnsafe(CodedInputStream input) => input.ReadRawBytes((byte*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), System.Runtime.CompilerServices.Unsafe.SizeOf<DBRankPlayerInfo>());
 		public static StructMessageParser<DBRankPlayerInfo> Parser = new StructMessageParser<DBRankPlayerInfo>(() => new DBRankPlayerInfo(), 192);
 		public const int SizeOf = 192;
 		public long Uid;
@@ -2240,8 +2242,8 @@ namespace ProtoCSStruct
             var count = 0;
 			input.Read(out Uid);
 			input.Read(out Rank);
-			count = Nick.ReadFrom(input);
-			count = Icon.ReadFrom(input);
+			Nick.ReadFrom(input);
+			Icon.ReadFrom(input);
 			input.Read(out Gender);
 			input.Read(out Level);
 			input.Read(out Score);
@@ -2326,8 +2328,8 @@ namespace ProtoCSStruct
             var count = 0;
 			input.Read(out Uid);
 			input.Read(out RankId);
-			count = Nick.ReadFrom(input);
-			count = Icon.ReadFrom(input);
+			Nick.ReadFrom(input);
+			Icon.ReadFrom(input);
 			input.Read(out Gender);
 			input.Read(out Level);
 			input.Read(out Score);
@@ -2473,7 +2475,7 @@ namespace ProtoCSStruct
 			input.Read(out SelfRank);
 			input.Read(out SelfScore);
 			input.Read(out PlayerCount);
-			count = RankList.ReadFrom(input);
+			RankList.ReadFrom(input);
 			input.Read(out HideRankTime);
 			input.Read(out NextUpdateRankTime);
 			input.Read(out LastRank);

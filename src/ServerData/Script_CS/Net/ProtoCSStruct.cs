@@ -4,14 +4,14 @@ using System.Runtime.CompilerServices;
 
 namespace ProtoCSStruct
 {
-	public unsafe struct RepeatedGemNode_26
+	public unsafe partial struct RepeatedGemNode_26
 	{
 		private const int BuffSize = 1040;
 		public const int MaxCount = 26;
 		public int Count;
 		public fixed byte Buffer[BuffSize];
 	}
-	public unsafe struct RepeatedDBHomeLogDetail_10
+	public unsafe partial struct RepeatedDBHomeLogDetail_10
 	{
 		private const int BuffSize = 1680;
 		public const int MaxCount = 10;
@@ -137,35 +137,35 @@ namespace ProtoCSStruct
 		public int Count;
 		public fixed byte Buffer[BuffSize];
 	}
-	public unsafe struct RepeatedOneHeroAtlasGroup_10
+	public unsafe partial struct RepeatedOneHeroAtlasGroup_10
 	{
 		private const int BuffSize = 1040;
 		public const int MaxCount = 10;
 		public int Count;
 		public fixed byte Buffer[BuffSize];
 	}
-	public unsafe struct RepeatedHeroTujianOne_256
+	public unsafe partial struct RepeatedHeroTujianOne_256
 	{
 		private const int BuffSize = 4096;
 		public const int MaxCount = 256;
 		public int Count;
 		public fixed byte Buffer[BuffSize];
 	}
-	public unsafe struct RepeatedHeroArchiveOne_256
+	public unsafe partial struct RepeatedHeroArchiveOne_256
 	{
 		private const int BuffSize = 6144;
 		public const int MaxCount = 256;
 		public int Count;
 		public fixed byte Buffer[BuffSize];
 	}
-	public unsafe struct RepeatedRecordHero_8
+	public unsafe partial struct RepeatedRecordHero_8
 	{
 		private const int BuffSize = 320;
 		public const int MaxCount = 8;
 		public int Count;
 		public fixed byte Buffer[BuffSize];
 	}
-	public unsafe struct RepeatedRecordLineupInfo_4
+	public unsafe partial struct RepeatedRecordLineupInfo_4
 	{
 		private const int BuffSize = 1920;
 		public const int MaxCount = 4;

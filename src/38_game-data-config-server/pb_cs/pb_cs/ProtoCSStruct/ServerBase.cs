@@ -1653,6 +1653,9 @@ public struct ExtNotice : IStructMessage<ExtNotice>
 
 public struct ExchangeConfigure : IStructMessage<ExchangeConfigure>
 {
+	public static bool operator ==(ExchangeConfigure a, ExchangeConfigure b) => CodeUtil.StructEquals(ref a, ref b);
+	public static bool operator !=(ExchangeConfigure a, ExchangeConfigure b) => !(a == b);
+	public static implicit operator ExchangeConfigure(StructNull value) => default;
 	public const int SizeOf = 2120;
 
 	public static StructMessageParser<ExchangeConfigure> Parser = new(() => new ExchangeConfigure());

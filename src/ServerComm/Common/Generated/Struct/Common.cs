@@ -1603,7 +1603,7 @@ namespace ProtoCSStruct
 
     #region RepeatedDBUnionHuntData_8
     [StructLayout(LayoutKind.Sequential)]
-    public unsafe struct RepeatedDBUnionHuntData_8
+    public unsafe partial struct RepeatedDBUnionHuntData_8
     {
           // Fields
           private const int BuffSize = 627912 * 8;
@@ -1761,7 +1761,7 @@ namespace ProtoCSStruct
 
     #region RepeatedExchangeGroup_8
     [StructLayout(LayoutKind.Sequential)]
-    public unsafe struct RepeatedExchangeGroup_8
+    public unsafe partial struct RepeatedExchangeGroup_8
     {
           // Fields
           private const int BuffSize = 216 * 8;
@@ -1919,7 +1919,7 @@ namespace ProtoCSStruct
 
     #region RepeatedExchangeConfigure_12
     [StructLayout(LayoutKind.Sequential)]
-    public unsafe struct RepeatedExchangeConfigure_12
+    public unsafe partial struct RepeatedExchangeConfigure_12
     {
           // Fields
           private const int BuffSize = 2120 * 12;
@@ -2077,7 +2077,7 @@ namespace ProtoCSStruct
 
     #region RepeatedExchangeRecordConfigure_256
     [StructLayout(LayoutKind.Sequential)]
-    public unsafe struct RepeatedExchangeRecordConfigure_256
+    public unsafe partial struct RepeatedExchangeRecordConfigure_256
     {
           // Fields
           private const int BuffSize = 160 * 256;
@@ -2235,7 +2235,7 @@ namespace ProtoCSStruct
 
     #region RepeatedExchangeConfigure_128
     [StructLayout(LayoutKind.Sequential)]
-    public unsafe struct RepeatedExchangeConfigure_128
+    public unsafe partial struct RepeatedExchangeConfigure_128
     {
           // Fields
           private const int BuffSize = 2120 * 128;
@@ -2393,7 +2393,7 @@ namespace ProtoCSStruct
 
     #region RepeatedRealmOnlineInfo_256
     [StructLayout(LayoutKind.Sequential)]
-    public unsafe struct RepeatedRealmOnlineInfo_256
+    public unsafe partial struct RepeatedRealmOnlineInfo_256
     {
           // Fields
           private const int BuffSize = 8 * 256;

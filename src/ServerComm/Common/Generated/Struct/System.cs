@@ -131,6 +131,9 @@ namespace ProtoCSStruct
     [StructLayout(LayoutKind.Sequential)]
     public unsafe struct AccountInfo : IStructMessage<AccountInfo>, IStructMessage
     {
+        public static bool operator ==(AccountInfo a, AccountInfo b) => CodeUtil.StructEquals(ref a, ref b);
+        public static bool operator !=(AccountInfo a, AccountInfo b) => !(a == b);
+        public static implicit operator AccountInfo(StructNull value) => default;
           public const int SizeOf = 16920;
           
           // Fields
@@ -564,6 +567,9 @@ namespace ProtoCSStruct
     [StructLayout(LayoutKind.Sequential)]
     public unsafe struct AutoOpenChestCfg : IStructMessage<AutoOpenChestCfg>, IStructMessage
     {
+        public static bool operator ==(AutoOpenChestCfg a, AutoOpenChestCfg b) => CodeUtil.StructEquals(ref a, ref b);
+        public static bool operator !=(AutoOpenChestCfg a, AutoOpenChestCfg b) => !(a == b);
+        public static implicit operator AutoOpenChestCfg(StructNull value) => default;
           public const int SizeOf = 48;
           
           // Fields

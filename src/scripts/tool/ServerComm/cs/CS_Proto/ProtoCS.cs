@@ -45,7 +45,7 @@ public unsafe struct RepeatedCSItemChgInfo_64
     public fixed byte Buffer[BuffSize];
 }
 
-public unsafe struct RepeatedArenaSimpleSeasonInfo_4
+public unsafe partial struct RepeatedArenaSimpleSeasonInfo_4
 {
     private const int BuffSize = 128;
     public const int MaxCount = 4;
@@ -53,7 +53,7 @@ public unsafe struct RepeatedArenaSimpleSeasonInfo_4
     public fixed byte Buffer[BuffSize];
 }
 
-public unsafe struct RepeatedSimpleArenaDefenceData_128
+public unsafe partial struct RepeatedSimpleArenaDefenceData_128
 {
     private const int BuffSize = 358400;
     public const int MaxCount = 128;
@@ -115,7 +115,7 @@ public unsafe struct RepeatedMapActorOnePropChange_16
     public fixed byte Buffer[BuffSize];
 }
 
-public unsafe struct RepeatedCSMapRoomInfo_8
+public unsafe partial struct RepeatedCSMapRoomInfo_8
 {
     private const int BuffSize = 1408;
     public const int MaxCount = 8;
@@ -123,7 +123,7 @@ public unsafe struct RepeatedCSMapRoomInfo_8
     public fixed byte Buffer[BuffSize];
 }
 
-public unsafe struct RepeatedDBPosition_16
+public unsafe partial struct RepeatedDBPosition_16
 {
     private const int BuffSize = 256;
     public const int MaxCount = 16;
@@ -131,7 +131,7 @@ public unsafe struct RepeatedDBPosition_16
     public fixed byte Buffer[BuffSize];
 }
 
-public unsafe struct RepeatedDropDataOne_12
+public unsafe partial struct RepeatedDropDataOne_12
 {
     private const int BuffSize = 288;
     public const int MaxCount = 12;
@@ -139,7 +139,7 @@ public unsafe struct RepeatedDropDataOne_12
     public fixed byte Buffer[BuffSize];
 }
 
-public unsafe struct RepeatedHeroInfo_6
+public unsafe partial struct RepeatedHeroInfo_6
 {
     private const int BuffSize = 17568;
     public const int MaxCount = 6;
@@ -147,7 +147,7 @@ public unsafe struct RepeatedHeroInfo_6
     public fixed byte Buffer[BuffSize];
 }
 
-public unsafe struct RepeatedDBTitleDataOne_20
+public unsafe partial struct RepeatedDBTitleDataOne_20
 {
     private const int BuffSize = 320;
     public const int MaxCount = 20;
@@ -155,7 +155,7 @@ public unsafe struct RepeatedDBTitleDataOne_20
     public fixed byte Buffer[BuffSize];
 }
 
-public unsafe struct RepeatedDBTaskEXOne_32
+public unsafe partial struct RepeatedDBTaskEXOne_32
 {
     private const int BuffSize = 1792;
     public const int MaxCount = 32;
@@ -163,7 +163,7 @@ public unsafe struct RepeatedDBTaskEXOne_32
     public fixed byte Buffer[BuffSize];
 }
 
-public unsafe struct RepeatedDBPositionDir_2
+public unsafe partial struct RepeatedDBPositionDir_2
 {
     private const int BuffSize = 64;
     public const int MaxCount = 2;
@@ -171,7 +171,7 @@ public unsafe struct RepeatedDBPositionDir_2
     public fixed byte Buffer[BuffSize];
 }
 
-public unsafe struct RepeatedTypeIDValue32_20
+public unsafe partial struct RepeatedTypeIDValue32_20
 {
     private const int BuffSize = 320;
     public const int MaxCount = 20;
@@ -179,7 +179,7 @@ public unsafe struct RepeatedTypeIDValue32_20
     public fixed byte Buffer[BuffSize];
 }
 
-public unsafe struct RepeatedDBLineupOne_4
+public unsafe partial struct RepeatedDBLineupOne_4
 {
     private const int BuffSize = 704;
     public const int MaxCount = 4;
@@ -187,7 +187,7 @@ public unsafe struct RepeatedDBLineupOne_4
     public fixed byte Buffer[BuffSize];
 }
 
-public unsafe struct RepeatedDungeonDropOne_16
+public unsafe partial struct RepeatedDungeonDropOne_16
 {
     private const int BuffSize = 640;
     public const int MaxCount = 16;

@@ -1,0 +1,112 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace ProtoCSStruct
+{
+    public struct RepeatedCSSysLoginNotice_18 : IStructMessage
+    {
+        public const Int32 MaxCount = 18;
+        private const Int32 BuffSize = 166464;
+        [StructLayout(LayoutKind.Sequential, Size = 166464)]
+        public unsafe struct BufferStorage
+        {
+             public byte FixedElementField;
+        }
+        public Int32 Count;
+        public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedCSSysLoginNotice_18";
+		}
+        public Int32 StructSizeof() {
+			return 166468;
+		}
+        public unsafe ref CSSysLoginNotice Get(Int32 index) {
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* Ret = p + (index * 9248);
+			return ref Unsafe.AsRef<CSSysLoginNotice>(Ret);
+			}
+		}
+        public ref CSSysLoginNotice this[int index]{
+            get {
+				return ref this.Get(index);
+			}
+        }
+        public unsafe void Add(ref CSSysLoginNotice item) {
+			if (this.Count >= 18) return;
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* dst = p + (this.Count * 9248);
+				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 9248, 9248);
+			}
+			this.Count += 1;
+		}
+        public void Add(CSSysLoginNotice item) {
+			this.Add(ref item);
+		}
+        public unsafe void CopyFrom(ref RepeatedCSSysLoginNotice_18 other) {
+			this.Count = other.Count;
+			
+			fixed (byte* dst = &this.Buffer.FixedElementField)
+			{
+				fixed (byte* src = &other.Buffer.FixedElementField)
+				{
+					System.Buffer.MemoryCopy(src, dst, 166464, this.Count * 9248);
+				}
+			}
+		}
+        public unsafe void RemoveAt(int index) {
+			if ((index >= this.Count) || (index < 0)) {
+				return;
+			}
+			
+			int moveCount = this.Count - index - 1;
+			if (moveCount > 0) {
+				fixed (byte* p = &this.Buffer.FixedElementField)
+				{
+					byte* dst = p + (index * 9248);
+					byte* src = p + ((index + 1) * 9248);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 9248, moveCount * 9248);
+				}
+			}
+			
+			this.Count--;
+		}
+        public void Clear() {
+			this.Count = 0;
+		}
+        public Int32 CalculateSize() {
+			Int32 size = 4;
+			for (int i = 0; i < this.Count; i++) {
+				size += this.Get(i).CalculateSize();
+			}
+			
+			return size;
+		}
+        public void WriteTo(CodedOutputStream output) {
+			output.WriteRawUInt32((uint)this.Count);
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).WriteTo(output);
+			}
+		}
+        public void ReadFrom(CodedInputStream input) {
+			var count = input.ReadRawUInt32();
+			if (count > MaxCount) {
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			}
+			this.Count = (Int32)count;
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).ReadFrom(input);
+			}
+		}
+        public override string ToString() {
+			var list = new System.Collections.Generic.List<CSSysLoginNotice>();
+            for (int i = 0; i < this.Count; i++) {
+				list.Add(this.Get(i));
+			}
+			
+			return list.ToJson();
+		}
+    }
+}

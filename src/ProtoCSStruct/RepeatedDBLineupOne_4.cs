@@ -1,0 +1,48 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace ProtoCSStruct
+{
+    public partial struct RepeatedDBLineupOne_4
+    {
+        public unsafe ref DBLineupOne Get(Int32 index) {
+			fixed (byte* p = this.Buffer)
+			{
+				void* Ret = p + (index * 176);
+			return ref Unsafe.AsRef<DBLineupOne>(Ret);
+			}
+		}
+        public ref DBLineupOne this[int index]{
+            get {
+				return ref this.Get(index);
+			}
+        }
+        public Int32 StructSizeof() {
+			return 708;
+		}
+        public Int32 CalculateSize() {
+			Int32 size = 4;
+			for (int i = 0; i < this.Count; i++) {
+				size += this.Get(i).CalculateSize();
+			}
+			
+			return size;
+		}
+        public void WriteTo(CodedOutputStream output) {
+			output.WriteRawUInt32((uint)this.Count);
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).WriteTo(output);
+			}
+		}
+        public void ReadFrom(CodedInputStream input) {
+			var count = input.ReadRawUInt32();
+			if (count > MaxCount) {
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			}
+			this.Count = (Int32)count;
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).ReadFrom(input);
+			}
+		}
+    }
+}

@@ -1,0 +1,124 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace ProtoCSStruct
+{
+    public struct RepeatedDBLineupRecommendOne_12 : IStructMessage
+    {
+        public const Int32 MaxCount = 12;
+        private const Int32 BuffSize = 1008;
+        [StructLayout(LayoutKind.Sequential, Size = 1008)]
+        public unsafe struct BufferStorage
+        {
+             public byte FixedElementField;
+        }
+        public Int32 Count;
+        public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedDBLineupRecommendOne_12";
+		}
+        public Int32 StructSizeof() {
+			return 1012;
+		}
+        public unsafe ref DBLineupRecommendOne Get(Int32 index) {
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* Ret = p + (index * 84);
+			return ref Unsafe.AsRef<DBLineupRecommendOne>(Ret);
+			}
+		}
+        public ref DBLineupRecommendOne this[int index]{
+            get {
+				return ref this.Get(index);
+			}
+        }
+        public unsafe void Add(ref DBLineupRecommendOne item) {
+			if (this.Count >= 12) return;
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* dst = p + (this.Count * 84);
+				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 84, 84);
+			}
+			this.Count += 1;
+		}
+        public void Add(DBLineupRecommendOne item) {
+			this.Add(ref item);
+		}
+        public unsafe void CopyFrom(ref RepeatedDBLineupRecommendOne_12 other) {
+			this.Count = other.Count;
+			
+			fixed (byte* dst = &this.Buffer.FixedElementField)
+			{
+				fixed (byte* src = &other.Buffer.FixedElementField)
+				{
+					System.Buffer.MemoryCopy(src, dst, 1008, this.Count * 84);
+				}
+			}
+		}
+        public unsafe void RemoveAt(int index) {
+			if ((index >= this.Count) || (index < 0)) {
+				return;
+			}
+			
+			int moveCount = this.Count - index - 1;
+			if (moveCount > 0) {
+				fixed (byte* p = &this.Buffer.FixedElementField)
+				{
+					byte* dst = p + (index * 84);
+					byte* src = p + ((index + 1) * 84);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 84, moveCount * 84);
+				}
+			}
+			
+			this.Count--;
+		}
+        public void Clear() {
+			this.Count = 0;
+		}
+        public Int32 CalculateSize() {
+			Int32 size = 4;
+			for (int i = 0; i < this.Count; i++) {
+				size += this.Get(i).CalculateSize();
+			}
+			
+			return size;
+		}
+        public void WriteTo(CodedOutputStream output) {
+			output.WriteRawUInt32((uint)this.Count);
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).WriteTo(output);
+			}
+		}
+        public void ReadFrom(CodedInputStream input) {
+			var count = input.ReadRawUInt32();
+			if (count > MaxCount) {
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			}
+			this.Count = (Int32)count;
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).ReadFrom(input);
+			}
+		}
+        public unsafe Span<DBLineupRecommendOne> Datas {
+            get {
+				fixed (byte* p = &this.Buffer.FixedElementField)
+				{
+					return new Span<DBLineupRecommendOne>(p, MaxCount);
+				}
+			}
+            set {
+				value.CopyTo(this.Datas);
+				this.Count = value.Length;
+			}
+        }
+        public override string ToString() {
+			var list = new System.Collections.Generic.List<DBLineupRecommendOne>();
+            for (int i = 0; i < this.Count; i++) {
+				list.Add(this.Get(i));
+			}
+			
+			return list.ToJson();
+		}
+    }
+}

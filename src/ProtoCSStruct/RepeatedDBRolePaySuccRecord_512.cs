@@ -1,0 +1,112 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace ProtoCSStruct
+{
+    public struct RepeatedDBRolePaySuccRecord_512 : IStructMessage
+    {
+        public const Int32 MaxCount = 512;
+        private const Int32 BuffSize = 49152;
+        [StructLayout(LayoutKind.Sequential, Size = 49152)]
+        public unsafe struct BufferStorage
+        {
+             public byte FixedElementField;
+        }
+        public Int32 Count;
+        public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedDBRolePaySuccRecord_512";
+		}
+        public Int32 StructSizeof() {
+			return 49156;
+		}
+        public unsafe ref DBRolePaySuccRecord Get(Int32 index) {
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* Ret = p + (index * 96);
+			return ref Unsafe.AsRef<DBRolePaySuccRecord>(Ret);
+			}
+		}
+        public ref DBRolePaySuccRecord this[int index]{
+            get {
+				return ref this.Get(index);
+			}
+        }
+        public unsafe void Add(ref DBRolePaySuccRecord item) {
+			if (this.Count >= 512) return;
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* dst = p + (this.Count * 96);
+				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 96, 96);
+			}
+			this.Count += 1;
+		}
+        public void Add(DBRolePaySuccRecord item) {
+			this.Add(ref item);
+		}
+        public unsafe void CopyFrom(ref RepeatedDBRolePaySuccRecord_512 other) {
+			this.Count = other.Count;
+			
+			fixed (byte* dst = &this.Buffer.FixedElementField)
+			{
+				fixed (byte* src = &other.Buffer.FixedElementField)
+				{
+					System.Buffer.MemoryCopy(src, dst, 49152, this.Count * 96);
+				}
+			}
+		}
+        public unsafe void RemoveAt(int index) {
+			if ((index >= this.Count) || (index < 0)) {
+				return;
+			}
+			
+			int moveCount = this.Count - index - 1;
+			if (moveCount > 0) {
+				fixed (byte* p = &this.Buffer.FixedElementField)
+				{
+					byte* dst = p + (index * 96);
+					byte* src = p + ((index + 1) * 96);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 96, moveCount * 96);
+				}
+			}
+			
+			this.Count--;
+		}
+        public void Clear() {
+			this.Count = 0;
+		}
+        public Int32 CalculateSize() {
+			Int32 size = 4;
+			for (int i = 0; i < this.Count; i++) {
+				size += this.Get(i).CalculateSize();
+			}
+			
+			return size;
+		}
+        public void WriteTo(CodedOutputStream output) {
+			output.WriteRawUInt32((uint)this.Count);
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).WriteTo(output);
+			}
+		}
+        public void ReadFrom(CodedInputStream input) {
+			var count = input.ReadRawUInt32();
+			if (count > MaxCount) {
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			}
+			this.Count = (Int32)count;
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).ReadFrom(input);
+			}
+		}
+        public override string ToString() {
+			var list = new System.Collections.Generic.List<DBRolePaySuccRecord>();
+            for (int i = 0; i < this.Count; i++) {
+				list.Add(this.Get(i));
+			}
+			
+			return list.ToJson();
+		}
+    }
+}

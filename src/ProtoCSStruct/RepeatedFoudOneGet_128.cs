@@ -1,0 +1,112 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace ProtoCSStruct
+{
+    public struct RepeatedFoudOneGet_128 : IStructMessage
+    {
+        public const Int32 MaxCount = 128;
+        private const Int32 BuffSize = 3584;
+        [StructLayout(LayoutKind.Sequential, Size = 3584)]
+        public unsafe struct BufferStorage
+        {
+             public byte FixedElementField;
+        }
+        public Int32 Count;
+        public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedFoudOneGet_128";
+		}
+        public Int32 StructSizeof() {
+			return 3588;
+		}
+        public unsafe ref FoudOneGet Get(Int32 index) {
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* Ret = p + (index * 28);
+			return ref Unsafe.AsRef<FoudOneGet>(Ret);
+			}
+		}
+        public ref FoudOneGet this[int index]{
+            get {
+				return ref this.Get(index);
+			}
+        }
+        public unsafe void Add(ref FoudOneGet item) {
+			if (this.Count >= 128) return;
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* dst = p + (this.Count * 28);
+				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 28, 28);
+			}
+			this.Count += 1;
+		}
+        public void Add(FoudOneGet item) {
+			this.Add(ref item);
+		}
+        public unsafe void CopyFrom(ref RepeatedFoudOneGet_128 other) {
+			this.Count = other.Count;
+			
+			fixed (byte* dst = &this.Buffer.FixedElementField)
+			{
+				fixed (byte* src = &other.Buffer.FixedElementField)
+				{
+					System.Buffer.MemoryCopy(src, dst, 3584, this.Count * 28);
+				}
+			}
+		}
+        public unsafe void RemoveAt(int index) {
+			if ((index >= this.Count) || (index < 0)) {
+				return;
+			}
+			
+			int moveCount = this.Count - index - 1;
+			if (moveCount > 0) {
+				fixed (byte* p = &this.Buffer.FixedElementField)
+				{
+					byte* dst = p + (index * 28);
+					byte* src = p + ((index + 1) * 28);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 28, moveCount * 28);
+				}
+			}
+			
+			this.Count--;
+		}
+        public void Clear() {
+			this.Count = 0;
+		}
+        public Int32 CalculateSize() {
+			Int32 size = 4;
+			for (int i = 0; i < this.Count; i++) {
+				size += this.Get(i).CalculateSize();
+			}
+			
+			return size;
+		}
+        public void WriteTo(CodedOutputStream output) {
+			output.WriteRawUInt32((uint)this.Count);
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).WriteTo(output);
+			}
+		}
+        public void ReadFrom(CodedInputStream input) {
+			var count = input.ReadRawUInt32();
+			if (count > MaxCount) {
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			}
+			this.Count = (Int32)count;
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).ReadFrom(input);
+			}
+		}
+        public override string ToString() {
+			var list = new System.Collections.Generic.List<FoudOneGet>();
+            for (int i = 0; i < this.Count; i++) {
+				list.Add(this.Get(i));
+			}
+			
+			return list.ToJson();
+		}
+    }
+}

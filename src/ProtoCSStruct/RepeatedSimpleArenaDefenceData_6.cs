@@ -1,0 +1,112 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace ProtoCSStruct
+{
+    public struct RepeatedSimpleArenaDefenceData_6 : IStructMessage, IRepeatedStruct
+    {
+        public const Int32 MaxCount = 6;
+        private const Int32 BuffSize = 16320;
+        [StructLayout(LayoutKind.Sequential, Size = 16320)]
+        public unsafe struct BufferStorage
+        {
+             public byte FixedElementField;
+        }
+        public Int32 Count;
+        public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedSimpleArenaDefenceData_6";
+		}
+        public Int32 StructSizeof() {
+			return 16324;
+		}
+        public unsafe ref SimpleArenaDefenceData Get(Int32 index) {
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* Ret = p + (index * 2720);
+			return ref Unsafe.AsRef<SimpleArenaDefenceData>(Ret);
+			}
+		}
+        public ref SimpleArenaDefenceData this[int index]{
+            get {
+				return ref this.Get(index);
+			}
+        }
+        public unsafe void Add(ref SimpleArenaDefenceData item) {
+			if (this.Count >= 6) return;
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* dst = p + (this.Count * 2720);
+				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 2720, 2720);
+			}
+			this.Count += 1;
+		}
+        public void Add(SimpleArenaDefenceData item) {
+			this.Add(ref item);
+		}
+        public unsafe void CopyFrom(ref RepeatedSimpleArenaDefenceData_6 other) {
+			this.Count = other.Count;
+			
+			fixed (byte* dst = &this.Buffer.FixedElementField)
+			{
+				fixed (byte* src = &other.Buffer.FixedElementField)
+				{
+					System.Buffer.MemoryCopy(src, dst, 16320, this.Count * 2720);
+				}
+			}
+		}
+        public unsafe void RemoveAt(int index) {
+			if ((index >= this.Count) || (index < 0)) {
+				return;
+			}
+			
+			int moveCount = this.Count - index - 1;
+			if (moveCount > 0) {
+				fixed (byte* p = &this.Buffer.FixedElementField)
+				{
+					byte* dst = p + (index * 2720);
+					byte* src = p + ((index + 1) * 2720);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 2720, moveCount * 2720);
+				}
+			}
+			
+			this.Count--;
+		}
+        public void Clear() {
+			this.Count = 0;
+		}
+        public Int32 CalculateSize() {
+			Int32 size = 4;
+			for (int i = 0; i < this.Count; i++) {
+				size += this.Get(i).CalculateSize();
+			}
+			
+			return size;
+		}
+        public void WriteTo(CodedOutputStream output) {
+			output.WriteRawUInt32((uint)this.Count);
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).WriteTo(output);
+			}
+		}
+        public void ReadFrom(CodedInputStream input) {
+			var count = input.ReadRawUInt32();
+			if (count > MaxCount) {
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			}
+			this.Count = (Int32)count;
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).ReadFrom(input);
+			}
+		}
+        public override string ToString() {
+			var list = new System.Collections.Generic.List<SimpleArenaDefenceData>();
+            for (int i = 0; i < this.Count; i++) {
+				list.Add(this.Get(i));
+			}
+			
+			return list.ToJson();
+		}
+    }
+}

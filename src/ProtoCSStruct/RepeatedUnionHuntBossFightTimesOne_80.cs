@@ -1,0 +1,112 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace ProtoCSStruct
+{
+    public struct RepeatedUnionHuntBossFightTimesOne_80 : IStructMessage
+    {
+        public const Int32 MaxCount = 80;
+        private const Int32 BuffSize = 12800;
+        [StructLayout(LayoutKind.Sequential, Size = 12800)]
+        public unsafe struct BufferStorage
+        {
+             public byte FixedElementField;
+        }
+        public Int32 Count;
+        public BufferStorage Buffer;
+        public string GetName() {
+			return "RepeatedUnionHuntBossFightTimesOne_80";
+		}
+        public Int32 StructSizeof() {
+			return 12804;
+		}
+        public unsafe ref UnionHuntBossFightTimesOne Get(Int32 index) {
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* Ret = p + (index * 160);
+			return ref Unsafe.AsRef<UnionHuntBossFightTimesOne>(Ret);
+			}
+		}
+        public ref UnionHuntBossFightTimesOne this[int index]{
+            get {
+				return ref this.Get(index);
+			}
+        }
+        public unsafe void Add(ref UnionHuntBossFightTimesOne item) {
+			if (this.Count >= 80) return;
+			fixed (byte* p = &this.Buffer.FixedElementField)
+			{
+				void* dst = p + (this.Count * 160);
+				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 160, 160);
+			}
+			this.Count += 1;
+		}
+        public void Add(UnionHuntBossFightTimesOne item) {
+			this.Add(ref item);
+		}
+        public unsafe void CopyFrom(ref RepeatedUnionHuntBossFightTimesOne_80 other) {
+			this.Count = other.Count;
+			
+			fixed (byte* dst = &this.Buffer.FixedElementField)
+			{
+				fixed (byte* src = &other.Buffer.FixedElementField)
+				{
+					System.Buffer.MemoryCopy(src, dst, 12800, this.Count * 160);
+				}
+			}
+		}
+        public unsafe void RemoveAt(int index) {
+			if ((index >= this.Count) || (index < 0)) {
+				return;
+			}
+			
+			int moveCount = this.Count - index - 1;
+			if (moveCount > 0) {
+				fixed (byte* p = &this.Buffer.FixedElementField)
+				{
+					byte* dst = p + (index * 160);
+					byte* src = p + ((index + 1) * 160);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 160, moveCount * 160);
+				}
+			}
+			
+			this.Count--;
+		}
+        public void Clear() {
+			this.Count = 0;
+		}
+        public Int32 CalculateSize() {
+			Int32 size = 4;
+			for (int i = 0; i < this.Count; i++) {
+				size += this.Get(i).CalculateSize();
+			}
+			
+			return size;
+		}
+        public void WriteTo(CodedOutputStream output) {
+			output.WriteRawUInt32((uint)this.Count);
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).WriteTo(output);
+			}
+		}
+        public void ReadFrom(CodedInputStream input) {
+			var count = input.ReadRawUInt32();
+			if (count > MaxCount) {
+				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
+			}
+			this.Count = (Int32)count;
+			for (int i = 0; i < this.Count; i++) {
+				this.Get(i).ReadFrom(input);
+			}
+		}
+        public override string ToString() {
+			var list = new System.Collections.Generic.List<UnionHuntBossFightTimesOne>();
+            for (int i = 0; i < this.Count; i++) {
+				list.Add(this.Get(i));
+			}
+			
+			return list.ToJson();
+		}
+    }
+}
