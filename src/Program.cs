@@ -45,11 +45,36 @@ namespace Welritra
                     {
                         union.m_unionConfig = ServerConfigMgr.Instance.ReloadServerConfig<Union.UnionServerConfig>(app, configFile);
                     }
-                    return new IServerDataObj[] { union };
+                    return new IServerDataObj[] { union, new Union.UnionTable(), new Union.UnionRoleTable() };
                 case nameof(ServerApp.AccountServer):
-                    return new IServerDataObj[] { new Account.PlayerTable() };
+                    return new IServerDataObj[] { new Account.AccountServerData { m_app = app, m_packetSender = sender }, new Account.AccountTable(), new Account.AccountSyncDataCache(), new Account.SnsFriendAccountInfoCache(), new Account.PlayerTable() };
                 case nameof(ServerApp.GameServer):
-                    return new IServerDataObj[] { new Game.BattleServerVersionData() };
+                    return new IServerDataObj[] { new Game.BattleServerVersionData(), new Game.ExchangeCodeCache() };
+                case nameof(ServerApp.WorldServer):
+                    ConstStruPoolManager.WorldStruPool.GetStruPool(EStructDef.CSTW_OneRoleCache).HandleData ??= new StructMemoryCache<World.OneRoleCacheStruct>((int)World.RoleCacheDef.MaxRoleCacheCount);
+                    return new IServerDataObj[] { new World.WorldServerData { m_app = app, m_packetSender = sender }, new World.PlayerTable(), new World.WaitInLinePlayerTableData(), new World.WorldRankData(), new World.RoleCacheInfoSvc(), new World.WorldBattleRecordDataCache(), new World.WorldBattleReplayAllInfoCache(), new World.WorldGlobalData() };
+                case nameof(ServerApp.RankServer):
+                    Rank.RankServerData rank = new Rank.RankServerData { m_app = app, m_packetSender = sender };
+                    if (File.Exists(configFile))
+                    {
+                        rank.m_RankConfig = ServerConfigMgr.Instance.ReloadServerConfig<Rank.RankServerConfig>(app, configFile);
+                    }
+                    return new IServerDataObj[] { rank, new Rank.PlayerTable() };
+                case nameof(ServerApp.FriendServer):
+                    Friend.FriendServerData friend = new Friend.FriendServerData { m_app = app, m_packetSender = sender };
+                    if (File.Exists(configFile))
+                    {
+                        friend.m_friendConfig = ServerConfigMgr.Instance.ReloadServerConfig<Friend.FriendServerConfig>(app, configFile);
+                    }
+                    return new IServerDataObj[] { friend, new Friend.FriendInfoCache() };
+                case nameof(ServerApp.ArenaServer):
+                    return new IServerDataObj[] { new Arena.ArenaServerData { m_app = app, m_packetSender = sender }, new Arena.ArenaInfoCache(), new Arena.ArenaDetailInfoCacheData(), new Arena.CommonArenaData(), new Arena.StarArenaData(), new Arena.PeakArenaData(), new Arena.ArenaRankRoleShowCache() };
+                case nameof(ServerApp.MailServer):
+                    return new IServerDataObj[] { new Mail.MailServerData { m_app = app, m_packetSender = sender } };
+                case nameof(ServerApp.RealmlistServer):
+                    return new IServerDataObj[] { new Realmlist.RealmlistServerData { m_app = app, m_packetSender = sender } };
+                case nameof(ServerApp.HttpProxyServer):
+                    return new IServerDataObj[] { new HttpProxy.HttpProxyServerData { m_app = app, m_packetSender = sender } };
                 case nameof(ServerApp.BattleServer):
                     return new IServerDataObj[] { new Battle.BattleServerData { m_app = app, m_packetSender = sender }, new Battle.PlayerTable(), new Battle.BattleTable() };
                 case nameof(ServerApp.AccountGateServer):

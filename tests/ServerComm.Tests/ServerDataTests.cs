@@ -31,6 +31,101 @@ namespace ServerComm.Tests
             Assert.Equal("UnionServer", union.m_app.Name);
         }
 
+        [Theory]
+        [InlineData("WorldServer", "RoleCacheInfoSvc", ServerDataType.CST_RoleCacheInfo)]
+        [InlineData("RankServer", "RankServerData", ServerDataType.CST_RankServer)]
+        [InlineData("FriendServer", "FriendInfoCache", ServerDataType.DataType_GameList)]
+        [InlineData("ArenaServer", "PeakArenaData", ServerDataType.DataType_PeakArenaData)]
+        [InlineData("GameServer", "ExchangeCodeCache", ServerDataType.CST_ExchangeCodeCache)]
+        [InlineData("AccountServer", "AccountTable", (ServerDataType)0)]
+        [InlineData("UnionServer", "UnionRoleTable", ServerDataType.CST_UnionRoleTable)]
+        public void EachServerKindStartsWithItsDataObjects(string kind, string name, ServerDataType type)
+        {
+            Assert.Equal(0, Program.Main(new[] { kind, NewDir() }));
+            Assert.Equal(type, (ServerDataType)ClassFactory.GetDataObjForName(name).GetDataType());
+        }
+
+        [Fact]
+        public void UnionIdsStayInTheirRealmsRangeAndUselessUnionsAreHiddenUnlessAsked()
+        {
+            Union.UnionTable unions = Started<Union.UnionTable>("UnionServer", NewDir());
+            Union.UnionTable.MaxUnionNumOneReal = 1000;
+            unions.AddLoadCount(3, 2);
+            unions.AddLoadCount(3, 5);
+            Assert.Equal(new[] { 7, 0 }, new[] { unions.GetLoadCount(3), unions.GetLoadCount(4) });
+            unions.InitMaxUnionId(3);
+            Assert.Equal(3001, unions.m_unionIdMaxMap[3]);
+            unions.SetMaxUnionId(3, 3500);
+            unions.InitMaxUnionId(3);
+            Assert.Equal(3500, unions.m_unionIdMaxMap[3]);
+            unions.SetMaxUnionId(3, 4200);
+            Assert.Equal(3001, unions.m_unionIdMaxMap[3]);
+            unions.m_unionTable[3002] = new Union.UnionInfo { UnionId = 3002, IsUseless = true };
+            Assert.Null(unions.GetUnionInfo(3002));
+            Assert.Equal(3002, unions.GetUnionInfo(3002, true).UnionId);
+            Assert.Null(unions.GetUnionInfo(3003, true));
+
+            Union.UnionRoleTable roles = Assert.IsType<Union.UnionRoleTable>(ClassFactory.GetDataObjForName("UnionRoleTable"));
+            Union.RoleInfoOnUnion role = new Union.RoleInfoOnUnion();
+            role.baseData.Uid = 42;
+            roles.m_roleTable[42] = role;
+            Assert.Equal(42, roles.GetUnionRoleInfo(42).UserID);
+            Assert.Null(roles.GetUnionRoleInfo(43));
+        }
+
+        [Fact]
+        public void RankDataIsFoundByRealmThenRankAndAPlayerOfUidZeroIsNone()
+        {
+            Rank.WorldRankData ranks = Started<Rank.RankServerData>("RankServer", NewDir()).m_RankData;
+            ranks.AllRank[2] = new Rank.RealmRankInfo { m_rankMap = new Dictionary<int, Rank.RankDataOne> { [7] = new Rank.RankDataOne { RankID = 7 } } };
+            Rank.RankDataOne found;
+            Assert.True(ranks.TryGetRankDataOne(out found, 2, 7));
+            Assert.Equal(7, found.RankID);
+            Assert.False(ranks.TryGetRankDataOne(out found, 2, 8));
+            Assert.False(ranks.TryGetRankDataOne(out found, 3, 7));
+            Assert.Null(found);
+
+            StructMemoryCache<Rank.DBRankOnePlayerStruct> players = new StructMemoryCache<Rank.DBRankOnePlayerStruct>(1);
+            Assert.True(players.GetRefObjData(5).IsNull());
+            players.GetAndCreateEmptyObj(5).data.Uid = 5;
+            Assert.False(players.GetRefObjData(5).IsNull());
+            Assert.True(players.GetAndCreateEmptyObj(6).IsNull());
+        }
+
+        [Fact]
+        public void WorldKeepsRoleCachesByUidUntilRemoved()
+        {
+            World.RoleCacheInfoSvc roles = Started<World.RoleCacheInfoSvc>("WorldServer", NewDir());
+            roles.AddOneRoleCacheByUid(77).realmId = 4;
+            Assert.Equal(4, roles.GetOneRoleCacheStructByUid(77).realmId);
+            Assert.Equal(ServerTimeTool.ServerStartTime, roles.GetOneRoleCacheStructByUid(77).LastAccessTime);
+            Assert.False(roles.RoleCacheIsFull());
+            Assert.True(roles.RemoveOneRoleCacheByUid(77));
+            Assert.False(roles.m_selfIDMap.ContainsKey(77));
+            Assert.Equal(0, roles.GetOneRoleCacheStructByUid(77).realmId);
+            Assert.False(roles.RemoveOneRoleCacheByUid(77));
+        }
+
+        [Fact]
+        public void FriendServerReadsItsConfigAndARemoteFriendOfNoUidIsNone()
+        {
+            string dir = NewDir();
+            File.WriteAllText(Path.Combine(dir, "FriendServer.xml"), "<FriendServerConfig><friendListCountMax>200</friendListCountMax></FriendServerConfig>");
+            Assert.Equal(200, Started<Friend.FriendServerData>("FriendServer", dir).m_friendConfig.friendListCountMax);
+            Assert.True(default(Friend.RemoteFriendOneStruct).IsNull());
+            Assert.False(new Friend.RemoteFriendOneStruct { Uid = 9 }.IsNull());
+        }
+
+        [Fact]
+        public void AnArenaSeasonBeginsTenMinutesBeforeItsEnd()
+        {
+            Started<Arena.PeakArenaData>("ArenaServer", NewDir());
+            Arena.ArenaRealmData realm = new Arena.ArenaRealmData { m_endTime = 10000, m_rankAwardTime = 9000 };
+            realm.m_beginTime = 1;
+            Assert.Equal(10000 - 600, realm.m_beginTime);
+            Assert.Equal(9000, realm.m_lastDailyAwardTime);
+        }
+
         [Fact]
         public void PayUrlsAreReplacedByAListOnly()
         {
@@ -43,7 +138,7 @@ namespace ServerComm.Tests
         [Fact]
         public void AccountSessionsAreSyncedByARuntimeIdOfTheirOwn()
         {
-            ISyncData first = new Account.PlayerSession(), second = new Account.PlayerSession();
+            ISyncData first = new Account.PlayerSession(), second = new Account.AccountInfoOnAccountServer();
             Assert.NotEqual(first.GetRuntimeId(), second.GetRuntimeId());
             Assert.Equal(first.GetRuntimeId(), first.GetRuntimeId());
         }
