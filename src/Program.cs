@@ -45,7 +45,7 @@ namespace Welritra
                     {
                         union.m_unionConfig = ServerConfigMgr.Instance.ReloadServerConfig<Union.UnionServerConfig>(app, configFile);
                     }
-                    return new IServerDataObj[] { union, new Union.UnionTable(), new Union.UnionRoleTable() };
+                    return new IServerDataObj[] { union, new Union.UnionTable(), new Union.UnionRoleTable(), new Union.UnionHuntBossTable() };
                 case nameof(ServerApp.AccountServer):
                     return new IServerDataObj[] { new Account.AccountServerData { m_app = app, m_packetSender = sender }, new Account.AccountTable(), new Account.AccountSyncDataCache(), new Account.SnsFriendAccountInfoCache(), new Account.PlayerTable() };
                 case nameof(ServerApp.GameServer):
@@ -66,9 +66,11 @@ namespace Welritra
                     {
                         friend.m_friendConfig = ServerConfigMgr.Instance.ReloadServerConfig<Friend.FriendServerConfig>(app, configFile);
                     }
-                    return new IServerDataObj[] { friend, new Friend.FriendInfoCache() };
+                    return new IServerDataObj[] { friend, new Friend.FriendInfoCache(), new Friend.PlayerTable(), new Friend.FriendRecommendTable() };
                 case nameof(ServerApp.ArenaServer):
                     return new IServerDataObj[] { new Arena.ArenaServerData { m_app = app, m_packetSender = sender }, new Arena.ArenaInfoCache(), new Arena.ArenaDetailInfoCacheData(), new Arena.CommonArenaData(), new Arena.StarArenaData(), new Arena.PeakArenaData(), new Arena.ArenaRankRoleShowCache() };
+                case nameof(ServerApp.ChatServer):
+                    return new IServerDataObj[] { new Chat.PlayerTable() };
                 case nameof(ServerApp.MailServer):
                     return new IServerDataObj[] { new Mail.MailServerData { m_app = app, m_packetSender = sender } };
                 case nameof(ServerApp.RealmlistServer):

@@ -27,5 +27,6 @@ namespace Union
         public int LogicWorldId;
         public bool LoadSuccess;
         public DBUnionHuntData huntData;
+        public List<UnionHuntData> HistoryList = new List<UnionHuntData>();
     }
 }

@@ -114,6 +114,43 @@ namespace ServerComm.Tests
             Assert.Equal(200, Started<Friend.FriendServerData>("FriendServer", dir).m_friendConfig.friendListCountMax);
             Assert.True(default(Friend.RemoteFriendOneStruct).IsNull());
             Assert.False(new Friend.RemoteFriendOneStruct { Uid = 9 }.IsNull());
+            Friend.FixedList<long> uids = new Friend.FixedList<long>(2);
+            long uid = 1;
+            uids.Add(ref uid);
+            uid = 2;
+            uids.Add(ref uid);
+            uid = 3;
+            uids.Add(ref uid);
+            Assert.Equal(new long[] { 2, 1, 2 }, new[] { uids.Count, uids[0], uids[1] });
+        }
+
+        [Fact]
+        public void AUnionHuntBossIsTheFirstOfTheUnionWithAHistoryUpToTheLoop()
+        {
+            Union.UnionHuntBossTable hunts = Started<Union.UnionHuntBossTable>("UnionServer", NewDir());
+            Union.UnionHuntInfo shortHunt = new Union.UnionHuntInfo { UnionId = 8 }, longHunt = new Union.UnionHuntInfo { UnionId = 9 };
+            shortHunt.HistoryList.Add(new ProtoCSStruct.UnionHuntData());
+            longHunt.HistoryList.AddRange(new[] { new ProtoCSStruct.UnionHuntData(), new ProtoCSStruct.UnionHuntData() });
+            hunts.m_huntBossTable[8] = shortHunt;
+            hunts.m_huntBossTable[9] = longHunt;
+            hunts.m_nowLoopIndex = 1;
+            Assert.Same(longHunt, hunts.GetUnionHuntBossInfo(-1));
+            Assert.Null(hunts.GetUnionHuntBossInfo(8));
+            hunts.m_nowLoopIndex = -1;
+            Assert.Null(hunts.GetUnionHuntBossInfo(9));
+        }
+
+        [Fact]
+        public void AChatPlayerReadsATextInItsLanguageElseItsKey()
+        {
+            Started<Chat.PlayerTable>("ChatServer", NewDir());
+            Chat.PlayerOnChat player = new Chat.PlayerOnChat { Lang = "zh_tw" };
+            Assert.Equal("greeting", player.GetPlayerLanguageStr("greeting"));
+            Assert.True(LanguageDescMgr.Instance.InitBin("LanguageDesc.bin", TabBinFile.ToBytes(new TabTextFile("",
+                "keyword\tZH\tEN\tTH\tID\tDE\tFR\tBrE\tPT\tES\tZH_TW\tRUS\tIT\ngreeting\t\tHello\t\t\t\t\t\t\t\t\u4f60\u597d\t\t"))));
+            Assert.Equal("\u4f60\u597d", player.GetPlayerLanguageStr("greeting"));
+            Assert.Equal("greeting", new Chat.PlayerOnChat { Lang = "th" }.GetPlayerLanguageStr("greeting"));
+            Assert.Equal("farewell", player.GetPlayerLanguageStr("farewell"));
         }
 
         [Fact]

@@ -6,7 +6,7 @@ namespace Friend
 {
     public class PlayerInfoFriend
     {
-        public long Chip { get { return (accountInfo == null ? (long)0 : accountInfo.Chip); } }
+        public long Chip { get { return (accountInfo == null ? (long)0 : roleBase.Chip); } }
         public long UserID;
         public ProtoCSStruct.AccountInfo accountInfo;
         public string Lang;
