@@ -49,7 +49,9 @@ namespace Welritra
                 case nameof(ServerApp.AccountServer):
                     return new IServerDataObj[] { new Account.AccountServerData { m_app = app, m_packetSender = sender }, new Account.AccountTable(), new Account.AccountSyncDataCache(), new Account.SnsFriendAccountInfoCache(), new Account.PlayerTable() };
                 case nameof(ServerApp.GameServer):
-                    return new IServerDataObj[] { new Game.BattleServerVersionData(), new Game.ExchangeCodeCache() };
+                    Game.GameRankInfo.InitRankConfig();
+                    Console.WriteLine($"game ranks: {Game.GameRankInfo.MainlandRankMap.Count} mainland, from ServerRankInfoTable");
+                    return new IServerDataObj[] { new Game.GameServerData { m_app = app, m_packetSender = sender }, new Game.PlayerTable(), new Game.GameAbyssDataCache(), new Game.DiamondHolderData(), new Game.BattleServerVersionData(), new Game.ExchangeCodeCache() };
                 case nameof(ServerApp.WorldServer):
                     ConstStruPoolManager.WorldStruPool.GetStruPool(EStructDef.CSTW_OneRoleCache).HandleData ??= new StructMemoryCache<World.OneRoleCacheStruct>((int)World.RoleCacheDef.MaxRoleCacheCount);
                     return new IServerDataObj[] { new World.WorldServerData { m_app = app, m_packetSender = sender }, new World.PlayerTable(), new World.WaitInLinePlayerTableData(), new World.WorldRankData(), new World.RoleCacheInfoSvc(), new World.WorldBattleRecordDataCache(), new World.WorldBattleReplayAllInfoCache(), new World.WorldGlobalData() };

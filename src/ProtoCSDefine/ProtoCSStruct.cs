@@ -1082,6 +1082,10 @@ namespace ProtoCSStruct
         ArenaCommonIntegral =6000, //海选
         ArenaStarRank =7000, //巅峰组队赛积分
         EliteMainline = 8000,
+        // the kinds of rank the game server syncs (ServerRankInfoTable.TType; no file gives their values)
+        RankType_Mainline = 9000,
+        RankType_ArenaScore = 10000,
+        RankType_RaceScore = 11000,
     }
     // 领域状态
     public enum RealmState : int

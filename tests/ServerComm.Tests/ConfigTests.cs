@@ -6,6 +6,7 @@ using Xunit;
 
 namespace ServerComm.Tests
 {
+    [Collection(nameof(Program))]
     public class ConfigTests
     {
         // a table in TabBinFile's binary form: int32 rows; per row int32 cells; per cell int32 byte count + UTF-8

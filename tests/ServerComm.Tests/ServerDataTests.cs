@@ -153,6 +153,37 @@ namespace ServerComm.Tests
             Assert.Equal("farewell", player.GetPlayerLanguageStr("farewell"));
         }
 
+        // ServerTableGame / ServerTableGameAll
+        [Fact]
+        public void TheGameServerSyncsItsTableRanksMainlandsCappedArenasAndRacesInOrderOtherKindsNot()
+        {
+            string dir = NewDir();
+            File.WriteAllText(Path.Combine(dir, "ServerRankInfoTable.txt"),
+                "Id\tTType\tTargetId\tSyncCount\n5\t9000\t101\t3\n2\t10000\t1\t300\n1\t10000\t1\t100\n3\t11000\t2\t50\n4\t1000\t1\t10\n");
+            Started<Game.GameServerData>("GameServer", dir);
+            Assert.Equal(3, Game.GameRankInfo.MainlandRankMap[101]);
+            Assert.Equal(new[] { 1, 2 }, Game.GameRankInfo.ArenaScoreRankMap[ProtoCSStruct.ArenaType.Common].ConvertAll(pair => pair.Key));
+            Assert.Equal(3, Assert.Single(Game.GameRankInfo.RaceScoreRankMap[ProtoCSStruct.RaceType.Shen]).Key);
+            Assert.Empty(Game.GameRankInfo.RaceScoreRankMap[ProtoCSStruct.RaceType.Ren]);
+        }
+
+        [Fact]
+        public void AGamePlayersPlatformIsTheSinaThenTencentBitOfItsUserTypeElseNone()
+        {
+            Assert.Equal(PlatformType.PlatformType_Sina, new Game.PlayerOnGame { userType = (int)(PlatformType.PlatformType_Sina | PlatformType.PlatformType_Tencent) }.Platform);
+            Assert.Equal(PlatformType.PlatformType_Tencent, new Game.PlayerOnGame { userType = (int)PlatformType.PlatformType_Tencent | 1 }.Platform);
+            Assert.Equal(PlatformType.PlatformType_None, new Game.PlayerOnGame { userType = 1 }.Platform);
+        }
+
+        [Fact]
+        public void AGameReplayCacheEntryIsNullUntilItHoldsARecording()
+        {
+            Game.BattleReplayRecordingOneCacheStruct entry = default;
+            Assert.True(entry.IsNull());
+            entry.MainlandRecordings.Recording.Add(default(ProtoCSStruct.BattleBriefStatistics));
+            Assert.False(entry.IsNull());
+        }
+
         [Fact]
         public void AnArenaSeasonBeginsTenMinutesBeforeItsEnd()
         {

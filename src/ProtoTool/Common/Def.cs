@@ -101,11 +101,16 @@ namespace Welritra
         Ios = PlatformType_IOS,
         Pc = PlatformType_Windows,
         HarmonyOs = 4,
+        // the userType bits the game server's PlayerOnGame tests (no file gives their values)
+        PlatformType_None = PlatformType_Default,
+        PlatformType_Sina = 8,
+        PlatformType_Tencent = 16,
     }
 
     public enum PlayerStatus
     {
         idle = 0,
+        PlayerStatus_Online = 1, // the game server's player, logged in (no file gives its value)
         logout = 10,
     }
 

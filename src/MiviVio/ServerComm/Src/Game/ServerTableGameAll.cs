@@ -7,6 +7,7 @@ using ProtoCSClass;
 using Welritra.Data;
 using ArenaType = ProtoCSStruct.ArenaType;
 using RaceType = ProtoCSStruct.RaceType;
+using RankType = ProtoCSStruct.RankType;
 
 namespace Game
 {
@@ -55,7 +56,7 @@ namespace Game
         }
         public bool IsNull()
         {
-            return MainlandRecordings.RecordingInfos.Count==0;
+            return MainlandRecordings.Recording.Count==0;
         }
         public void setNeedSave(bool b)
         {
