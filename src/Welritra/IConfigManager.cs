@@ -179,14 +179,21 @@ namespace Welritra
             dynamic data = itemData;
             if (!data.ReadAlready)
             {
-                if (_csvContent == null)
-                {
-                    _csvContent = new TabBinFile();
-                    _csvContent.Open(GetType().Name);
-                }
+                GetTabbinFile();
                 AsynRead(itemData);
             }
             return data.Item;
+        }
+
+        // the table the manager was given, opened again under the table's name when its own InitBin read it
+        protected TabBinFile GetTabbinFile()
+        {
+            if (_csvContent == null)
+            {
+                _csvContent = new TabBinFile();
+                _csvContent.Open(GetType().Name);
+            }
+            return _csvContent;
         }
 
         // reads a row whole, from its line, into m_ItemDescTable

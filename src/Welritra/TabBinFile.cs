@@ -53,6 +53,7 @@ namespace Welritra
         public int Size { get { return ItemCount; } }
         public int ItemIndex { get { return GetLine() - 1; } }
         public int RecordsCount { get { return ItemCount; } }
+        public int LineCount { get { return ItemCount; } }
         public int LineIndex { get { return GetLine(); } }
         public int CurLine { get { return m_FirstLine + GetLine(); } }
         public bool ReadNextItem() { return Next(); }
@@ -79,6 +80,7 @@ namespace Welritra
         public bool Open(string fileName, byte[] fileContent) { return Load(fileName, fileContent); }
         public bool OpenFile(string fileName, byte[] fileContent) { return Load(fileName, fileContent); }
         public bool Open(byte[] fileContent) { return Load("", fileContent); }
+        public bool Init2Content(byte[] fileContent) { return Open(fileContent); }
         public bool Reset(string fileName, byte[] fileContent) { return Load(fileName, fileContent); }
         // (the third argument, false at every call, changes nothing here)
         public bool LoadFile(string fileName, byte[] fileContent, bool unused) { return Load(fileName, fileContent); }
@@ -149,6 +151,7 @@ namespace Welritra
 
         // goes to the start of that data line (0 the first after the header)
         public void SetCurLine(int line) { SetLine(line); }
+        public void SetCurrentLine(int line) { SetLine(line); }
         public void SetPos(int line) { SetLine(line); }
 
         // the line the cursor is at; ReadLine goes to another

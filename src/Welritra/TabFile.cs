@@ -114,6 +114,7 @@ namespace Welritra
         public uint ReadUInt() { return GetUint(); }
         public uint GetUInt() { return GetUint(); }
         public int ReadInt() { return GetInt(); }
+        public int ReadInt32() { return GetInt(); }
         public string ReadString() { return GetString(); }
         public long GetInt64() { return SType.Atol(GetString()); }
         public long GetLong() { return GetInt64(); }
@@ -122,6 +123,7 @@ namespace Welritra
         public int GetInt(string key) { return SType.Atoi(GetString(key)); }
         public uint GetUint(string key) { return (uint)SType.Atol(GetString(key)); }
         public uint GetUInt(string key) { return GetUint(key); }
+        public uint GetUInt(string key, int defaultValue) { return (uint)GetInt(key, defaultValue); }
         public long GetInt64(string key) { return SType.Atol(GetString(key)); }
         public int GetInt(int col, bool readKeyOnly) { return SType.Atoi(GetString(col)); }
         public string GetString(int col, bool readKeyOnly) { return GetString(col); }
@@ -355,7 +357,17 @@ namespace Welritra
         // the cell that column holds as a list of ints split by sep ("1|2|3")
         public int[] GetIntArray(int col, string sep, bool readKeyOnly)
         {
-            string text = GetString(col);
+            return ConfigParser.ParseIntArray(GetString(col), sep);
+        }
+    }
+
+    // A cell that holds a list of ints ("1|2|3"), read apart.
+    public static class ConfigParser
+    {
+        public static int[] ParseIntArray(string text) { return ParseIntArray(text, "|"); }
+
+        public static int[] ParseIntArray(string text, string sep)
+        {
             if (text.Length == 0)
             {
                 return new int[0];

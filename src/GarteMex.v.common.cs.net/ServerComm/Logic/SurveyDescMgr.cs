@@ -35,7 +35,7 @@ public class SurveyDescMgr : IConfigManager
 		while (txf.MoveNext() && m_ItemTable.Count <= _CONFIG_MAX_NUM_)
 		{
 			uint key1;
-			key1 = txf.GetUInt(_KEY_ID_, -1);
+			key1 = txf.GetUInt(SurveyDesc._KEY_id, -1);
 			if ( key1 >= 0 )
 			{
 				if (!HasKey(m_ItemTable, key1))
@@ -65,6 +65,21 @@ public class SurveyDescMgr : IConfigManager
 	}
 	public override int AsynReadBin(int maxTimes)
 	{
+		TabBinFile txf = new TabBinFile(FileContent);
+		int readTimes = 0;
+		foreach (KeyValuePair<uint, ItemData> pair in m_ItemTable)
+		{
+			if (pair.Value.ReadAlready)
+				continue;
+			if (readTimes >= maxTimes)
+				return 0;
+			txf.SetLine(pair.Value.Line);
+			pair.Value.Item = new SurveyDesc();
+			pair.Value.Item.ReadItemBin(txf, false);
+			pair.Value.ReadAlready = true;
+			m_ItemDescTable[pair.Key] = pair.Value.Item;
+			++readTimes;
+		}
 		return IConfigManager._RESULT_ASYN_READ_FINISH;
 	}
 	public class ItemData
