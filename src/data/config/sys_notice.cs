@@ -60,23 +60,23 @@ public class SysNoticeDesc
 
     public SysNoticeDesc Pase(ref SSSysNotice notice)
     {
-        id = notice.id;
-        state = notice.state;
-        title = notice.title;
-        content = notice.content;
-        icon = notice.icon;
-        pic = notice.pic;
-        jump = notice.jump;
-        jumpParam = notice.jumpParam;
-        popUp = notice.popUp;
-        link = notice.link;
-        triggertype = notice.triggertype;
-        openserverstartday = notice.openserverstartday;
-        openserverstarttime = notice.openserverstarttime;
-        openserverendday = notice.openserverendday;
-        openserverendtime = notice.openserverendtime;
-        dungeonid = notice.dungeonid;
-        language = notice.language;
+        id = (uint)notice.Id;
+        state = notice.State;
+        title = notice.Title.ToString();
+        content = notice.Content.ToString();
+        icon = notice.Icon.ToString();
+        pic = notice.Pic.ToString();
+        jump = notice.Jump;
+        jumpParam = notice.JumpParam;
+        popUp = notice.Popup;
+        link = notice.Link.ToString();
+        triggertype = (int)notice.Triggertype;
+        openserverstartday = notice.Openserverstartday;
+        openserverstarttime = notice.Openserverstarttime.ToString();
+        openserverendday = notice.Openserverendday;
+        openserverendtime = notice.Openserverendtime.ToString();
+        dungeonid = notice.Dungeonid;
+        language = notice.Language.ToString();
         return this;
     }
 
