@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 namespace ProtoCSStruct {
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=25808)]
     public struct CsDungeonNeedUpdateRes : IStructMessage<CsDungeonNeedUpdateRes>
     {
         public static StructMessageParser<CsDungeonNeedUpdateRes> Parser = new StructMessageParser<CsDungeonNeedUpdateRes>( () => new CsDungeonNeedUpdateRes());
@@ -40,7 +40,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CsDungeonNeedUpdateRes
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=400)]
     public struct CsDungeonTaskFinishNotify : IStructMessage<CsDungeonTaskFinishNotify>
     {
         public static StructMessageParser<CsDungeonTaskFinishNotify> Parser = new StructMessageParser<CsDungeonTaskFinishNotify>( () => new CsDungeonTaskFinishNotify());
@@ -78,7 +78,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CsDungeonTaskFinishNotify
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=80)]
     public struct CsDungeonGmEmployeeNotify : IStructMessage<CsDungeonGmEmployeeNotify>
     {
         public static StructMessageParser<CsDungeonGmEmployeeNotify> Parser = new StructMessageParser<CsDungeonGmEmployeeNotify>( () => new CsDungeonGmEmployeeNotify());
@@ -116,7 +116,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CsDungeonGmEmployeeNotify
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=8)]
     public struct CsProvingGroundAddGridReq : IStructMessage<CsProvingGroundAddGridReq>
     {
         public static StructMessageParser<CsProvingGroundAddGridReq> Parser = new StructMessageParser<CsProvingGroundAddGridReq>( () => new CsProvingGroundAddGridReq());
@@ -150,7 +150,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CsProvingGroundAddGridReq
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=24)]
     public struct CsProvingGroundAddGridRes : IStructMessage<CsProvingGroundAddGridRes>
     {
         public static StructMessageParser<CsProvingGroundAddGridRes> Parser = new StructMessageParser<CsProvingGroundAddGridRes>( () => new CsProvingGroundAddGridRes());
@@ -200,7 +200,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CsProvingGroundAddGridRes
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=16)]
     public struct CsProvingGroundOpHeroReq : IStructMessage<CsProvingGroundOpHeroReq>
     {
         public static StructMessageParser<CsProvingGroundOpHeroReq> Parser = new StructMessageParser<CsProvingGroundOpHeroReq>( () => new CsProvingGroundOpHeroReq());
@@ -242,7 +242,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CsProvingGroundOpHeroReq
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=32)]
     public struct CsProvingGroundOpHeroRes : IStructMessage<CsProvingGroundOpHeroRes>
     {
         public static StructMessageParser<CsProvingGroundOpHeroRes> Parser = new StructMessageParser<CsProvingGroundOpHeroRes>( () => new CsProvingGroundOpHeroRes());
@@ -296,7 +296,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CsProvingGroundOpHeroRes
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=56)]
     public struct CsProvingGroundChangeNotify : IStructMessage<CsProvingGroundChangeNotify>
     {
         public static StructMessageParser<CsProvingGroundChangeNotify> Parser = new StructMessageParser<CsProvingGroundChangeNotify>( () => new CsProvingGroundChangeNotify());
@@ -342,7 +342,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CsProvingGroundChangeNotify
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=8)]
     public struct CsProvingGroundGridResetReq : IStructMessage<CsProvingGroundGridResetReq>
     {
         public static StructMessageParser<CsProvingGroundGridResetReq> Parser = new StructMessageParser<CsProvingGroundGridResetReq>( () => new CsProvingGroundGridResetReq());
@@ -414,7 +414,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CsProvingGroundGridResetRes
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=16)]
     public struct CsProvingGroundGridReleaseNotify : IStructMessage<CsProvingGroundGridReleaseNotify>
     {
         public static StructMessageParser<CsProvingGroundGridReleaseNotify> Parser = new StructMessageParser<CsProvingGroundGridReleaseNotify>( () => new CsProvingGroundGridReleaseNotify());
@@ -452,7 +452,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CsProvingGroundGridReleaseNotify
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=8)]
     public struct CsProvingGroundRewardReq : IStructMessage<CsProvingGroundRewardReq>
     {
         public static StructMessageParser<CsProvingGroundRewardReq> Parser = new StructMessageParser<CsProvingGroundRewardReq>( () => new CsProvingGroundRewardReq());
@@ -486,7 +486,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CsProvingGroundRewardReq
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=112)]
     public struct CsProvingGroundRewardRes : IStructMessage<CsProvingGroundRewardRes>
     {
         public static StructMessageParser<CsProvingGroundRewardRes> Parser = new StructMessageParser<CsProvingGroundRewardRes>( () => new CsProvingGroundRewardRes());
@@ -528,7 +528,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CsProvingGroundRewardRes
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=8)]
     public struct CSProvingGroundEvolveReq : IStructMessage<CSProvingGroundEvolveReq>
     {
         public static StructMessageParser<CSProvingGroundEvolveReq> Parser = new StructMessageParser<CSProvingGroundEvolveReq>( () => new CSProvingGroundEvolveReq());
@@ -562,7 +562,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSProvingGroundEvolveReq
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=2264)]
     public struct CSProvingGroundEvolveRes : IStructMessage<CSProvingGroundEvolveRes>
     {
         public static StructMessageParser<CSProvingGroundEvolveRes> Parser = new StructMessageParser<CSProvingGroundEvolveRes>( () => new CSProvingGroundEvolveRes());
@@ -646,7 +646,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSWildernessTriggerReq
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=368)]
     public struct CSWildernessTriggerRes : IStructMessage<CSWildernessTriggerRes>
     {
         public static StructMessageParser<CSWildernessTriggerRes> Parser = new StructMessageParser<CSWildernessTriggerRes>( () => new CSWildernessTriggerRes());
@@ -746,7 +746,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSWildernessEventChooseReq
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=784)]
     public struct CSWildernessEventChooseRes : IStructMessage<CSWildernessEventChooseRes>
     {
         public static StructMessageParser<CSWildernessEventChooseRes> Parser = new StructMessageParser<CSWildernessEventChooseRes>( () => new CSWildernessEventChooseRes());
@@ -904,7 +904,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSWildernessMoveRes
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=72)]
     public struct CSWildernessEventChangeNotify : IStructMessage<CSWildernessEventChangeNotify>
     {
         public static StructMessageParser<CSWildernessEventChangeNotify> Parser = new StructMessageParser<CSWildernessEventChangeNotify>( () => new CSWildernessEventChangeNotify());
@@ -938,7 +938,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSWildernessEventChangeNotify
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=40)]
     public struct CSWildernessPropIdChangeNotify : IStructMessage<CSWildernessPropIdChangeNotify>
     {
         public static StructMessageParser<CSWildernessPropIdChangeNotify> Parser = new StructMessageParser<CSWildernessPropIdChangeNotify>( () => new CSWildernessPropIdChangeNotify());
@@ -1010,7 +1010,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSWildernessEnterNextAreaReq
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=3304)]
     public struct CSWildernessEnterNextAreaRes : IStructMessage<CSWildernessEnterNextAreaRes>
     {
         public static StructMessageParser<CSWildernessEnterNextAreaRes> Parser = new StructMessageParser<CSWildernessEnterNextAreaRes>( () => new CSWildernessEnterNextAreaRes());
@@ -1052,7 +1052,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSWildernessEnterNextAreaRes
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=1032)]
     public struct CSWildernessRelicChangeNotify : IStructMessage<CSWildernessRelicChangeNotify>
     {
         public static StructMessageParser<CSWildernessRelicChangeNotify> Parser = new StructMessageParser<CSWildernessRelicChangeNotify>( () => new CSWildernessRelicChangeNotify());
@@ -1086,7 +1086,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSWildernessRelicChangeNotify
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=408)]
     public struct CSWildernessMainlandDropNotify : IStructMessage<CSWildernessMainlandDropNotify>
     {
         public static StructMessageParser<CSWildernessMainlandDropNotify> Parser = new StructMessageParser<CSWildernessMainlandDropNotify>( () => new CSWildernessMainlandDropNotify());
@@ -1136,7 +1136,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSWildernessMainlandDropNotify
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=8)]
     public struct CSWildernessExitReq : IStructMessage<CSWildernessExitReq>
     {
         public static StructMessageParser<CSWildernessExitReq> Parser = new StructMessageParser<CSWildernessExitReq>( () => new CSWildernessExitReq());
@@ -1166,7 +1166,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSWildernessExitReq
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=8)]
     public struct CSWildernessExitRes : IStructMessage<CSWildernessExitRes>
     {
         public static StructMessageParser<CSWildernessExitRes> Parser = new StructMessageParser<CSWildernessExitRes>( () => new CSWildernessExitRes());
@@ -1196,7 +1196,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSWildernessExitRes
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=16)]
     public struct CSWildernessRelicOpReq : IStructMessage<CSWildernessRelicOpReq>
     {
         public static StructMessageParser<CSWildernessRelicOpReq> Parser = new StructMessageParser<CSWildernessRelicOpReq>( () => new CSWildernessRelicOpReq());
@@ -1284,7 +1284,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSWildernessRelicOpRes
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=8)]
     public struct CSFrontLinesDataReq : IStructMessage<CSFrontLinesDataReq>
     {
         public static StructMessageParser<CSFrontLinesDataReq> Parser = new StructMessageParser<CSFrontLinesDataReq>( () => new CSFrontLinesDataReq());
@@ -1314,7 +1314,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSFrontLinesDataReq
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=8)]
     public struct CSFrontLinesDataRes : IStructMessage<CSFrontLinesDataRes>
     {
         public static StructMessageParser<CSFrontLinesDataRes> Parser = new StructMessageParser<CSFrontLinesDataRes>( () => new CSFrontLinesDataRes());
@@ -1386,7 +1386,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSGetRankAwardReq
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=1040)]
     public struct CSGetRankAwardRes : IStructMessage<CSGetRankAwardRes>
     {
         public static StructMessageParser<CSGetRankAwardRes> Parser = new StructMessageParser<CSGetRankAwardRes>( () => new CSGetRankAwardRes());
@@ -1470,7 +1470,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSGetAllAwardRankReq
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=536)]
     public struct CSGetAllAwardRankRes : IStructMessage<CSGetAllAwardRankRes>
     {
         public static StructMessageParser<CSGetAllAwardRankRes> Parser = new StructMessageParser<CSGetAllAwardRankRes>( () => new CSGetAllAwardRankRes());
@@ -1554,7 +1554,7 @@ namespace ProtoCSStruct {
         }
     } //endof struct CSGetSelfRankRewardReq
 
-    [StructLayout(LayoutKind.Sequential, Pack=1)]
+    [StructLayout(LayoutKind.Sequential, Pack=1, Size=3096)]
     public struct CSGetSelfRankRewardRes : IStructMessage<CSGetSelfRankRewardRes>
     {
         public static StructMessageParser<CSGetSelfRankRewardRes> Parser = new StructMessageParser<CSGetSelfRankRewardRes>( () => new CSGetSelfRankRewardRes());

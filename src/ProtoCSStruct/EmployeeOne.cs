@@ -2,14 +2,14 @@ using System.Runtime.InteropServices;
 
 namespace ProtoCSStruct
 {
-	[StructLayout(LayoutKind.Sequential, Size = 40)]
+	[StructLayout(LayoutKind.Sequential, Size = 36)]
 	public struct EmployeeOne : IStructMessage<EmployeeOne>, IStructMessage
 	{
 		public static StructMessageParser<EmployeeOne> Parser;
-		public const int SizeOf = 40;
+		public const int SizeOf = 36;
 		public int StructSizeof()
 		{
-			return 40;
+			return 36;
 		}
 
 		public string GetName()

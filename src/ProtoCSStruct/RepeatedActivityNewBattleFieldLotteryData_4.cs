@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedActivityNewBattleFieldLotteryData_4 : IStructMessage
     {
         public const Int32 MaxCount = 4;
-        private const Int32 BuffSize = 3424;
-        [StructLayout(LayoutKind.Sequential, Size = 3424)]
+        private const Int32 BuffSize = 3456;
+        [StructLayout(LayoutKind.Sequential, Size = 3456)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedActivityNewBattleFieldLotteryData_4";
 		}
         public Int32 StructSizeof() {
-			return 3428;
+			return 3460;
 		}
         public unsafe ref ActivityNewBattleFieldLotteryData Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 856);
+				void* Ret = p + (index * 864);
 			return ref Unsafe.AsRef<ActivityNewBattleFieldLotteryData>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref ActivityNewBattleFieldLotteryData item) {
+        public void Add(ref ActivityNewBattleFieldLotteryData item) {
 			if (this.Count >= 4) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 856);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 856, 856);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(ActivityNewBattleFieldLotteryData item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 3424, this.Count * 856);
+					System.Buffer.MemoryCopy(src, dst, 3456, this.Count * 864);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 856);
-					byte* src = p + ((index + 1) * 856);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 856, moveCount * 856);
+					byte* dst = p + (index * 864);
+					byte* src = p + ((index + 1) * 864);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 864, moveCount * 864);
 				}
 			}
 			

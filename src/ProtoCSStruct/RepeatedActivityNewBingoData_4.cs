@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedActivityNewBingoData_4 : IStructMessage
     {
         public const Int32 MaxCount = 4;
-        private const Int32 BuffSize = 1856;
-        [StructLayout(LayoutKind.Sequential, Size = 1856)]
+        private const Int32 BuffSize = 1920;
+        [StructLayout(LayoutKind.Sequential, Size = 1920)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedActivityNewBingoData_4";
 		}
         public Int32 StructSizeof() {
-			return 1860;
+			return 1924;
 		}
         public unsafe ref ActivityNewBingoData Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 464);
+				void* Ret = p + (index * 480);
 			return ref Unsafe.AsRef<ActivityNewBingoData>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref ActivityNewBingoData item) {
+        public void Add(ref ActivityNewBingoData item) {
 			if (this.Count >= 4) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 464);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 464, 464);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(ActivityNewBingoData item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 1856, this.Count * 464);
+					System.Buffer.MemoryCopy(src, dst, 1920, this.Count * 480);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 464);
-					byte* src = p + ((index + 1) * 464);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 464, moveCount * 464);
+					byte* dst = p + (index * 480);
+					byte* src = p + ((index + 1) * 480);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 480, moveCount * 480);
 				}
 			}
 			

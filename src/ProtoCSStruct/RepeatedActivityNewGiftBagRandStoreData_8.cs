@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedActivityNewGiftBagRandStoreData_8 : IStructMessage
     {
         public const Int32 MaxCount = 8;
-        private const Int32 BuffSize = 3136;
-        [StructLayout(LayoutKind.Sequential, Size = 3136)]
+        private const Int32 BuffSize = 3200;
+        [StructLayout(LayoutKind.Sequential, Size = 3200)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedActivityNewGiftBagRandStoreData_8";
 		}
         public Int32 StructSizeof() {
-			return 3140;
+			return 3204;
 		}
         public unsafe ref ActivityNewGiftBagRandStoreData Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 392);
+				void* Ret = p + (index * 400);
 			return ref Unsafe.AsRef<ActivityNewGiftBagRandStoreData>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref ActivityNewGiftBagRandStoreData item) {
+        public void Add(ref ActivityNewGiftBagRandStoreData item) {
 			if (this.Count >= 8) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 392);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 392, 392);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(ActivityNewGiftBagRandStoreData item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 3136, this.Count * 392);
+					System.Buffer.MemoryCopy(src, dst, 3200, this.Count * 400);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 392);
-					byte* src = p + ((index + 1) * 392);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 392, moveCount * 392);
+					byte* dst = p + (index * 400);
+					byte* src = p + ((index + 1) * 400);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 400, moveCount * 400);
 				}
 			}
 			

@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref ActivityNewHeroGrewUpData item) {
+        public void Add(ref ActivityNewHeroGrewUpData item) {
 			if (this.Count >= 8) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 160);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 160, 160);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(ActivityNewHeroGrewUpData item) {

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedAdaptiveItemData_12 : IStructMessage
     {
         public const Int32 MaxCount = 12;
-        private const Int32 BuffSize = 8976;
-        [StructLayout(LayoutKind.Sequential, Size = 8976)]
+        private const Int32 BuffSize = 9408;
+        [StructLayout(LayoutKind.Sequential, Size = 9408)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedAdaptiveItemData_12";
 		}
         public Int32 StructSizeof() {
-			return 8980;
+			return 9412;
 		}
         public unsafe ref AdaptiveItemData Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 748);
+				void* Ret = p + (index * 784);
 			return ref Unsafe.AsRef<AdaptiveItemData>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref AdaptiveItemData item) {
+        public void Add(ref AdaptiveItemData item) {
 			if (this.Count >= 12) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 748);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 748, 748);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(AdaptiveItemData item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 8976, this.Count * 748);
+					System.Buffer.MemoryCopy(src, dst, 9408, this.Count * 784);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 748);
-					byte* src = p + ((index + 1) * 748);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 748, moveCount * 748);
+					byte* dst = p + (index * 784);
+					byte* src = p + ((index + 1) * 784);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 784, moveCount * 784);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedAdaptiveItemOne_8 : IStructMessage
     {
         public const Int32 MaxCount = 8;
-        private const Int32 BuffSize = 736;
-        [StructLayout(LayoutKind.Sequential, Size = 736)]
+        private const Int32 BuffSize = 768;
+        [StructLayout(LayoutKind.Sequential, Size = 768)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedAdaptiveItemOne_8";
 		}
         public Int32 StructSizeof() {
-			return 740;
+			return 772;
 		}
         public unsafe ref AdaptiveItemOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 92);
+				void* Ret = p + (index * 96);
 			return ref Unsafe.AsRef<AdaptiveItemOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref AdaptiveItemOne item) {
+        public void Add(ref AdaptiveItemOne item) {
 			if (this.Count >= 8) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 92);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 92, 92);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(AdaptiveItemOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 736, this.Count * 92);
+					System.Buffer.MemoryCopy(src, dst, 768, this.Count * 96);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 92);
-					byte* src = p + ((index + 1) * 92);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 92, moveCount * 92);
+					byte* dst = p + (index * 96);
+					byte* src = p + ((index + 1) * 96);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 96, moveCount * 96);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedArenaDefenceLineupData_4 : IStructMessage, IRepeatedStruct
     {
         public const Int32 MaxCount = 4;
-        private const Int32 BuffSize = 25056;
-        [StructLayout(LayoutKind.Sequential, Size = 25056)]
+        private const Int32 BuffSize = 25248;
+        [StructLayout(LayoutKind.Sequential, Size = 25248)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedArenaDefenceLineupData_4";
 		}
         public Int32 StructSizeof() {
-			return 25060;
+			return 25252;
 		}
         public unsafe ref ArenaDefenceLineupData Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 6264);
+				void* Ret = p + (index * 6312);
 			return ref Unsafe.AsRef<ArenaDefenceLineupData>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref ArenaDefenceLineupData item) {
+        public void Add(ref ArenaDefenceLineupData item) {
 			if (this.Count >= 4) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 6264);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 6264, 6264);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(ArenaDefenceLineupData item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 25056, this.Count * 6264);
+					System.Buffer.MemoryCopy(src, dst, 25248, this.Count * 6312);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 6264);
-					byte* src = p + ((index + 1) * 6264);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 6264, moveCount * 6264);
+					byte* dst = p + (index * 6312);
+					byte* src = p + ((index + 1) * 6312);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 6312, moveCount * 6312);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedArenaHeroInfo_2 : IStructMessage, IRepeatedStruct
     {
         public const Int32 MaxCount = 2;
-        private const Int32 BuffSize = 6048;
-        [StructLayout(LayoutKind.Sequential, Size = 6048)]
+        private const Int32 BuffSize = 6096;
+        [StructLayout(LayoutKind.Sequential, Size = 6096)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedArenaHeroInfo_2";
 		}
         public Int32 StructSizeof() {
-			return 6052;
+			return 6100;
 		}
         public unsafe ref ArenaHeroInfo Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 3024);
+				void* Ret = p + (index * 3048);
 			return ref Unsafe.AsRef<ArenaHeroInfo>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref ArenaHeroInfo item) {
+        public void Add(ref ArenaHeroInfo item) {
 			if (this.Count >= 2) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 3024);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 3024, 3024);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(ArenaHeroInfo item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 6048, this.Count * 3024);
+					System.Buffer.MemoryCopy(src, dst, 6096, this.Count * 3048);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 3024);
-					byte* src = p + ((index + 1) * 3024);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 3024, moveCount * 3024);
+					byte* dst = p + (index * 3048);
+					byte* src = p + ((index + 1) * 3048);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 3048, moveCount * 3048);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedArenaSimpleLineupInfo_4 : IStructMessage, IRepeatedStruct
     {
         public const Int32 MaxCount = 4;
-        private const Int32 BuffSize = 2304;
-        [StructLayout(LayoutKind.Sequential, Size = 2304)]
+        private const Int32 BuffSize = 2368;
+        [StructLayout(LayoutKind.Sequential, Size = 2368)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedArenaSimpleLineupInfo_4";
 		}
         public Int32 StructSizeof() {
-			return 2308;
+			return 2372;
 		}
         public unsafe ref ArenaSimpleLineupInfo Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 576);
+				void* Ret = p + (index * 592);
 			return ref Unsafe.AsRef<ArenaSimpleLineupInfo>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref ArenaSimpleLineupInfo item) {
+        public void Add(ref ArenaSimpleLineupInfo item) {
 			if (this.Count >= 4) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 576);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 576, 576);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(ArenaSimpleLineupInfo item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 2304, this.Count * 576);
+					System.Buffer.MemoryCopy(src, dst, 2368, this.Count * 592);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 576);
-					byte* src = p + ((index + 1) * 576);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 576, moveCount * 576);
+					byte* dst = p + (index * 592);
+					byte* src = p + ((index + 1) * 592);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 592, moveCount * 592);
 				}
 			}
 			

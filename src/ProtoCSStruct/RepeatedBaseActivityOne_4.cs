@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedBaseActivityOne_4 : IStructMessage
     {
         public const Int32 MaxCount = 4;
-        private const Int32 BuffSize = 1632;
-        [StructLayout(LayoutKind.Sequential, Size = 1632)]
+        private const Int32 BuffSize = 2176;
+        [StructLayout(LayoutKind.Sequential, Size = 2176)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedBaseActivityOne_4";
 		}
         public Int32 StructSizeof() {
-			return 1636;
+			return 2180;
 		}
         public unsafe ref BaseActivityOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 408);
+				void* Ret = p + (index * 544);
 			return ref Unsafe.AsRef<BaseActivityOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref BaseActivityOne item) {
+        public void Add(ref BaseActivityOne item) {
 			if (this.Count >= 4) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 408);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 408, 408);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(BaseActivityOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 1632, this.Count * 408);
+					System.Buffer.MemoryCopy(src, dst, 2176, this.Count * 544);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 408);
-					byte* src = p + ((index + 1) * 408);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 408, moveCount * 408);
+					byte* dst = p + (index * 544);
+					byte* src = p + ((index + 1) * 544);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 544, moveCount * 544);
 				}
 			}
 			

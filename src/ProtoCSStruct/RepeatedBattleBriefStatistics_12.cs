@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref BattleBriefStatistics item) {
+        public void Add(ref BattleBriefStatistics item) {
 			if (this.Count >= 12) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 1760);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 1760, 1760);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(BattleBriefStatistics item) {

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedBattleFieldGoodsAlreadyGetLotteryIndex_64 : IStructMessage
     {
         public const Int32 MaxCount = 64;
-        private const Int32 BuffSize = 17152;
-        [StructLayout(LayoutKind.Sequential, Size = 17152)]
+        private const Int32 BuffSize = 17408;
+        [StructLayout(LayoutKind.Sequential, Size = 17408)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedBattleFieldGoodsAlreadyGetLotteryIndex_64";
 		}
         public Int32 StructSizeof() {
-			return 17156;
+			return 17412;
 		}
         public unsafe ref BattleFieldGoodsAlreadyGetLotteryIndex Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 268);
+				void* Ret = p + (index * 272);
 			return ref Unsafe.AsRef<BattleFieldGoodsAlreadyGetLotteryIndex>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref BattleFieldGoodsAlreadyGetLotteryIndex item) {
+        public void Add(ref BattleFieldGoodsAlreadyGetLotteryIndex item) {
 			if (this.Count >= 64) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 268);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 268, 268);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(BattleFieldGoodsAlreadyGetLotteryIndex item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 17152, this.Count * 268);
+					System.Buffer.MemoryCopy(src, dst, 17408, this.Count * 272);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 268);
-					byte* src = p + ((index + 1) * 268);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 268, moveCount * 268);
+					byte* dst = p + (index * 272);
+					byte* src = p + ((index + 1) * 272);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 272, moveCount * 272);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedBattleSimulatorHero_12 : IStructMessage
     {
         public const Int32 MaxCount = 12;
-        private const Int32 BuffSize = 11856;
-        [StructLayout(LayoutKind.Sequential, Size = 11856)]
+        private const Int32 BuffSize = 12672;
+        [StructLayout(LayoutKind.Sequential, Size = 12672)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedBattleSimulatorHero_12";
 		}
         public Int32 StructSizeof() {
-			return 11860;
+			return 12676;
 		}
         public unsafe ref BattleSimulatorHero Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 988);
+				void* Ret = p + (index * 1056);
 			return ref Unsafe.AsRef<BattleSimulatorHero>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref BattleSimulatorHero item) {
+        public void Add(ref BattleSimulatorHero item) {
 			if (this.Count >= 12) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 988);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 988, 988);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(BattleSimulatorHero item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 11856, this.Count * 988);
+					System.Buffer.MemoryCopy(src, dst, 12672, this.Count * 1056);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 988);
-					byte* src = p + ((index + 1) * 988);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 988, moveCount * 988);
+					byte* dst = p + (index * 1056);
+					byte* src = p + ((index + 1) * 1056);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 1056, moveCount * 1056);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedCSChatRes_64 : IStructMessage
     {
         public const Int32 MaxCount = 64;
-        private const Int32 BuffSize = 47104;
-        [StructLayout(LayoutKind.Sequential, Size = 47104)]
+        private const Int32 BuffSize = 48128;
+        [StructLayout(LayoutKind.Sequential, Size = 48128)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedCSChatRes_64";
 		}
         public Int32 StructSizeof() {
-			return 47108;
+			return 48132;
 		}
         public unsafe ref CSChatRes Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 736);
+				void* Ret = p + (index * 752);
 			return ref Unsafe.AsRef<CSChatRes>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref CSChatRes item) {
+        public void Add(ref CSChatRes item) {
 			if (this.Count >= 64) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 736);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 736, 736);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(CSChatRes item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 47104, this.Count * 736);
+					System.Buffer.MemoryCopy(src, dst, 48128, this.Count * 752);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 736);
-					byte* src = p + ((index + 1) * 736);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 736, moveCount * 736);
+					byte* dst = p + (index * 752);
+					byte* src = p + ((index + 1) * 752);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 752, moveCount * 752);
 				}
 			}
 			

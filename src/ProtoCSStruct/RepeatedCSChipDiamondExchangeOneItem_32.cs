@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedCSChipDiamondExchangeOneItem_32 : IStructMessage
     {
         public const Int32 MaxCount = 32;
-        private const Int32 BuffSize = 7936;
-        [StructLayout(LayoutKind.Sequential, Size = 7936)]
+        private const Int32 BuffSize = 8192;
+        [StructLayout(LayoutKind.Sequential, Size = 8192)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedCSChipDiamondExchangeOneItem_32";
 		}
         public Int32 StructSizeof() {
-			return 7940;
+			return 8196;
 		}
         public unsafe ref CSChipDiamondExchangeOneItem Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 248);
+				void* Ret = p + (index * 256);
 			return ref Unsafe.AsRef<CSChipDiamondExchangeOneItem>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref CSChipDiamondExchangeOneItem item) {
+        public void Add(ref CSChipDiamondExchangeOneItem item) {
 			if (this.Count >= 32) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 248);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 248, 248);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(CSChipDiamondExchangeOneItem item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 7936, this.Count * 248);
+					System.Buffer.MemoryCopy(src, dst, 8192, this.Count * 256);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 248);
-					byte* src = p + ((index + 1) * 248);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 248, moveCount * 248);
+					byte* dst = p + (index * 256);
+					byte* src = p + ((index + 1) * 256);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 256, moveCount * 256);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedCSMainlandFinishReq_4 : IStructMessage
     {
         public const Int32 MaxCount = 4;
-        private const Int32 BuffSize = 188416;
-        [StructLayout(LayoutKind.Sequential, Size = 188416)]
+        private const Int32 BuffSize = 223936;
+        [StructLayout(LayoutKind.Sequential, Size = 223936)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedCSMainlandFinishReq_4";
 		}
         public Int32 StructSizeof() {
-			return 188420;
+			return 223940;
 		}
         public unsafe ref CSMainlandFinishReq Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 47104);
+				void* Ret = p + (index * 55984);
 			return ref Unsafe.AsRef<CSMainlandFinishReq>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref CSMainlandFinishReq item) {
+        public void Add(ref CSMainlandFinishReq item) {
 			if (this.Count >= 4) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 47104);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 47104, 47104);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(CSMainlandFinishReq item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 188416, this.Count * 47104);
+					System.Buffer.MemoryCopy(src, dst, 223936, this.Count * 55984);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 47104);
-					byte* src = p + ((index + 1) * 47104);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 47104, moveCount * 47104);
+					byte* dst = p + (index * 55984);
+					byte* src = p + ((index + 1) * 55984);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 55984, moveCount * 55984);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedCSMainlandFinishRes_4 : IStructMessage
     {
         public const Int32 MaxCount = 4;
-        private const Int32 BuffSize = 7440;
-        [StructLayout(LayoutKind.Sequential, Size = 7440)]
+        private const Int32 BuffSize = 24000;
+        [StructLayout(LayoutKind.Sequential, Size = 24000)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedCSMainlandFinishRes_4";
 		}
         public Int32 StructSizeof() {
-			return 7444;
+			return 24004;
 		}
         public unsafe ref CSMainlandFinishRes Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 1860);
+				void* Ret = p + (index * 6000);
 			return ref Unsafe.AsRef<CSMainlandFinishRes>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref CSMainlandFinishRes item) {
+        public void Add(ref CSMainlandFinishRes item) {
 			if (this.Count >= 4) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 1860);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 1860, 1860);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(CSMainlandFinishRes item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 7440, this.Count * 1860);
+					System.Buffer.MemoryCopy(src, dst, 24000, this.Count * 6000);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 1860);
-					byte* src = p + ((index + 1) * 1860);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 1860, moveCount * 1860);
+					byte* dst = p + (index * 6000);
+					byte* src = p + ((index + 1) * 6000);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 6000, moveCount * 6000);
 				}
 			}
 			

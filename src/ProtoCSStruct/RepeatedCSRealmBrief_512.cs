@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref CSRealmBrief item) {
+        public void Add(ref CSRealmBrief item) {
 			if (this.Count >= 512) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 336);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 336, 336);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(CSRealmBrief item) {

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedCSSurveyInfo_4 : IStructMessage
     {
         public const Int32 MaxCount = 4;
-        private const Int32 BuffSize = 2080;
-        [StructLayout(LayoutKind.Sequential, Size = 2080)]
+        private const Int32 BuffSize = 2112;
+        [StructLayout(LayoutKind.Sequential, Size = 2112)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedCSSurveyInfo_4";
 		}
         public Int32 StructSizeof() {
-			return 2084;
+			return 2116;
 		}
         public unsafe ref CSSurveyInfo Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 520);
+				void* Ret = p + (index * 528);
 			return ref Unsafe.AsRef<CSSurveyInfo>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref CSSurveyInfo item) {
+        public void Add(ref CSSurveyInfo item) {
 			if (this.Count >= 4) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 520);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 520, 520);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(CSSurveyInfo item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 2080, this.Count * 520);
+					System.Buffer.MemoryCopy(src, dst, 2112, this.Count * 528);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 520);
-					byte* src = p + ((index + 1) * 520);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 520, moveCount * 520);
+					byte* dst = p + (index * 528);
+					byte* src = p + ((index + 1) * 528);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 528, moveCount * 528);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedCSSysLoginNotice_18 : IStructMessage
     {
         public const Int32 MaxCount = 18;
-        private const Int32 BuffSize = 166464;
-        [StructLayout(LayoutKind.Sequential, Size = 166464)]
+        private const Int32 BuffSize = 166752;
+        [StructLayout(LayoutKind.Sequential, Size = 166752)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedCSSysLoginNotice_18";
 		}
         public Int32 StructSizeof() {
-			return 166468;
+			return 166756;
 		}
         public unsafe ref CSSysLoginNotice Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 9248);
+				void* Ret = p + (index * 9264);
 			return ref Unsafe.AsRef<CSSysLoginNotice>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref CSSysLoginNotice item) {
+        public void Add(ref CSSysLoginNotice item) {
 			if (this.Count >= 18) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 9248);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 9248, 9248);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(CSSysLoginNotice item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 166464, this.Count * 9248);
+					System.Buffer.MemoryCopy(src, dst, 166752, this.Count * 9264);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 9248);
-					byte* src = p + ((index + 1) * 9248);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 9248, moveCount * 9248);
+					byte* dst = p + (index * 9264);
+					byte* src = p + ((index + 1) * 9264);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 9264, moveCount * 9264);
 				}
 			}
 			

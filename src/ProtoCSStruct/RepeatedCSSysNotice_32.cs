@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedCSSysNotice_32 : IStructMessage
     {
         public const Int32 MaxCount = 32;
-        private const Int32 BuffSize = 396800;
-        [StructLayout(LayoutKind.Sequential, Size = 396800)]
+        private const Int32 BuffSize = 398592;
+        [StructLayout(LayoutKind.Sequential, Size = 398592)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedCSSysNotice_32";
 		}
         public Int32 StructSizeof() {
-			return 396804;
+			return 398596;
 		}
         public unsafe ref CSSysNotice Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 12400);
+				void* Ret = p + (index * 12456);
 			return ref Unsafe.AsRef<CSSysNotice>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref CSSysNotice item) {
+        public void Add(ref CSSysNotice item) {
 			if (this.Count >= 32) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 12400);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 12400, 12400);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(CSSysNotice item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 396800, this.Count * 12400);
+					System.Buffer.MemoryCopy(src, dst, 398592, this.Count * 12456);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 12400);
-					byte* src = p + ((index + 1) * 12400);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 12400, moveCount * 12400);
+					byte* dst = p + (index * 12456);
+					byte* src = p + ((index + 1) * 12456);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 12456, moveCount * 12456);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBArenaBaseData_4 : IStructMessage, IRepeatedStruct
     {
         public const Int32 MaxCount = 4;
-        private const Int32 BuffSize = 2336;
-        [StructLayout(LayoutKind.Sequential, Size = 2336)]
+        private const Int32 BuffSize = 2496;
+        [StructLayout(LayoutKind.Sequential, Size = 2496)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBArenaBaseData_4";
 		}
         public Int32 StructSizeof() {
-			return 2340;
+			return 2500;
 		}
         public unsafe ref DBArenaBaseData Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 584);
+				void* Ret = p + (index * 624);
 			return ref Unsafe.AsRef<DBArenaBaseData>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBArenaBaseData item) {
+        public void Add(ref DBArenaBaseData item) {
 			if (this.Count >= 4) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 584);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 584, 584);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBArenaBaseData item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 2336, this.Count * 584);
+					System.Buffer.MemoryCopy(src, dst, 2496, this.Count * 624);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 584);
-					byte* src = p + ((index + 1) * 584);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 584, moveCount * 584);
+					byte* dst = p + (index * 624);
+					byte* src = p + ((index + 1) * 624);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 624, moveCount * 624);
 				}
 			}
 			

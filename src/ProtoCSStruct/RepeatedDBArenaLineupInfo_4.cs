@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBArenaLineupInfo_4 : IStructMessage, IRepeatedStruct
     {
         public const Int32 MaxCount = 4;
-        private const Int32 BuffSize = 448;
-        [StructLayout(LayoutKind.Sequential, Size = 448)]
+        private const Int32 BuffSize = 480;
+        [StructLayout(LayoutKind.Sequential, Size = 480)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBArenaLineupInfo_4";
 		}
         public Int32 StructSizeof() {
-			return 452;
+			return 484;
 		}
         public unsafe ref DBArenaLineupInfo Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 112);
+				void* Ret = p + (index * 120);
 			return ref Unsafe.AsRef<DBArenaLineupInfo>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBArenaLineupInfo item) {
+        public void Add(ref DBArenaLineupInfo item) {
 			if (this.Count >= 4) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 112);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 112, 112);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBArenaLineupInfo item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 448, this.Count * 112);
+					System.Buffer.MemoryCopy(src, dst, 480, this.Count * 120);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 112);
-					byte* src = p + ((index + 1) * 112);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 112, moveCount * 112);
+					byte* dst = p + (index * 120);
+					byte* src = p + ((index + 1) * 120);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 120, moveCount * 120);
 				}
 			}
 			

@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBBagChangeRecord item) {
+        public void Add(ref DBBagChangeRecord item) {
 			if (this.Count >= 202) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 40);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 40, 40);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBBagChangeRecord item) {

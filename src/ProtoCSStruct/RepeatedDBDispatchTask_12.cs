@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBDispatchTask_12 : IStructMessage
     {
         public const Int32 MaxCount = 12;
-        private const Int32 BuffSize = 1248;
-        [StructLayout(LayoutKind.Sequential, Size = 1248)]
+        private const Int32 BuffSize = 1344;
+        [StructLayout(LayoutKind.Sequential, Size = 1344)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBDispatchTask_12";
 		}
         public Int32 StructSizeof() {
-			return 1252;
+			return 1348;
 		}
         public unsafe ref DBDispatchTask Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 104);
+				void* Ret = p + (index * 112);
 			return ref Unsafe.AsRef<DBDispatchTask>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBDispatchTask item) {
+        public void Add(ref DBDispatchTask item) {
 			if (this.Count >= 12) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 104);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 104, 104);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBDispatchTask item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 1248, this.Count * 104);
+					System.Buffer.MemoryCopy(src, dst, 1344, this.Count * 112);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 104);
-					byte* src = p + ((index + 1) * 104);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 104, moveCount * 104);
+					byte* dst = p + (index * 112);
+					byte* src = p + ((index + 1) * 112);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 112, moveCount * 112);
 				}
 			}
 			

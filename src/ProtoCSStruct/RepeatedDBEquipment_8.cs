@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBEquipment item) {
+        public void Add(ref DBEquipment item) {
 			if (this.Count >= 8) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 120);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 120, 120);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBEquipment item) {

@@ -51,6 +51,10 @@ namespace ProtoCSStruct
 				return output.Position;
 			}
         }
+        public Int32 CalculateSize(Int32 fieldNumber) {
+			Int32 length = this.Length;
+			return CodedOutputStream.ComputeInt32Size((fieldNumber << 3) | 2) + CodedOutputStream.ComputeInt32Size(length) + length;
+		}
         public void ReadFrom(CodedInputStream input, Int32 length) {
 			var oldLimit = input.PushLimit(length);
 			this.ReadFrom(input);

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBLineupRecommendCondition_8 : IStructMessage
     {
         public const Int32 MaxCount = 8;
-        private const Int32 BuffSize = 32;
-        [StructLayout(LayoutKind.Sequential, Size = 32)]
+        private const Int32 BuffSize = 64;
+        [StructLayout(LayoutKind.Sequential, Size = 64)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBLineupRecommendCondition_8";
 		}
         public Int32 StructSizeof() {
-			return 36;
+			return 68;
 		}
         public unsafe ref DBLineupRecommendCondition Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 4);
+				void* Ret = p + (index * 8);
 			return ref Unsafe.AsRef<DBLineupRecommendCondition>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBLineupRecommendCondition item) {
+        public void Add(ref DBLineupRecommendCondition item) {
 			if (this.Count >= 8) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 4);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 4, 4);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBLineupRecommendCondition item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 32, this.Count * 4);
+					System.Buffer.MemoryCopy(src, dst, 64, this.Count * 8);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 4);
-					byte* src = p + ((index + 1) * 4);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 4, moveCount * 4);
+					byte* dst = p + (index * 8);
+					byte* src = p + ((index + 1) * 8);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 8, moveCount * 8);
 				}
 			}
 			

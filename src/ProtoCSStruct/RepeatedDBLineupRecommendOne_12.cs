@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBLineupRecommendOne_12 : IStructMessage
     {
         public const Int32 MaxCount = 12;
-        private const Int32 BuffSize = 1008;
-        [StructLayout(LayoutKind.Sequential, Size = 1008)]
+        private const Int32 BuffSize = 1536;
+        [StructLayout(LayoutKind.Sequential, Size = 1536)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBLineupRecommendOne_12";
 		}
         public Int32 StructSizeof() {
-			return 1012;
+			return 1540;
 		}
         public unsafe ref DBLineupRecommendOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 84);
+				void* Ret = p + (index * 128);
 			return ref Unsafe.AsRef<DBLineupRecommendOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBLineupRecommendOne item) {
+        public void Add(ref DBLineupRecommendOne item) {
 			if (this.Count >= 12) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 84);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 84, 84);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBLineupRecommendOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 1008, this.Count * 84);
+					System.Buffer.MemoryCopy(src, dst, 1536, this.Count * 128);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 84);
-					byte* src = p + ((index + 1) * 84);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 84, moveCount * 84);
+					byte* dst = p + (index * 128);
+					byte* src = p + ((index + 1) * 128);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 128, moveCount * 128);
 				}
 			}
 			

@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBMail item) {
+        public void Add(ref DBMail item) {
 			if (this.Count >= 150) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 7960);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 7960, 7960);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBMail item) {

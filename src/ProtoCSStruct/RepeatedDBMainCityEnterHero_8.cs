@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBMainCityEnterHero_8 : IStructMessage
     {
         public const Int32 MaxCount = 8;
-        private const Int32 BuffSize = 320;
-        [StructLayout(LayoutKind.Sequential, Size = 320)]
+        private const Int32 BuffSize = 384;
+        [StructLayout(LayoutKind.Sequential, Size = 384)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBMainCityEnterHero_8";
 		}
         public Int32 StructSizeof() {
-			return 324;
+			return 388;
 		}
         public unsafe ref DBMainCityEnterHero Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 40);
+				void* Ret = p + (index * 48);
 			return ref Unsafe.AsRef<DBMainCityEnterHero>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBMainCityEnterHero item) {
+        public void Add(ref DBMainCityEnterHero item) {
 			if (this.Count >= 8) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 40);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 40, 40);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBMainCityEnterHero item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 320, this.Count * 40);
+					System.Buffer.MemoryCopy(src, dst, 384, this.Count * 48);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 40);
-					byte* src = p + ((index + 1) * 40);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 40, moveCount * 40);
+					byte* dst = p + (index * 48);
+					byte* src = p + ((index + 1) * 48);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 48, moveCount * 48);
 				}
 			}
 			

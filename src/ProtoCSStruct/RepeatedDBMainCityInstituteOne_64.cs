@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBMainCityInstituteOne_64 : IStructMessage
     {
         public const Int32 MaxCount = 64;
-        private const Int32 BuffSize = 768;
-        [StructLayout(LayoutKind.Sequential, Size = 768)]
+        private const Int32 BuffSize = 1024;
+        [StructLayout(LayoutKind.Sequential, Size = 1024)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBMainCityInstituteOne_64";
 		}
         public Int32 StructSizeof() {
-			return 772;
+			return 1028;
 		}
         public unsafe ref DBMainCityInstituteOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 12);
+				void* Ret = p + (index * 16);
 			return ref Unsafe.AsRef<DBMainCityInstituteOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBMainCityInstituteOne item) {
+        public void Add(ref DBMainCityInstituteOne item) {
 			if (this.Count >= 64) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 12);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 12, 12);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBMainCityInstituteOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 768, this.Count * 12);
+					System.Buffer.MemoryCopy(src, dst, 1024, this.Count * 16);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 12);
-					byte* src = p + ((index + 1) * 12);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 12, moveCount * 12);
+					byte* dst = p + (index * 16);
+					byte* src = p + ((index + 1) * 16);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 16, moveCount * 16);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBPaySuccWaitAddRole_64 : IStructMessage
     {
         public const Int32 MaxCount = 64;
-        private const Int32 BuffSize = 52736;
-        [StructLayout(LayoutKind.Sequential, Size = 52736)]
+        private const Int32 BuffSize = 53760;
+        [StructLayout(LayoutKind.Sequential, Size = 53760)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBPaySuccWaitAddRole_64";
 		}
         public Int32 StructSizeof() {
-			return 52740;
+			return 53764;
 		}
         public unsafe ref DBPaySuccWaitAddRole Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 824);
+				void* Ret = p + (index * 840);
 			return ref Unsafe.AsRef<DBPaySuccWaitAddRole>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBPaySuccWaitAddRole item) {
+        public void Add(ref DBPaySuccWaitAddRole item) {
 			if (this.Count >= 64) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 824);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 824, 824);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBPaySuccWaitAddRole item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 52736, this.Count * 824);
+					System.Buffer.MemoryCopy(src, dst, 53760, this.Count * 840);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 824);
-					byte* src = p + ((index + 1) * 824);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 824, moveCount * 824);
+					byte* dst = p + (index * 840);
+					byte* src = p + ((index + 1) * 840);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 840, moveCount * 840);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBRankPlayerInfo_50 : IStructMessage
     {
         public const Int32 MaxCount = 50;
-        private const Int32 BuffSize = 9200;
-        [StructLayout(LayoutKind.Sequential, Size = 9200)]
+        private const Int32 BuffSize = 9600;
+        [StructLayout(LayoutKind.Sequential, Size = 9600)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBRankPlayerInfo_50";
 		}
         public Int32 StructSizeof() {
-			return 9204;
+			return 9604;
 		}
         public unsafe ref DBRankPlayerInfo Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 184);
+				void* Ret = p + (index * 192);
 			return ref Unsafe.AsRef<DBRankPlayerInfo>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBRankPlayerInfo item) {
+        public void Add(ref DBRankPlayerInfo item) {
 			if (this.Count >= 50) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 184);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 184, 184);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBRankPlayerInfo item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 9200, this.Count * 184);
+					System.Buffer.MemoryCopy(src, dst, 9600, this.Count * 192);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 184);
-					byte* src = p + ((index + 1) * 184);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 184, moveCount * 184);
+					byte* dst = p + (index * 192);
+					byte* src = p + ((index + 1) * 192);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 192, moveCount * 192);
 				}
 			}
 			

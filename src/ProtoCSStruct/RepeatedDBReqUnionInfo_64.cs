@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBReqUnionInfo_64 : IStructMessage
     {
         public const Int32 MaxCount = 64;
-        private const Int32 BuffSize = 15360;
-        [StructLayout(LayoutKind.Sequential, Size = 15360)]
+        private const Int32 BuffSize = 15872;
+        [StructLayout(LayoutKind.Sequential, Size = 15872)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBReqUnionInfo_64";
 		}
         public Int32 StructSizeof() {
-			return 15364;
+			return 15876;
 		}
         public unsafe ref DBReqUnionInfo Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 240);
+				void* Ret = p + (index * 248);
 			return ref Unsafe.AsRef<DBReqUnionInfo>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBReqUnionInfo item) {
+        public void Add(ref DBReqUnionInfo item) {
 			if (this.Count >= 64) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 240);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 240, 240);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBReqUnionInfo item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 15360, this.Count * 240);
+					System.Buffer.MemoryCopy(src, dst, 15872, this.Count * 248);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 240);
-					byte* src = p + ((index + 1) * 240);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 240, moveCount * 240);
+					byte* dst = p + (index * 248);
+					byte* src = p + ((index + 1) * 248);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 248, moveCount * 248);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBRolePaySuccRecord_512 : IStructMessage
     {
         public const Int32 MaxCount = 512;
-        private const Int32 BuffSize = 49152;
-        [StructLayout(LayoutKind.Sequential, Size = 49152)]
+        private const Int32 BuffSize = 53248;
+        [StructLayout(LayoutKind.Sequential, Size = 53248)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBRolePaySuccRecord_512";
 		}
         public Int32 StructSizeof() {
-			return 49156;
+			return 53252;
 		}
         public unsafe ref DBRolePaySuccRecord Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 96);
+				void* Ret = p + (index * 104);
 			return ref Unsafe.AsRef<DBRolePaySuccRecord>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBRolePaySuccRecord item) {
+        public void Add(ref DBRolePaySuccRecord item) {
 			if (this.Count >= 512) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 96);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 96, 96);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBRolePaySuccRecord item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 49152, this.Count * 96);
+					System.Buffer.MemoryCopy(src, dst, 53248, this.Count * 104);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 96);
-					byte* src = p + ((index + 1) * 96);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 96, moveCount * 96);
+					byte* dst = p + (index * 104);
+					byte* src = p + ((index + 1) * 104);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 104, moveCount * 104);
 				}
 			}
 			

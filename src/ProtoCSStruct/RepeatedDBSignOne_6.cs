@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBSignOne_6 : IStructMessage
     {
         public const Int32 MaxCount = 6;
-        private const Int32 BuffSize = 912;
-        [StructLayout(LayoutKind.Sequential, Size = 912)]
+        private const Int32 BuffSize = 960;
+        [StructLayout(LayoutKind.Sequential, Size = 960)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBSignOne_6";
 		}
         public Int32 StructSizeof() {
-			return 916;
+			return 964;
 		}
         public unsafe ref DBSignOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 152);
+				void* Ret = p + (index * 160);
 			return ref Unsafe.AsRef<DBSignOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBSignOne item) {
+        public void Add(ref DBSignOne item) {
 			if (this.Count >= 6) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 152);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 152, 152);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBSignOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 912, this.Count * 152);
+					System.Buffer.MemoryCopy(src, dst, 960, this.Count * 160);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 152);
-					byte* src = p + ((index + 1) * 152);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 152, moveCount * 152);
+					byte* dst = p + (index * 160);
+					byte* src = p + ((index + 1) * 160);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 160, moveCount * 160);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBUnionBaseOne_50 : IStructMessage
     {
         public const Int32 MaxCount = 50;
-        private const Int32 BuffSize = 151600;
-        [StructLayout(LayoutKind.Sequential, Size = 151600)]
+        private const Int32 BuffSize = 154000;
+        [StructLayout(LayoutKind.Sequential, Size = 154000)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBUnionBaseOne_50";
 		}
         public Int32 StructSizeof() {
-			return 151604;
+			return 154004;
 		}
         public unsafe ref DBUnionBaseOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 3032);
+				void* Ret = p + (index * 3080);
 			return ref Unsafe.AsRef<DBUnionBaseOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBUnionBaseOne item) {
+        public void Add(ref DBUnionBaseOne item) {
 			if (this.Count >= 50) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 3032);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 3032, 3032);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBUnionBaseOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 151600, this.Count * 3032);
+					System.Buffer.MemoryCopy(src, dst, 154000, this.Count * 3080);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 3032);
-					byte* src = p + ((index + 1) * 3032);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 3032, moveCount * 3032);
+					byte* dst = p + (index * 3080);
+					byte* src = p + ((index + 1) * 3080);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 3080, moveCount * 3080);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedDBUnionRoleOne_128 : IStructMessage
     {
         public const Int32 MaxCount = 128;
-        private const Int32 BuffSize = 64512;
-        [StructLayout(LayoutKind.Sequential, Size = 64512)]
+        private const Int32 BuffSize = 65536;
+        [StructLayout(LayoutKind.Sequential, Size = 65536)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedDBUnionRoleOne_128";
 		}
         public Int32 StructSizeof() {
-			return 64516;
+			return 65540;
 		}
         public unsafe ref DBUnionRoleOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 504);
+				void* Ret = p + (index * 512);
 			return ref Unsafe.AsRef<DBUnionRoleOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DBUnionRoleOne item) {
+        public void Add(ref DBUnionRoleOne item) {
 			if (this.Count >= 128) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 504);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 504, 504);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DBUnionRoleOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 64512, this.Count * 504);
+					System.Buffer.MemoryCopy(src, dst, 65536, this.Count * 512);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 504);
-					byte* src = p + ((index + 1) * 504);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 504, moveCount * 504);
+					byte* dst = p + (index * 512);
+					byte* src = p + ((index + 1) * 512);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 512, moveCount * 512);
 				}
 			}
 			

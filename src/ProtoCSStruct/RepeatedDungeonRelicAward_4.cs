@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref DungeonRelicAward item) {
+        public void Add(ref DungeonRelicAward item) {
 			if (this.Count >= 4) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 72);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 72, 72);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(DungeonRelicAward item) {

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedEmployeeChoosen_4 : IStructMessage
     {
         public const Int32 MaxCount = 4;
-        private const Int32 BuffSize = 160;
-        [StructLayout(LayoutKind.Sequential, Size = 160)]
+        private const Int32 BuffSize = 144;
+        [StructLayout(LayoutKind.Sequential, Size = 144)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedEmployeeChoosen_4";
 		}
         public Int32 StructSizeof() {
-			return 164;
+			return 148;
 		}
         public unsafe ref EmployeeChoosen Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 40);
+				void* Ret = p + (index * 36);
 			return ref Unsafe.AsRef<EmployeeChoosen>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref EmployeeChoosen item) {
+        public void Add(ref EmployeeChoosen item) {
 			if (this.Count >= 4) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 40);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 40, 40);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(EmployeeChoosen item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 160, this.Count * 40);
+					System.Buffer.MemoryCopy(src, dst, 144, this.Count * 36);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 40);
-					byte* src = p + ((index + 1) * 40);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 40, moveCount * 40);
+					byte* dst = p + (index * 36);
+					byte* src = p + ((index + 1) * 36);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 36, moveCount * 36);
 				}
 			}
 			

@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref FightHeroInfo item) {
+        public void Add(ref FightHeroInfo item) {
 			if (this.Count >= 6) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 32);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 32, 32);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(FightHeroInfo item) {

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedFoudOneGet_128 : IStructMessage
     {
         public const Int32 MaxCount = 128;
-        private const Int32 BuffSize = 3584;
-        [StructLayout(LayoutKind.Sequential, Size = 3584)]
+        private const Int32 BuffSize = 4096;
+        [StructLayout(LayoutKind.Sequential, Size = 4096)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedFoudOneGet_128";
 		}
         public Int32 StructSizeof() {
-			return 3588;
+			return 4100;
 		}
         public unsafe ref FoudOneGet Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 28);
+				void* Ret = p + (index * 32);
 			return ref Unsafe.AsRef<FoudOneGet>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref FoudOneGet item) {
+        public void Add(ref FoudOneGet item) {
 			if (this.Count >= 128) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 28);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 28, 28);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(FoudOneGet item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 3584, this.Count * 28);
+					System.Buffer.MemoryCopy(src, dst, 4096, this.Count * 32);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 28);
-					byte* src = p + ((index + 1) * 28);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 28, moveCount * 28);
+					byte* dst = p + (index * 32);
+					byte* src = p + ((index + 1) * 32);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 32, moveCount * 32);
 				}
 			}
 			

@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref HeroInfo item) {
+        public void Add(ref HeroInfo item) {
 			if (this.Count >= 2) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 2928);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 2928, 2928);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(HeroInfo item) {

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedHeroUpStarOne_32 : IStructMessage
     {
         public const Int32 MaxCount = 32;
-        private const Int32 BuffSize = 768;
-        [StructLayout(LayoutKind.Sequential, Size = 768)]
+        private const Int32 BuffSize = 1024;
+        [StructLayout(LayoutKind.Sequential, Size = 1024)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedHeroUpStarOne_32";
 		}
         public Int32 StructSizeof() {
-			return 772;
+			return 1028;
 		}
         public unsafe ref HeroUpStarOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 24);
+				void* Ret = p + (index * 32);
 			return ref Unsafe.AsRef<HeroUpStarOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref HeroUpStarOne item) {
+        public void Add(ref HeroUpStarOne item) {
 			if (this.Count >= 32) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 24);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 24, 24);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(HeroUpStarOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 768, this.Count * 24);
+					System.Buffer.MemoryCopy(src, dst, 1024, this.Count * 32);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 24);
-					byte* src = p + ((index + 1) * 24);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 24, moveCount * 24);
+					byte* dst = p + (index * 32);
+					byte* src = p + ((index + 1) * 32);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 32, moveCount * 32);
 				}
 			}
 			

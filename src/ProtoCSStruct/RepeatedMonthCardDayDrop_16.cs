@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedMonthCardDayDrop_16 : IStructMessage
     {
         public const Int32 MaxCount = 16;
-        private const Int32 BuffSize = 1152;
-        [StructLayout(LayoutKind.Sequential, Size = 1152)]
+        private const Int32 BuffSize = 1280;
+        [StructLayout(LayoutKind.Sequential, Size = 1280)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedMonthCardDayDrop_16";
 		}
         public Int32 StructSizeof() {
-			return 1156;
+			return 1284;
 		}
         public unsafe ref MonthCardDayDrop Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 72);
+				void* Ret = p + (index * 80);
 			return ref Unsafe.AsRef<MonthCardDayDrop>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref MonthCardDayDrop item) {
+        public void Add(ref MonthCardDayDrop item) {
 			if (this.Count >= 16) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 72);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 72, 72);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(MonthCardDayDrop item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 1152, this.Count * 72);
+					System.Buffer.MemoryCopy(src, dst, 1280, this.Count * 80);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 72);
-					byte* src = p + ((index + 1) * 72);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 72, moveCount * 72);
+					byte* dst = p + (index * 80);
+					byte* src = p + ((index + 1) * 80);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 80, moveCount * 80);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedMonthCardOne_2 : IStructMessage
     {
         public const Int32 MaxCount = 2;
-        private const Int32 BuffSize = 4032;
-        [StructLayout(LayoutKind.Sequential, Size = 4032)]
+        private const Int32 BuffSize = 4368;
+        [StructLayout(LayoutKind.Sequential, Size = 4368)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedMonthCardOne_2";
 		}
         public Int32 StructSizeof() {
-			return 4036;
+			return 4372;
 		}
         public unsafe ref MonthCardOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 2016);
+				void* Ret = p + (index * 2184);
 			return ref Unsafe.AsRef<MonthCardOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref MonthCardOne item) {
+        public void Add(ref MonthCardOne item) {
 			if (this.Count >= 2) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 2016);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 2016, 2016);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(MonthCardOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 4032, this.Count * 2016);
+					System.Buffer.MemoryCopy(src, dst, 4368, this.Count * 2184);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 2016);
-					byte* src = p + ((index + 1) * 2016);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 2016, moveCount * 2016);
+					byte* dst = p + (index * 2184);
+					byte* src = p + ((index + 1) * 2184);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 2184, moveCount * 2184);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedNovicePrepayGetOne_4 : IStructMessage
     {
         public const Int32 MaxCount = 4;
-        private const Int32 BuffSize = 832;
-        [StructLayout(LayoutKind.Sequential, Size = 832)]
+        private const Int32 BuffSize = 896;
+        [StructLayout(LayoutKind.Sequential, Size = 896)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedNovicePrepayGetOne_4";
 		}
         public Int32 StructSizeof() {
-			return 836;
+			return 900;
 		}
         public unsafe ref NovicePrepayGetOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 208);
+				void* Ret = p + (index * 224);
 			return ref Unsafe.AsRef<NovicePrepayGetOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref NovicePrepayGetOne item) {
+        public void Add(ref NovicePrepayGetOne item) {
 			if (this.Count >= 4) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 208);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 208, 208);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(NovicePrepayGetOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 832, this.Count * 208);
+					System.Buffer.MemoryCopy(src, dst, 896, this.Count * 224);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 208);
-					byte* src = p + ((index + 1) * 208);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 208, moveCount * 208);
+					byte* dst = p + (index * 224);
+					byte* src = p + ((index + 1) * 224);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 224, moveCount * 224);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedPassCardData_12 : IStructMessage
     {
         public const Int32 MaxCount = 12;
-        private const Int32 BuffSize = 1056;
-        [StructLayout(LayoutKind.Sequential, Size = 1056)]
+        private const Int32 BuffSize = 1152;
+        [StructLayout(LayoutKind.Sequential, Size = 1152)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedPassCardData_12";
 		}
         public Int32 StructSizeof() {
-			return 1060;
+			return 1156;
 		}
         public unsafe ref PassCardData Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 88);
+				void* Ret = p + (index * 96);
 			return ref Unsafe.AsRef<PassCardData>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref PassCardData item) {
+        public void Add(ref PassCardData item) {
 			if (this.Count >= 12) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 88);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 88, 88);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(PassCardData item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 1056, this.Count * 88);
+					System.Buffer.MemoryCopy(src, dst, 1152, this.Count * 96);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 88);
-					byte* src = p + ((index + 1) * 88);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 88, moveCount * 88);
+					byte* dst = p + (index * 96);
+					byte* src = p + ((index + 1) * 96);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 96, moveCount * 96);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedPassCardOne_2 : IStructMessage
     {
         public const Int32 MaxCount = 2;
-        private const Int32 BuffSize = 6080;
-        [StructLayout(LayoutKind.Sequential, Size = 6080)]
+        private const Int32 BuffSize = 6416;
+        [StructLayout(LayoutKind.Sequential, Size = 6416)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedPassCardOne_2";
 		}
         public Int32 StructSizeof() {
-			return 6084;
+			return 6420;
 		}
         public unsafe ref PassCardOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 3040);
+				void* Ret = p + (index * 3208);
 			return ref Unsafe.AsRef<PassCardOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref PassCardOne item) {
+        public void Add(ref PassCardOne item) {
 			if (this.Count >= 2) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 3040);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 3040, 3040);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(PassCardOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 6080, this.Count * 3040);
+					System.Buffer.MemoryCopy(src, dst, 6416, this.Count * 3208);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 3040);
-					byte* src = p + ((index + 1) * 3040);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 3040, moveCount * 3040);
+					byte* dst = p + (index * 3208);
+					byte* src = p + ((index + 1) * 3208);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 3208, moveCount * 3208);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedPayInfoOne_8 : IStructMessage
     {
         public const Int32 MaxCount = 8;
-        private const Int32 BuffSize = 6880;
-        [StructLayout(LayoutKind.Sequential, Size = 6880)]
+        private const Int32 BuffSize = 7168;
+        [StructLayout(LayoutKind.Sequential, Size = 7168)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedPayInfoOne_8";
 		}
         public Int32 StructSizeof() {
-			return 6884;
+			return 7172;
 		}
         public unsafe ref PayInfoOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 860);
+				void* Ret = p + (index * 896);
 			return ref Unsafe.AsRef<PayInfoOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref PayInfoOne item) {
+        public void Add(ref PayInfoOne item) {
 			if (this.Count >= 8) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 860);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 860, 860);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(PayInfoOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 6880, this.Count * 860);
+					System.Buffer.MemoryCopy(src, dst, 7168, this.Count * 896);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 860);
-					byte* src = p + ((index + 1) * 860);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 860, moveCount * 860);
+					byte* dst = p + (index * 896);
+					byte* src = p + ((index + 1) * 896);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 896, moveCount * 896);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedPayItemStockInfo_32 : IStructMessage
     {
         public const Int32 MaxCount = 32;
-        private const Int32 BuffSize = 2304;
-        [StructLayout(LayoutKind.Sequential, Size = 2304)]
+        private const Int32 BuffSize = 2560;
+        [StructLayout(LayoutKind.Sequential, Size = 2560)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedPayItemStockInfo_32";
 		}
         public Int32 StructSizeof() {
-			return 2308;
+			return 2564;
 		}
         public unsafe ref PayItemStockInfo Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 72);
+				void* Ret = p + (index * 80);
 			return ref Unsafe.AsRef<PayItemStockInfo>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref PayItemStockInfo item) {
+        public void Add(ref PayItemStockInfo item) {
 			if (this.Count >= 32) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 72);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 72, 72);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(PayItemStockInfo item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 2304, this.Count * 72);
+					System.Buffer.MemoryCopy(src, dst, 2560, this.Count * 80);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 72);
-					byte* src = p + ((index + 1) * 72);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 72, moveCount * 72);
+					byte* dst = p + (index * 80);
+					byte* src = p + ((index + 1) * 80);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 80, moveCount * 80);
 				}
 			}
 			

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedPaySuccLock_32 : IStructMessage
     {
         public const Int32 MaxCount = 32;
-        private const Int32 BuffSize = 19456;
-        [StructLayout(LayoutKind.Sequential, Size = 19456)]
+        private const Int32 BuffSize = 19712;
+        [StructLayout(LayoutKind.Sequential, Size = 19712)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedPaySuccLock_32";
 		}
         public Int32 StructSizeof() {
-			return 19460;
+			return 19716;
 		}
         public unsafe ref PaySuccLock Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 608);
+				void* Ret = p + (index * 616);
 			return ref Unsafe.AsRef<PaySuccLock>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref PaySuccLock item) {
+        public void Add(ref PaySuccLock item) {
 			if (this.Count >= 32) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 608);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 608, 608);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(PaySuccLock item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 19456, this.Count * 608);
+					System.Buffer.MemoryCopy(src, dst, 19712, this.Count * 616);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 608);
-					byte* src = p + ((index + 1) * 608);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 608, moveCount * 608);
+					byte* dst = p + (index * 616);
+					byte* src = p + ((index + 1) * 616);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 616, moveCount * 616);
 				}
 			}
 			

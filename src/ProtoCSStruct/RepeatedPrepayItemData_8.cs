@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedPrepayItemData_8 : IStructMessage
     {
         public const Int32 MaxCount = 8;
-        private const Int32 BuffSize = 672;
-        [StructLayout(LayoutKind.Sequential, Size = 672)]
+        private const Int32 BuffSize = 704;
+        [StructLayout(LayoutKind.Sequential, Size = 704)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedPrepayItemData_8";
 		}
         public Int32 StructSizeof() {
-			return 676;
+			return 708;
 		}
         public unsafe ref PrepayItemData Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 84);
+				void* Ret = p + (index * 88);
 			return ref Unsafe.AsRef<PrepayItemData>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref PrepayItemData item) {
+        public void Add(ref PrepayItemData item) {
 			if (this.Count >= 8) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 84);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 84, 84);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(PrepayItemData item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 672, this.Count * 84);
+					System.Buffer.MemoryCopy(src, dst, 704, this.Count * 88);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 84);
-					byte* src = p + ((index + 1) * 84);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 84, moveCount * 84);
+					byte* dst = p + (index * 88);
+					byte* src = p + ((index + 1) * 88);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 88, moveCount * 88);
 				}
 			}
 			

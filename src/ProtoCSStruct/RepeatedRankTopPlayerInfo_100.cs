@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedRankTopPlayerInfo_100 : IStructMessage
     {
         public const Int32 MaxCount = 100;
-        private const Int32 BuffSize = 18400;
-        [StructLayout(LayoutKind.Sequential, Size = 18400)]
+        private const Int32 BuffSize = 19200;
+        [StructLayout(LayoutKind.Sequential, Size = 19200)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedRankTopPlayerInfo_100";
 		}
         public Int32 StructSizeof() {
-			return 18404;
+			return 19204;
 		}
         public unsafe ref RankTopPlayerInfo Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 184);
+				void* Ret = p + (index * 192);
 			return ref Unsafe.AsRef<RankTopPlayerInfo>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref RankTopPlayerInfo item) {
+        public void Add(ref RankTopPlayerInfo item) {
 			if (this.Count >= 100) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 184);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 184, 184);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(RankTopPlayerInfo item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 18400, this.Count * 184);
+					System.Buffer.MemoryCopy(src, dst, 19200, this.Count * 192);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 184);
-					byte* src = p + ((index + 1) * 184);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 184, moveCount * 184);
+					byte* dst = p + (index * 192);
+					byte* src = p + ((index + 1) * 192);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 192, moveCount * 192);
 				}
 			}
 			
@@ -100,12 +96,12 @@ namespace ProtoCSStruct
 				this.Get(i).ReadFrom(input);
 			}
 		}
-        public const Int32 SizeOf = 18404;
+        public const Int32 SizeOf = 19204;
         public unsafe void WriteUnsafe(CodedOutputStream output) {
-			output.WriteRawBytes((byte*)Unsafe.AsPointer(ref this), 18404);
+			output.WriteRawBytes((byte*)Unsafe.AsPointer(ref this), 19204);
 		}
         public unsafe void ReadUnsafe(CodedInputStream input) {
-			input.ReadRawBytes((byte*)Unsafe.AsPointer(ref this), 18404);
+			input.ReadRawBytes((byte*)Unsafe.AsPointer(ref this), 19204);
 			if ((uint)this.Count > MaxCount) {
 				throw new System.IO.InvalidDataException("Repeated field count exceeds capacity.");
 			}

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedRecordBaseInfo_50 : IStructMessage, IRepeatedStruct
     {
         public const Int32 MaxCount = 50;
-        private const Int32 BuffSize = 229600;
-        [StructLayout(LayoutKind.Sequential, Size = 229600)]
+        private const Int32 BuffSize = 232000;
+        [StructLayout(LayoutKind.Sequential, Size = 232000)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedRecordBaseInfo_50";
 		}
         public Int32 StructSizeof() {
-			return 229604;
+			return 232004;
 		}
         public unsafe ref RecordBaseInfo Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 4592);
+				void* Ret = p + (index * 4640);
 			return ref Unsafe.AsRef<RecordBaseInfo>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref RecordBaseInfo item) {
+        public void Add(ref RecordBaseInfo item) {
 			if (this.Count >= 50) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 4592);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 4592, 4592);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(RecordBaseInfo item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 229600, this.Count * 4592);
+					System.Buffer.MemoryCopy(src, dst, 232000, this.Count * 4640);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 4592);
-					byte* src = p + ((index + 1) * 4592);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 4592, moveCount * 4592);
+					byte* dst = p + (index * 4640);
+					byte* src = p + ((index + 1) * 4640);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 4640, moveCount * 4640);
 				}
 			}
 			

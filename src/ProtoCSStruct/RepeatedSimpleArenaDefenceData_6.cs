@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedSimpleArenaDefenceData_6 : IStructMessage, IRepeatedStruct
     {
         public const Int32 MaxCount = 6;
-        private const Int32 BuffSize = 16320;
-        [StructLayout(LayoutKind.Sequential, Size = 16320)]
+        private const Int32 BuffSize = 16800;
+        [StructLayout(LayoutKind.Sequential, Size = 16800)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedSimpleArenaDefenceData_6";
 		}
         public Int32 StructSizeof() {
-			return 16324;
+			return 16804;
 		}
         public unsafe ref SimpleArenaDefenceData Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 2720);
+				void* Ret = p + (index * 2800);
 			return ref Unsafe.AsRef<SimpleArenaDefenceData>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref SimpleArenaDefenceData item) {
+        public void Add(ref SimpleArenaDefenceData item) {
 			if (this.Count >= 6) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 2720);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 2720, 2720);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(SimpleArenaDefenceData item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 16320, this.Count * 2720);
+					System.Buffer.MemoryCopy(src, dst, 16800, this.Count * 2800);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 2720);
-					byte* src = p + ((index + 1) * 2720);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 2720, moveCount * 2720);
+					byte* dst = p + (index * 2800);
+					byte* src = p + ((index + 1) * 2800);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 2800, moveCount * 2800);
 				}
 			}
 			

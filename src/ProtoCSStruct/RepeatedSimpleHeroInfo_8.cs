@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref SimpleHeroInfo item) {
+        public void Add(ref SimpleHeroInfo item) {
 			if (this.Count >= 8) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 48);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 48, 48);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(SimpleHeroInfo item) {

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedTypeIDCount32_10 : IStructMessage
     {
         public const Int32 MaxCount = 10;
-        private const Int32 BuffSize = 120;
-        [StructLayout(LayoutKind.Sequential, Size = 120)]
+        private const Int32 BuffSize = 160;
+        [StructLayout(LayoutKind.Sequential, Size = 160)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedTypeIDCount32_10";
 		}
         public Int32 StructSizeof() {
-			return 124;
+			return 164;
 		}
         public unsafe ref TypeIDCount32 Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 12);
+				void* Ret = p + (index * 16);
 			return ref Unsafe.AsRef<TypeIDCount32>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref TypeIDCount32 item) {
+        public void Add(ref TypeIDCount32 item) {
 			if (this.Count >= 10) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 12);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 12, 12);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(TypeIDCount32 item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 120, this.Count * 12);
+					System.Buffer.MemoryCopy(src, dst, 160, this.Count * 16);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 12);
-					byte* src = p + ((index + 1) * 12);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 12, moveCount * 12);
+					byte* dst = p + (index * 16);
+					byte* src = p + ((index + 1) * 16);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 16, moveCount * 16);
 				}
 			}
 			

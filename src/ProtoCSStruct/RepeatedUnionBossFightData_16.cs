@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref UnionBossFightData item) {
+        public void Add(ref UnionBossFightData item) {
 			if (this.Count >= 16) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 1784);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 1784, 1784);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(UnionBossFightData item) {

@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref UnionHuntBossFightRecordOne item) {
+        public void Add(ref UnionHuntBossFightRecordOne item) {
 			if (this.Count >= 20) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 1776);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 1776, 1776);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(UnionHuntBossFightRecordOne item) {

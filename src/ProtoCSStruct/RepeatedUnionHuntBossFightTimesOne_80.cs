@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedUnionHuntBossFightTimesOne_80 : IStructMessage
     {
         public const Int32 MaxCount = 80;
-        private const Int32 BuffSize = 12800;
-        [StructLayout(LayoutKind.Sequential, Size = 12800)]
+        private const Int32 BuffSize = 13440;
+        [StructLayout(LayoutKind.Sequential, Size = 13440)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedUnionHuntBossFightTimesOne_80";
 		}
         public Int32 StructSizeof() {
-			return 12804;
+			return 13444;
 		}
         public unsafe ref UnionHuntBossFightTimesOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 160);
+				void* Ret = p + (index * 168);
 			return ref Unsafe.AsRef<UnionHuntBossFightTimesOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref UnionHuntBossFightTimesOne item) {
+        public void Add(ref UnionHuntBossFightTimesOne item) {
 			if (this.Count >= 80) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 160);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 160, 160);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(UnionHuntBossFightTimesOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 12800, this.Count * 160);
+					System.Buffer.MemoryCopy(src, dst, 13440, this.Count * 168);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 160);
-					byte* src = p + ((index + 1) * 160);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 160, moveCount * 160);
+					byte* dst = p + (index * 168);
+					byte* src = p + ((index + 1) * 168);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 168, moveCount * 168);
 				}
 			}
 			

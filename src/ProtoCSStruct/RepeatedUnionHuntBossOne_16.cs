@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedUnionHuntBossOne_16 : IStructMessage
     {
         public const Int32 MaxCount = 16;
-        private const Int32 BuffSize = 1664;
-        [StructLayout(LayoutKind.Sequential, Size = 1664)]
+        private const Int32 BuffSize = 2048;
+        [StructLayout(LayoutKind.Sequential, Size = 2048)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedUnionHuntBossOne_16";
 		}
         public Int32 StructSizeof() {
-			return 1668;
+			return 2052;
 		}
         public unsafe ref UnionHuntBossOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 104);
+				void* Ret = p + (index * 128);
 			return ref Unsafe.AsRef<UnionHuntBossOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref UnionHuntBossOne item) {
+        public void Add(ref UnionHuntBossOne item) {
 			if (this.Count >= 16) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 104);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 104, 104);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(UnionHuntBossOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 1664, this.Count * 104);
+					System.Buffer.MemoryCopy(src, dst, 2048, this.Count * 128);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 104);
-					byte* src = p + ((index + 1) * 104);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 104, moveCount * 104);
+					byte* dst = p + (index * 128);
+					byte* src = p + ((index + 1) * 128);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 128, moveCount * 128);
 				}
 			}
 			

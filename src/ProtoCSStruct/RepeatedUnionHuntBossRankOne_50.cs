@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedUnionHuntBossRankOne_50 : IStructMessage
     {
         public const Int32 MaxCount = 50;
-        private const Int32 BuffSize = 8400;
-        [StructLayout(LayoutKind.Sequential, Size = 8400)]
+        private const Int32 BuffSize = 8800;
+        [StructLayout(LayoutKind.Sequential, Size = 8800)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedUnionHuntBossRankOne_50";
 		}
         public Int32 StructSizeof() {
-			return 8404;
+			return 8804;
 		}
         public unsafe ref UnionHuntBossRankOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 168);
+				void* Ret = p + (index * 176);
 			return ref Unsafe.AsRef<UnionHuntBossRankOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref UnionHuntBossRankOne item) {
+        public void Add(ref UnionHuntBossRankOne item) {
 			if (this.Count >= 50) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 168);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 168, 168);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(UnionHuntBossRankOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 8400, this.Count * 168);
+					System.Buffer.MemoryCopy(src, dst, 8800, this.Count * 176);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 168);
-					byte* src = p + ((index + 1) * 168);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 168, moveCount * 168);
+					byte* dst = p + (index * 176);
+					byte* src = p + ((index + 1) * 176);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 176, moveCount * 176);
 				}
 			}
 			

@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref WildRelicAward item) {
+        public void Add(ref WildRelicAward item) {
 			if (this.Count >= 16) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 56);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 56, 56);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(WildRelicAward item) {

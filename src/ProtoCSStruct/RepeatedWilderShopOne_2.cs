@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref WilderShopOne item) {
+        public void Add(ref WilderShopOne item) {
 			if (this.Count >= 2) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 248);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 248, 248);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(WilderShopOne item) {

@@ -7,8 +7,8 @@ namespace ProtoCSStruct
     public struct RepeatedpasscardGetOne_32 : IStructMessage
     {
         public const Int32 MaxCount = 32;
-        private const Int32 BuffSize = 2176;
-        [StructLayout(LayoutKind.Sequential, Size = 2176)]
+        private const Int32 BuffSize = 2304;
+        [StructLayout(LayoutKind.Sequential, Size = 2304)]
         public unsafe struct BufferStorage
         {
              public byte FixedElementField;
@@ -19,12 +19,12 @@ namespace ProtoCSStruct
 			return "RepeatedpasscardGetOne_32";
 		}
         public Int32 StructSizeof() {
-			return 2180;
+			return 2308;
 		}
         public unsafe ref passcardGetOne Get(Int32 index) {
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
-				void* Ret = p + (index * 68);
+				void* Ret = p + (index * 72);
 			return ref Unsafe.AsRef<passcardGetOne>(Ret);
 			}
 		}
@@ -33,13 +33,9 @@ namespace ProtoCSStruct
 				return ref this.Get(index);
 			}
         }
-        public unsafe void Add(ref passcardGetOne item) {
+        public void Add(ref passcardGetOne item) {
 			if (this.Count >= 32) return;
-			fixed (byte* p = &this.Buffer.FixedElementField)
-			{
-				void* dst = p + (this.Count * 68);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 68, 68);
-			}
+			this.Get(this.Count) = item;
 			this.Count += 1;
 		}
         public void Add(passcardGetOne item) {
@@ -52,7 +48,7 @@ namespace ProtoCSStruct
 			{
 				fixed (byte* src = &other.Buffer.FixedElementField)
 				{
-					System.Buffer.MemoryCopy(src, dst, 2176, this.Count * 68);
+					System.Buffer.MemoryCopy(src, dst, 2304, this.Count * 72);
 				}
 			}
 		}
@@ -65,9 +61,9 @@ namespace ProtoCSStruct
 			if (moveCount > 0) {
 				fixed (byte* p = &this.Buffer.FixedElementField)
 				{
-					byte* dst = p + (index * 68);
-					byte* src = p + ((index + 1) * 68);
-					System.Buffer.MemoryCopy(src, dst, moveCount * 68, moveCount * 68);
+					byte* dst = p + (index * 72);
+					byte* src = p + ((index + 1) * 72);
+					System.Buffer.MemoryCopy(src, dst, moveCount * 72, moveCount * 72);
 				}
 			}
 			

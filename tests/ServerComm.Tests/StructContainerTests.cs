@@ -81,6 +81,25 @@ namespace ServerComm.Tests
             Assert.Equal(4, read.HorseList[0].Level);
             Assert.Equal(-8, read.HorseList[0].AddProp[0].Value);
             Assert.Equal(6, read.AdventureHorse[0]);
+
+            // a nested message as its exact CalculateSize and body, with a container inside
+            var node = new GemNode { One = new DBGemOne { SerialNum = 300, DescId = -2 }, StartPoint = 5 };
+            node.One.Colors.Add(70000);
+            var gem = GemNode.Parser.ParseFrom(node.ToByteBuffer());
+            Assert.Equal(70000, gem.One.Colors[0]);
+            Assert.Equal(5, gem.StartPoint);
+        }
+
+        [Fact]
+        public void RawMemoryMessagesRoundTrip()
+        {
+            // ServerComm/Common/Generated/Struct/System.cs: AccountInfo goes as its SizeOf bytes, inside a message of _____/ProtoCSStruct.cs
+            var bind = new SSBindGuestFacebookDbReq { AccountInfo = new AccountInfo { AccountType = 1, AccountID = "fb_1001", PlatformType = 2 }, Uid = 42, Nick = "骑士", Ip = "10.0.0.1" };
+            var read = SSBindGuestFacebookDbReq.Parser.ParseFrom(bind.ToByteBuffer());
+            Assert.Equal("fb_1001", read.AccountInfo.AccountID.ToString());
+            Assert.Equal(2, read.AccountInfo.PlatformType);
+            Assert.Equal(42, read.Uid);
+            Assert.Equal("10.0.0.1", read.Ip.ToString());
         }
 
         [Fact]

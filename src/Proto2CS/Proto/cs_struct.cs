@@ -127,7 +127,7 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            return 8 + this.ResourceData.CalculateSize() + this.WorkerData.CalculateSize() + this.TrainData.CalculateSize() + this.SnatchData.CalculateSize() + this.LogData.CalculateSize();
+            return 8 + CodeUtil.CalculateMessageSize(this.ResourceData) + CodeUtil.CalculateMessageSize(this.WorkerData) + CodeUtil.CalculateMessageSize(this.TrainData) + this.SnatchData.CalculateSize() + CodeUtil.CalculateMessageSize(this.LogData);
         }
 
         public void Clear()
@@ -156,22 +156,22 @@ namespace ProtoCSStruct
         {
             output.WriteRawInt32(this.HomeLvl);
             output.WriteRawInt32(this.CurPass);
-            this.ResourceData.WriteTo(output);
-            this.WorkerData.WriteTo(output);
-            this.TrainData.WriteTo(output);
+            output.WriteMessage(this.ResourceData);
+            output.WriteMessage(this.WorkerData);
+            output.WriteMessage(this.TrainData);
             this.SnatchData.WriteTo(output);
-            this.LogData.WriteTo(output);
+            output.WriteMessage(this.LogData);
         }
 
         public void ReadFrom(CodedInputStream input)
         {
             this.HomeLvl = input.ReadRawInt32();
             this.CurPass = input.ReadRawInt32();
-            this.ResourceData.ReadFrom(input);
-            this.WorkerData.ReadFrom(input);
-            this.TrainData.ReadFrom(input);
+            input.ReadMessage(ref this.ResourceData);
+            input.ReadMessage(ref this.WorkerData);
+            input.ReadMessage(ref this.TrainData);
             this.SnatchData.ReadFrom(input);
-            this.LogData.ReadFrom(input);
+            input.ReadMessage(ref this.LogData);
         }
 
         public override string ToString()
@@ -630,7 +630,7 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            return this.WorkerData.CalculateSize() + CodedOutputStream.ComputeStructSize(this.WorkingList);
+            return CodeUtil.CalculateMessageSize(this.WorkerData) + CodedOutputStream.ComputeStructSize(this.WorkingList);
         }
 
         public void Clear()
@@ -647,13 +647,13 @@ namespace ProtoCSStruct
 
         public void WriteTo(CodedOutputStream output)
         {
-            this.WorkerData.WriteTo(output);
+            output.WriteMessage(this.WorkerData);
             output.WriteStruct(this.WorkingList);
         }
 
         public void ReadFrom(CodedInputStream input)
         {
-            this.WorkerData.ReadFrom(input);
+            input.ReadMessage(ref this.WorkerData);
             this.WorkingList = input.ReadStruct<RepeatedDBHomeResourceDetail_8>();
         }
 
@@ -680,7 +680,7 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            return this.ResourceData.CalculateSize() + CodedOutputStream.ComputeStructSize(this.ResourceList);
+            return CodeUtil.CalculateMessageSize(this.ResourceData) + CodedOutputStream.ComputeStructSize(this.ResourceList);
         }
 
         public void Clear()
@@ -697,13 +697,13 @@ namespace ProtoCSStruct
 
         public void WriteTo(CodedOutputStream output)
         {
-            this.ResourceData.WriteTo(output);
+            output.WriteMessage(this.ResourceData);
             output.WriteStruct(this.ResourceList);
         }
 
         public void ReadFrom(CodedInputStream input)
         {
-            this.ResourceData.ReadFrom(input);
+            input.ReadMessage(ref this.ResourceData);
             this.ResourceList = input.ReadStruct<RepeatedDBHomeResourceDetail_6>();
         }
 
@@ -1327,7 +1327,7 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            return 4 + this.WorkerData.CalculateSize();
+            return 4 + CodeUtil.CalculateMessageSize(this.WorkerData);
         }
 
         public void Clear()
@@ -1345,13 +1345,13 @@ namespace ProtoCSStruct
         public void WriteTo(CodedOutputStream output)
         {
             output.WriteRawInt32((int)this.Ret);
-            this.WorkerData.WriteTo(output);
+            output.WriteMessage(this.WorkerData);
         }
 
         public void ReadFrom(CodedInputStream input)
         {
             this.Ret = (CSErrCode)input.ReadRawInt32();
-            this.WorkerData.ReadFrom(input);
+            input.ReadMessage(ref this.WorkerData);
         }
 
         public override string ToString()
@@ -1526,7 +1526,7 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            return 4 + this.TrainData.CalculateSize();
+            return 4 + CodeUtil.CalculateMessageSize(this.TrainData);
         }
 
         public void Clear()
@@ -1544,13 +1544,13 @@ namespace ProtoCSStruct
         public void WriteTo(CodedOutputStream output)
         {
             output.WriteRawInt32((int)this.Ret);
-            this.TrainData.WriteTo(output);
+            output.WriteMessage(this.TrainData);
         }
 
         public void ReadFrom(CodedInputStream input)
         {
             this.Ret = (CSErrCode)input.ReadRawInt32();
-            this.TrainData.ReadFrom(input);
+            input.ReadMessage(ref this.TrainData);
         }
 
         public override string ToString()
@@ -1621,7 +1621,7 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            return 4 + this.TrainData.CalculateSize();
+            return 4 + CodeUtil.CalculateMessageSize(this.TrainData);
         }
 
         public void Clear()
@@ -1639,13 +1639,13 @@ namespace ProtoCSStruct
         public void WriteTo(CodedOutputStream output)
         {
             output.WriteRawInt32((int)this.Ret);
-            this.TrainData.WriteTo(output);
+            output.WriteMessage(this.TrainData);
         }
 
         public void ReadFrom(CodedInputStream input)
         {
             this.Ret = (CSErrCode)input.ReadRawInt32();
-            this.TrainData.ReadFrom(input);
+            input.ReadMessage(ref this.TrainData);
         }
 
         public override string ToString()

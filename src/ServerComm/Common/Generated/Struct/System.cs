@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 namespace ProtoCSStruct
 {
-    [StructLayout(LayoutKind.Sequential)]
+    [StructLayout(LayoutKind.Sequential, Size = 536)]
     public unsafe struct CSUpdateAccountGradeReq : IStructMessage<CSUpdateAccountGradeReq>, IStructMessage
     {
           public const int SizeOf = 536;
@@ -128,7 +128,7 @@ namespace ProtoCSStruct
           }
     }
 
-    [StructLayout(LayoutKind.Sequential)]
+    [StructLayout(LayoutKind.Sequential, Size = 16920)]
     public unsafe struct AccountInfo : IStructMessage<AccountInfo>, IStructMessage
     {
         public static bool operator ==(AccountInfo a, AccountInfo b) => CodeUtil.StructEquals(ref a, ref b);
@@ -213,7 +213,7 @@ namespace ProtoCSStruct
           }
     }
 
-    [StructLayout(LayoutKind.Sequential)]
+    [StructLayout(LayoutKind.Sequential, Size = 1048)]
     public unsafe struct QQPayInfo : IStructMessage<QQPayInfo>, IStructMessage
     {
           public const int SizeOf = 1048;
@@ -283,7 +283,7 @@ namespace ProtoCSStruct
           }
     }
 
-    [StructLayout(LayoutKind.Sequential)]
+    [StructLayout(LayoutKind.Sequential, Size = 1088)]
     public unsafe struct VersionInfo : IStructMessage<VersionInfo>, IStructMessage
     {
           public const int SizeOf = 1088;
@@ -373,7 +373,7 @@ namespace ProtoCSStruct
           }
     }
 
-    [StructLayout(LayoutKind.Sequential)]
+    [StructLayout(LayoutKind.Sequential, Size = 280)]
     public unsafe struct CSRealmInfo : IStructMessage<CSRealmInfo>, IStructMessage
     {
           public const int SizeOf = 280;
@@ -489,7 +489,7 @@ namespace ProtoCSStruct
           }
     }
 
-    [StructLayout(LayoutKind.Sequential)]
+    [StructLayout(LayoutKind.Sequential, Size = 96)]
     public unsafe struct CSAreaServerIPInfo : IStructMessage<CSAreaServerIPInfo>, IStructMessage
     {
           public const int SizeOf = 96;
@@ -564,7 +564,7 @@ namespace ProtoCSStruct
           }
     }
 
-    [StructLayout(LayoutKind.Sequential)]
+    [StructLayout(LayoutKind.Sequential, Size = 48)]
     public unsafe struct AutoOpenChestCfg : IStructMessage<AutoOpenChestCfg>, IStructMessage
     {
         public static bool operator ==(AutoOpenChestCfg a, AutoOpenChestCfg b) => CodeUtil.StructEquals(ref a, ref b);
@@ -726,7 +726,7 @@ namespace ProtoCSStruct
           }
     }
 
-    [StructLayout(LayoutKind.Sequential)]
+    [StructLayout(LayoutKind.Sequential, Size = 144)]
     public unsafe struct CSOpenChestRes : IStructMessage<CSOpenChestRes>, IStructMessage
     {
           public const int SizeOf = 144;
