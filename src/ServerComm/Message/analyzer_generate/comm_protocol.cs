@@ -649,6 +649,9 @@ namespace ProtoCSStruct
 	}   
 	public struct CSChatRes : IStructMessage<CSChatRes>
     {
+		public static bool operator ==(CSChatRes a, CSChatRes b) => CodeUtil.StructEquals(ref a, ref b);
+		public static bool operator !=(CSChatRes a, CSChatRes b) => !(a == b);
+		public static implicit operator CSChatRes(StructNull value) => default;
 		public static StructMessageParser<CSChatRes> Parser = new StructMessageParser<CSChatRes>(() => new CSChatRes(), 752);
 		public const int SizeOf = 752;
 		public long Uid;
