@@ -5,6 +5,7 @@ using Xunit;
 
 namespace ServerComm.Tests
 {
+    [Collection(nameof(Program))]
     public class ClusterTests
     {
         private const short MsgID = 9001;
@@ -23,7 +24,10 @@ namespace ServerComm.Tests
             var cluster = new Cluster();
             uint chatServer = ServerManager.GetInstance().RegisterServer(ServerApp.ChatServer);
             var received = new List<CSStructPacket>();
-            cluster.AddReceiver(chatServer, received.Add);
+            for (uint id = ((uint)ServerApp.ChatServer << 8) | 1; id <= chatServer; id++)
+            {
+                cluster.AddReceiver(id, received.Add); // the start, in other tests, registers chat servers too
+            }
 
             var message = new SSNoticeBackGroundsRes { Uid = -5_000_000_000L };
             JoinedSender(cluster).SendToChatServer(MsgID, ref message, 7);
