@@ -24,9 +24,9 @@ namespace ServerComm.Tests
             var cluster = new Cluster();
             uint chatServer = ServerManager.GetInstance().RegisterServer(ServerApp.ChatServer);
             var received = new List<CSStructPacket>();
-            for (uint id = ((uint)ServerApp.ChatServer << 8) + 1; id <= chatServer; id++)   // each chat server the tests' starts registered too
+            for (uint id = ((uint)ServerApp.ChatServer << 8) | 1; id <= chatServer; id++)
             {
-                cluster.AddReceiver(id, received.Add);
+                cluster.AddReceiver(id, received.Add); // the start, in other tests, registers chat servers too
             }
 
             var message = new SSNoticeBackGroundsRes { Uid = -5_000_000_000L };
