@@ -72,7 +72,7 @@ namespace Welritra
                 case nameof(ServerApp.ArenaServer):
                     return new IServerDataObj[] { new Arena.ArenaServerData { m_app = app, m_packetSender = sender }, new Arena.ArenaInfoCache(), new Arena.ArenaDetailInfoCacheData(), new Arena.CommonArenaData(), new Arena.StarArenaData(), new Arena.PeakArenaData(), new Arena.ArenaRankRoleShowCache() };
                 case nameof(ServerApp.ChatServer):
-                    return new IServerDataObj[] { new Chat.PlayerTable() };
+                    return new IServerDataObj[] { new Chat.ChatServerData { m_app = app, m_packetSender = sender }, new Chat.PlayerTable() };
                 case nameof(ServerApp.MailServer):
                     return new IServerDataObj[] { new Mail.MailServerData { m_app = app, m_packetSender = sender } };
                 case nameof(ServerApp.RealmlistServer):

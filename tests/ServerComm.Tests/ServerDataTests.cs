@@ -184,6 +184,19 @@ namespace ServerComm.Tests
             Assert.False(entry.IsNull());
         }
 
+        // ChatServerData
+        [Fact]
+        public void ChatSeqsAreKeptPerChannelAndIdAndACachedChatIsNullUntilSet()
+        {
+            Chat.ChatServerData chat = Started<Chat.ChatServerData>("ChatServer", NewDir());
+            chat.SetChannalChatSeq(7, ProtoCSStruct.ChatChannelType.Union, 42);
+            Assert.Equal(7, chat.GetChannalChatSeq(ProtoCSStruct.ChatChannelType.Union, 42));
+            Assert.Equal(0, chat.GetChannalChatSeq(ProtoCSStruct.ChatChannelType.World, 42));
+            Assert.Equal(0, chat.GetChannalChatSeq(ProtoCSStruct.ChatChannelType.Union, 43));
+            Assert.True(new Chat.ChatCacheDataStruct().IsNull());
+            Assert.False(new Chat.ChatCacheDataStruct { cacheData = new ProtoCSStruct.CSChatRes { Uid = 1 } }.IsNull());
+        }
+
         [Fact]
         public void AnArenaSeasonBeginsTenMinutesBeforeItsEnd()
         {

@@ -31,46 +31,46 @@ namespace Chat
     public class FakeLampDesc : SysNoticeLampDesc {
         public void SetId(uint id_)
         {
-            this.Id = id_;
+            this.id = id_;
         }
         public void SetLoadOnServerStart(int loadOnServerStart_) {
-            this.LoadOnServerStart = loadOnServerStart_;
+            this.loadOnServerStart = loadOnServerStart_;
         }
         public void SetStartTime(string startTime_)
         {
-            this.StartTime = startTime_;
+            this.startTime = startTime_;
         }
         public void SetEndTime(string endTime_)
         {
-            this.EndTime = endTime_;
+            this.endTime = endTime_;
         }
         public void SetCycleTimeType(int cycleTimeType_)
         {
-            this.CycleTimeType = cycleTimeType_;
+            this.cycleTimeType = cycleTimeType_;
         }
         public void SetTriggerTime(string triggerTime_)
         {
-            this.TriggerTime = triggerTime_;
+            this.triggerTime = triggerTime_;
         }
         public void SetShowInterval(int showInterval_)
         {
-            this.ShowInterval = showInterval_;
+            this.showInterval = showInterval_;
         }
         public void SetShowCount(int showCount_)
         {
-            this.ShowCount = showCount_;
+            this.showCount = showCount_;
         }
         public void SetContent(string content_)
         {
-            this.Content = content_;
+            this.content = content_;
         }
         public FakeLampDesc()
         {
-            this.Id = 0;
-            this.LoadOnServerStart = 0;
-            this.CycleTimeType = (int)ProtoCSStruct.NoticeLampCycleType.NoticeLampCycleType_New_Everyday;
-            this.ShowInterval = 300;
-            this.ShowCount = 100;
+            this.id = 0;
+            this.loadOnServerStart = 0;
+            this.cycleTimeType = (int)ProtoCSStruct.NoticeLampCycleType.NoticeLampCycleType_New_Everyday;
+            this.showInterval = 300;
+            this.showCount = 100;
         }
     }
 
