@@ -102,7 +102,7 @@ namespace Welritra
         }
 
         // The start's way in: the manager reads a table file (.bin by InitBin, .txt by Init), then all its rows (ReadComplete).
-        // Gives the table's rows, its header aside, or -1 when the manager could not read it.
+        // Gives the rows the manager holds, or -1 when it could not read the table.
         public int LoadTable(string fileName, byte[] fileContent)
         {
             bool bin = fileName.EndsWith(".bin");
@@ -116,9 +116,26 @@ namespace Welritra
             {
                 return -1;
             }
+            // an Init of the manager's own that read no row but handed the text to base.Init, which held it: its InitBin reads them
+            if (!bin && HeldRows() == 0 && table.GetRows() > 1 && !InitBin(fileName, FileContent))
+            {
+                return -1;
+            }
             AsynReadBin(int.MaxValue);
             ReadComplete();
-            return table.GetRows() - 1;
+            return HeldRows();
+        }
+
+        // the rows the manager holds: the entries of its m_ItemTable (the rows' keys) or of its m_ItemDescTable (the rows read
+        // whole), whichever holds more, one key deep or two
+        private int HeldRows()
+        {
+            int rows = 0;
+            foreach (object table in new[] { Table("m_ItemTable"), Table("m_ItemDescTable") })
+            {
+                rows = Math.Max(rows, table is IDictionary ? System.Linq.Enumerable.Count(Items(table)) : (table as ICollection)?.Count ?? 0);
+            }
+            return rows;
         }
 
         // reads the keys of every row of the table into m_ItemTable; AsynRead reads a row whole
@@ -213,7 +230,7 @@ namespace Welritra
 
         // The Controller/XLS managers' form: the manager made on first use reads its table ItemDescName from the
         // config dir (InitBin(loadTicks), loadTicks the ticks spent before), the keys of its rows; LoadItemKey reads
-        // the rows whole the first time one is asked for, and tells whether the table has that row (or group: key2 left out).
+        // the rows whole the first time one is asked for (of a repeated key the first, as InitBin keeps it), and tells whether the table has that row (or group: key2 left out).
         public string ItemDescName;
 
         public bool InitBin(long loadTicks)
@@ -240,7 +257,7 @@ namespace Welritra
                     dynamic item = Activator.CreateInstance(rowType);
                     if (item.ReadItemBin(txf, false))
                     {
-                        Put(table, item, item);
+                        Put(table, item, item, false);
                     }
                 }
             }
@@ -330,22 +347,25 @@ namespace Welritra
             return field?.GetValue(this);
         }
 
-        // table[key1] = value, or table[key1][key2] = value in a two-key table
-        internal static void Put(object table, dynamic item, object value)
+        // table[key1] = value, or table[key1][key2] = value in a two-key table; a key the table has keeps its row unless replace
+        internal static void Put(object table, dynamic item, object value, bool replace = true)
         {
             IDictionary dictionary = (IDictionary)table;
             Type valueType = table.GetType().GetGenericArguments()[1];
-            if (!typeof(IDictionary).IsAssignableFrom(valueType))
+            object key = item.GetKey1();
+            if (typeof(IDictionary).IsAssignableFrom(valueType))
             {
-                dictionary[(object)item.GetKey1()] = value;
-                return;
+                if (!dictionary.Contains(key))
+                {
+                    dictionary.Add(key, Activator.CreateInstance(valueType));
+                }
+                dictionary = (IDictionary)dictionary[key];
+                key = item.GetKey2();
             }
-            object key1 = item.GetKey1();
-            if (!dictionary.Contains(key1))
+            if (replace || !dictionary.Contains(key))
             {
-                dictionary.Add(key1, Activator.CreateInstance(valueType));
+                dictionary[key] = value;
             }
-            ((IDictionary)dictionary[key1])[(object)item.GetKey2()] = value;
         }
 
         // the ItemData of a table, one key deep or two

@@ -6,13 +6,13 @@ namespace Welritra
     // GetValue gives 0 for a define the table has not.
     public class SysDefineMgr : IConfigManager
     {
-        private readonly Dictionary<string, int> m_Values = new Dictionary<string, int>();
+        private readonly Dictionary<string, int> m_ItemTable = new Dictionary<string, int>();
 
         public static SysDefineMgr Instance { get { return Singleton<SysDefineMgr>.Instance; } }
 
         public override bool InitBin(string fileName, byte[] fileContent)
         {
-            m_Values.Clear();
+            m_ItemTable.Clear();
             TabBinFile txf = new TabBinFile();
             if (!txf.Load(fileName, fileContent))
             {
@@ -20,7 +20,7 @@ namespace Welritra
             }
             while (txf.Next())
             {
-                m_Values[txf.GetString(0)] = SType.Atoi(txf.GetString(1));
+                m_ItemTable[txf.GetString(0)] = SType.Atoi(txf.GetString(1));
             }
             return true;
         }
@@ -28,7 +28,7 @@ namespace Welritra
         public int GetValue(string name)
         {
             int value;
-            m_Values.TryGetValue(name, out value);
+            m_ItemTable.TryGetValue(name, out value);
             return value;
         }
     }

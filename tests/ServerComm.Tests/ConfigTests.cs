@@ -151,6 +151,38 @@ namespace ServerComm.Tests
         }
 
         [Fact]
+        public void ExcelConfigRowReadsTheLineItsManagerIsAt()
+        {
+            Assert.Equal(2, TutorialRewardsDescMgr.Instance.LoadTable("TutorialRewardsDesc.txt", Encoding.UTF8.GetBytes("id\tdropId\n10\t100\n20\t200\n")));
+
+            Assert.Equal(100, TutorialRewardsDescMgr.Instance.GetConfig(10).dropId);
+            Assert.Equal(200, TutorialRewardsDescMgr.Instance.GetConfig(20).dropId);
+            Assert.Null(TutorialRewardsDescMgr.Instance.GetConfig(0));
+        }
+
+        [Fact]
+        public void ManagerHandingTheTextToBaseInitReadsItsRows()
+        {
+            string text = "atk\tdef\thp\tcri\tcriRes\tdmgRate\tundmgRate\tspellHit\tspellRes\tspellPower\tnormalAtkSpeed\n"
+                + "1\t2\t3\t4\t5\t6\t7\t8\t9\t10\t11\n12\t13\t14\t15\t16\t17\t18\t19\t20\t21\t22\n";
+            Assert.Equal(2, CalPowerParamDescMgr.Instance.LoadTable("CalPowerParamDesc.txt", Encoding.UTF8.GetBytes(text)));
+
+            Assert.Equal(new[] { 1, 12 }, CalPowerParamDescMgr.Instance.ItemTable.ConvertAll(param => param.atk));
+            Assert.Equal(22, CalPowerParamDescMgr.Instance.ItemTable[1].normalAtkSpeed);
+        }
+
+        [Fact]
+        public void XlsTableKeepsTheFirstRowOfARepeatedKeyAndCountsTheRowsItHolds()
+        {
+            string text = "pushID\tpushType\tpushTime\tpushContent\tpushContentParam\ttestUid\tpushToAll\tpushMailToAll\n"
+                + "11\t1\t10:00\tfirst\t0\t0\t1\t0\n12\t1\t11:00\tother\t0\t0\t1\t0\n11\t2\t12:00\trepeat\t0\t0\t1\t0\n";
+            Assert.Equal(2, PushCfgDescMgr.Instance.LoadTable("PushCfgDesc.txt", Encoding.UTF8.GetBytes(text)));
+
+            Assert.Equal("first", PushCfgDescMgr.Instance.GetConfig(11).pushContent);
+            Assert.Equal("11:00", PushCfgDescMgr.Instance.GetConfig(12).pushTime);
+        }
+
+        [Fact]
         public void ReadOneConfigThrowsOnAMissingOrEmptyTable()
         {
             string dir = Directory.CreateTempSubdirectory().FullName;

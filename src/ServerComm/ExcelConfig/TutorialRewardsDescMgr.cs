@@ -57,7 +57,7 @@ namespace Welritra
 
         public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
         {
-            return txf.ReadNextItem() && txf.ReadItemSequence(this, readKeyOnly);
+            return txf.ReadItemSequence(this, readKeyOnly);
         }
     }
 }
