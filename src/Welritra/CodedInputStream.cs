@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Text;
 using ProtoCSStruct;
 
@@ -255,12 +256,13 @@ namespace Welritra
         #endregion
 
         #region nested structs
-        // A struct's fields in line, as WriteStruct writes them.
+        // A struct's fields in line, as WriteStruct writes them; read in place on the heap, so that a large struct
+        // is on the stack only where the caller keeps it.
         public T ReadStruct<T>() where T : struct
         {
-            var value = new T();
-            StructCodec<T>.ReadFrom(ref value, this);
-            return value;
+            object value = Activator.CreateInstance(typeof(T));
+            StructCodec<T>.ReadFrom(ref Unsafe.Unbox<T>(value), this);
+            return Unsafe.Unbox<T>(value);
         }
 
         // A length-delimited struct, as WriteMessage writes it: read into message, within its length.

@@ -112,13 +112,25 @@ namespace Welritra
         public void WriteTag(uint tag) => WriteRawVarint32(tag);
         public void WriteToken(int fieldNumber) => WriteRawVarint32((uint)fieldNumber << 3);
         public void WriteInt32(int value) => WriteRawVarint32((uint)value);
-        public void WriteInt32FixU(int value) => WriteRawVarint32((uint)value);
         public void WriteUInt32(uint value) => WriteRawVarint32(value);
         public void WriteUint32(uint value) => WriteRawVarint32(value);
         public void WriteInt64(long value) => WriteRawVarint64((ulong)value);
         public void WriteUInt64(ulong value) => WriteRawVarint64(value);
         public void WriteEnum(int value) => WriteRawVarint32((uint)value);
         public void WriteBool(bool value) => WriteRawByte(value ? (byte)1 : (byte)0);
+
+        // A varint kept at 4 bytes, as the messages that write it count it (CalculateSize: 4), read back by ReadInt32;
+        // a value past 28 bits, or negative, takes the 5 bytes it needs.
+        public void WriteInt32FixU(int value)
+        {
+            uint rest = (uint)value;
+            for (int i = 0; i < 3 || rest > 0x7F; i++)
+            {
+                WriteRawByte((byte)((rest & 0x7F) | 0x80));
+                rest >>= 7;
+            }
+            WriteRawByte((byte)rest);
+        }
         public void WritePaddingInt32() => WriteInt32(0);
         public void WritePaddingUInt32() => WriteUInt32(0);
         #endregion

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 
 namespace Welritra
 {
@@ -73,12 +74,13 @@ namespace ProtoCSStruct
     public struct StructMessageParser<T> : IStructMessageParser where T : struct, Welritra.IStructMessage<T>
     {
         private readonly Func<T> m_factory;
-        private readonly T m_template;
+        // the template boxed (null: none), so that the parser holds no large struct in line
+        private readonly object m_template;
 
         public StructMessageParser(Func<T> factory)
         {
             m_factory = factory;
-            m_template = default;
+            m_template = null;
         }
 
         // The generator passes the struct's size (or a version); a struct parser needs neither.
@@ -98,17 +100,24 @@ namespace ProtoCSStruct
 
         public T CreateTemplate()
         {
-            return m_factory != null ? m_factory() : m_template;
+            return m_factory != null ? m_factory() : m_template != null ? (T)m_template : default;
         }
 
         public T ParseFrom(byte[] data)
         {
-            var message = CreateTemplate();
-            message.ReadFrom(new CodedInputStream(data));
+            return (T)ParseBoxed(data);
+        }
+
+        // The message read in place on the heap, never copied on the stack: a copy of the template, or else
+        // new T(), what the generated factories make.
+        private object ParseBoxed(byte[] data)
+        {
+            object message = m_template != null ? RuntimeHelpers.GetObjectValue(m_template) : Activator.CreateInstance(typeof(T));
+            ((Welritra.IStructMessage)message).ReadFrom(new CodedInputStream(data));
             return message;
         }
 
-        Welritra.IStructMessage IStructMessageParser.ParseFrom(byte[] data) => ParseFrom(data);
+        Welritra.IStructMessage IStructMessageParser.ParseFrom(byte[] data) => (Welritra.IStructMessage)ParseBoxed(data);
 
         public void CopyFrom(ref T message, ref T other)
         {

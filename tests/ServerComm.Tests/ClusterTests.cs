@@ -54,31 +54,36 @@ namespace ServerComm.Tests
         }
 
         [Fact]
-        public void WaitAckRequestIsResentAfterItsTimeoutUntilAcknowledged()
+        public void WaitAckRequestIsResentOncePerTimeoutUntilAcknowledged()
         {
             var cluster = new Cluster();
             uint friendServer = ServerManager.GetInstance().RegisterServer(ServerApp.FriendServer);
             var received = new List<CSStructPacket>();
-            cluster.AddReceiver(friendServer, received.Add);
+            cluster.AddReceiver(friendServer, packet =>
+            {
+                received.Add(packet);
+                Assert.True(received.Count < 10, "resent without end in one Tick");
+            });
             var waitAck = new WaitAckStructRequestSender();
             waitAck.Init(JoinedSender(cluster), 1, ServerApp.GameServer);
 
             var message = new SSNoticeBackGroundsRes { Uid = 3 };
             long uniqueID = waitAck.GeneratorUniqueID();
-            long now = ServerTime.Time1970ForMilleseonds();
-            waitAck.BeginSendNeedResend(uniqueID, friendServer, MsgID, ref message, 3, 10000);
-            waitAck.Tick(now);
+            waitAck.BeginSendNeedResend(uniqueID, friendServer, MsgID, ref message, 3, 500);
+            Assert.True(waitAck.GetRequestByUniqueID(uniqueID, out WaitAckStructRequest request));
+            long sendAt = request.SendTime * 1000; // the times the request needs, in milliseconds
+            waitAck.Tick(sendAt - 1);
             Assert.Single(received);
-            waitAck.Tick(now + 5000);
+            waitAck.Tick(sendAt);
             Assert.Equal(2, received.Count);
             Assert.Equal(received[0].bytes, received[1].bytes);
-            waitAck.Tick(now + 10000);
+            waitAck.Tick(sendAt + 499);
             Assert.Equal(2, received.Count);
-            waitAck.Tick(now + 15000);
+            waitAck.Tick(sendAt + 1000);
             Assert.Equal(3, received.Count);
 
             waitAck.OnReceiveSuccess(uniqueID);
-            waitAck.Tick(now + 60000);
+            waitAck.Tick(sendAt + 60000);
             Assert.Equal(3, received.Count);
             Assert.True(waitAck.IsEmpty());
         }

@@ -1,4 +1,7 @@
+using System;
 using System.IO;
+using System.Runtime.CompilerServices;
+using System.Threading;
 using ProtoCSStruct;
 using Welritra;
 using Xunit;
@@ -38,6 +41,65 @@ namespace ServerComm.Tests
             Assert.Equal(3, read.OpType);
             Assert.Equal(2, read.ListMId.Count);
             Assert.Equal(long.MaxValue, read.ListMId[1]);
+        }
+
+        [Fact]
+        public void LengthWrittenBeforeANestedStructIsTheBytesItWrites()
+        {
+            // TypeIDValue32 (proto/StructBuildIn) counts each WriteInt32FixU field at 4 bytes: its holders write that as its length
+            var sign = new CSGetSignRewardRes { Ret = 1, SignDay = 3 };
+            sign.GetItems.Add(new TypeIDValue32 { Type = 1, Id = 2, Value = 3 });
+            sign.GetItems.Add(new TypeIDValue32 { Type = 4, Id = 1001, Value = 300000 });
+            CSGetSignRewardRes read = CSGetSignRewardRes.Parser.ParseFrom(sign.ToByteBuffer());
+            Assert.Equal(sign.ToString(), read.ToString());
+            Assert.Equal(300000, read.GetItems[1].Value);
+
+            var grewUp = new CSGetActivityHeroGrewUpRewardRes { Id = 7, Reward = new TypeIDValue32 { Type = 2, Id = 5, Value = 99 } };
+            Assert.Equal(99, CSGetActivityHeroGrewUpRewardRes.Parser.ParseFrom(grewUp.ToByteBuffer()).Reward.Value);
+        }
+
+        private static void OnThread(int stackMegabytes, Action action)
+        {
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    action();
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+            }, stackMegabytes * 1024 * 1024);
+            thread.Start();
+            thread.Join();
+            Assert.Null(failure);
+        }
+
+        [Fact]
+        public void LargeMessagesParseOnTheStackOfAMainThread()
+        {
+            byte[] huntBytes = null;
+            byte[] mailBytes = null;
+            OnThread(32, () => // their writers take them by value
+            {
+                var hunt = new SSQueryUnionHuntRes { RealmId = 9 };
+                hunt.HuntDataList.Count = 2;
+                huntBytes = hunt.ToByteBuffer();
+                var mail = new SSQueryMailRes { Uid = 77 };
+                mail.MailList.Count = 2;
+                mailBytes = mail.ToByteBuffer();
+            });
+            MessageBroker.RegisterTopMessage<CSStructPacket>(9101, () => SSQueryUnionHuntRes.Parser);
+
+            OnThread(8, () => // the stack a process's main thread has here (ulimit -s)
+            {
+                object hunt = MessageBroker.ParseMessage(new CSStructPacket(9101, 1, 0, huntBytes));
+                Assert.Equal(new[] { 9, 2 }, new[] { Unsafe.Unbox<SSQueryUnionHuntRes>(hunt).RealmId, Unsafe.Unbox<SSQueryUnionHuntRes>(hunt).HuntDataList.Count });
+                SSQueryMailRes mail = SSQueryMailRes.Parser.ParseFrom(mailBytes);
+                Assert.Equal(new[] { 77L, 2L }, new[] { mail.Uid, mail.MailList.Count });
+            });
         }
 
         [Fact]

@@ -57,7 +57,7 @@ namespace Welritra
             }
         }
 
-        // a request not acknowledged by its send time (seconds) is sent again, and waits its timeout for the next
+        // a request not acknowledged by its send time (seconds) is sent again, and waits its timeout for the next: until the first second past it
         public void Tick(Int64 nowMs)
         {
             Int64 now = nowMs / 1000;
@@ -65,7 +65,7 @@ namespace Welritra
             {
                 WaitAckStructRequest req = m_nextSendTime.Min;
                 m_nextSendTime.Remove(req);
-                req.SendTime = now + req.TimeoutMs / 1000;
+                req.SendTime = (nowMs + req.TimeoutMs) / 1000 + 1;
                 m_nextSendTime.Add(req);
                 packetSender.SendToServerByID(req.ServerID, new StructPacket(req.iMsgID, req.bytes.Length, req.bytes), req.iObjectID);
             }
