@@ -8,6 +8,9 @@ namespace Welritra
     // The start: plays one server process of the cluster.
     public static class Program
     {
+        // The size of the caches whose size no file gives (the world's replays and records, the arena's, chat's, game's and rank's caches).
+        public const int CacheCountMax = 1000;
+
         public static int Main(string[] args)
         {
             ServerApp kind = args.Length == 2 ? ServerApp.GetKind(args[0]) : null;
@@ -47,32 +50,41 @@ namespace Welritra
                     }
                     return new IServerDataObj[] { union, new Union.UnionTable(), new Union.UnionRoleTable(), new Union.UnionHuntBossTable() };
                 case nameof(ServerApp.AccountServer):
-                    return new IServerDataObj[] { new Account.AccountServerData { m_app = app, m_packetSender = sender }, new Account.AccountTable(), new Account.AccountSyncDataCache(), new Account.SnsFriendAccountInfoCache(), new Account.PlayerTable() };
+                    return new IServerDataObj[] { new Account.AccountServerData { m_app = app, m_packetSender = sender }, new Account.AccountTable { m_accountTable = new Dictionary<string, Account.AccountInfoOnAccountServer>() }, new Account.AccountSyncDataCache(), new Account.SnsFriendAccountInfoCache { m_cacheTable = new Dictionary<string, Account.SnsFriendInfoAccountObj>() }, new Account.PlayerTable { m_sessionsTable = new Dictionary<long, Account.PlayerSession>() } };
                 case nameof(ServerApp.GameServer):
                     Game.GameRankInfo.InitRankConfig();
                     Console.WriteLine($"game ranks: {Game.GameRankInfo.MainlandRankMap.Count} mainland, from ServerRankInfoTable");
-                    return new IServerDataObj[] { new Game.GameServerData { m_app = app, m_packetSender = sender }, new Game.PlayerTable(), new Game.GameAbyssDataCache(), new Game.DiamondHolderData(), new Game.BattleServerVersionData(), new Game.ExchangeCodeCache() };
+                    return new IServerDataObj[] { new Game.GameServerData { m_app = app, m_packetSender = sender }, new Game.PlayerTable(), new Game.GameAbyssDataCache { m_cacheStructBattleReplayRecording = new StructMemoryCache<Game.BattleReplayRecordingOneCacheStruct>(CacheCountMax) }, new Game.DiamondHolderData(), new Game.BattleServerVersionData(), new Game.ExchangeCodeCache { m_cache = new StructMemoryCache<Game.ExchangeCodeStrcut>(CacheCountMax) } };
                 case nameof(ServerApp.WorldServer):
                     ConstStruPoolManager.WorldStruPool.GetStruPool(EStructDef.CSTW_OneRoleCache).HandleData ??= new StructMemoryCache<World.OneRoleCacheStruct>((int)World.RoleCacheDef.MaxRoleCacheCount);
-                    return new IServerDataObj[] { new World.WorldServerData { m_app = app, m_packetSender = sender }, new World.PlayerTable(), new World.WaitInLinePlayerTableData(), new World.WorldRankData(), new World.RoleCacheInfoSvc(), new World.WorldBattleRecordDataCache(), new World.WorldBattleReplayAllInfoCache(), new World.WorldGlobalData() };
+                    return new IServerDataObj[] { new World.WorldServerData { m_app = app, m_packetSender = sender }, new World.PlayerTable(), new World.WaitInLinePlayerTableData(), new World.WorldRankData(), new World.RoleCacheInfoSvc(), new World.WorldBattleRecordDataCache { m_cacheStructBattleReplayRecording = new StructMemoryCache<World.MainlandRecordingOneCacheStruct>(CacheCountMax) }, new World.WorldBattleReplayAllInfoCache { m_cacheBattleReplay = new StructMemoryCache<World.BattleReplayInfo>(CacheCountMax) }, new World.WorldGlobalData() };
                 case nameof(ServerApp.RankServer):
                     Rank.RankServerData rank = new Rank.RankServerData { m_app = app, m_packetSender = sender };
                     if (File.Exists(configFile))
                     {
                         rank.m_RankConfig = ServerConfigMgr.Instance.ReloadServerConfig<Rank.RankServerConfig>(app, configFile);
                     }
-                    return new IServerDataObj[] { rank, new Rank.PlayerTable() };
+                    return new IServerDataObj[] { rank, new Rank.PlayerTable(), new Rank.RankDataInfoCache { m_cacheCurRecord = new StructMemoryCache<Rank.DBRankOnePlayerStruct>(CacheCountMax), m_cacheNeedRankData = new StructMemoryCache<Rank.DBRankOnePlayerStruct>(CacheCountMax) } };
                 case nameof(ServerApp.FriendServer):
                     Friend.FriendServerData friend = new Friend.FriendServerData { m_app = app, m_packetSender = sender };
                     if (File.Exists(configFile))
                     {
                         friend.m_friendConfig = ServerConfigMgr.Instance.ReloadServerConfig<Friend.FriendServerConfig>(app, configFile);
+                        Friend.FriendInfoCache.m_cacheStructFriendInfo = new StructMemoryCache<Friend.FriendCacheInfoStruct>(friend.m_friendConfig.friendSelfCountMax);
+                        Friend.FriendInfoCache.m_cacheStructFriendOne = new StructMemoryCache<Friend.DBFriendOneStruct>(friend.m_friendConfig.friendListCountMax);
+                        Friend.FriendInfoCache.m_cacheStructFriendOneOp = new StructMemoryCache<Friend.DBFriendOneOpStruct>(friend.m_friendConfig.friendOpListCountMax);
+                        Friend.FriendInfoCache.m_cacheStructFriendChat = new StructMemoryCache<Friend.DBFriendChatOneStruct>(friend.m_friendConfig.friendChatListCountMax);
+                        Friend.FriendInfoCache.m_cacheStructFriendStranger = new StructMemoryCache<Friend.DBFriendStrangerOneStruct>(friend.m_friendConfig.friendStrangerListCountMax);
+                        Friend.FriendInfoCache.m_remoteFriendOneCache = new StructMemoryCache<Friend.RemoteFriendOneStruct>(friend.m_friendConfig.friendListCountMax);
                     }
                     return new IServerDataObj[] { friend, new Friend.FriendInfoCache(), new Friend.PlayerTable(), new Friend.FriendRecommendTable() };
                 case nameof(ServerApp.ArenaServer):
-                    return new IServerDataObj[] { new Arena.ArenaServerData { m_app = app, m_packetSender = sender }, new Arena.ArenaInfoCache(), new Arena.ArenaDetailInfoCacheData(), new Arena.CommonArenaData(), new Arena.StarArenaData(), new Arena.PeakArenaData(), new Arena.ArenaRankRoleShowCache() };
+                    return new IServerDataObj[] { new Arena.ArenaServerData { m_app = app, m_packetSender = sender }, new Arena.ArenaInfoCache { m_cacheStructArenaDB = new StructMemoryCache<Arena.ArenaIndexCacheStruct>(CacheCountMax) }, new Arena.ArenaDetailInfoCacheData(), new Arena.CommonArenaData(), new Arena.StarArenaData(), new Arena.PeakArenaData(), new Arena.ArenaRankRoleShowCache() };
                 case nameof(ServerApp.ChatServer):
-                    return new IServerDataObj[] { new Chat.ChatServerData { m_app = app, m_packetSender = sender }, new Chat.PlayerTable() };
+                    Chat.ChatServerData chat = new Chat.ChatServerData { m_app = app, m_packetSender = sender };
+                    chat.m_chatCacheInfo.m_channalCacheMap = new Dictionary<long, LinkedList<int>>();
+                    chat.m_chatCacheInfo.m_cacheStrutChatReq = new StructMemoryCache<Chat.ChatCacheDataStruct>(CacheCountMax);
+                    return new IServerDataObj[] { chat, new Chat.PlayerTable() };
                 case nameof(ServerApp.MailServer):
                     return new IServerDataObj[] { new Mail.MailServerData { m_app = app, m_packetSender = sender } };
                 case nameof(ServerApp.RealmlistServer):

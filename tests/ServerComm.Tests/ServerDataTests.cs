@@ -233,5 +233,75 @@ namespace ServerComm.Tests
             Assert.Equal(new[] { 0, 0, 0 }, new[] { flow.messageNum, flow.messageLenth, flow.aboveLimitTimes });
             Assert.Equal(0, flow.messageNumMap[1001]);
         }
+
+        // two structs added to a cache the start made are found by their keys and removed once
+        private static void HoldsTwo<T>(StructMemoryCache<T> cache) where T : struct, IStructObject
+        {
+            int first = cache.GetAndCreateEmptyObj(10).GetObjectID(), second = cache.GetAndCreateEmptyObj(20).GetObjectID();
+            T found;
+            Assert.True(cache.FindFirstFitCacheAndRemove(20, out found, true));
+            Assert.Equal(second, found.GetObjectID());
+            Assert.True(cache.FindFirstFitCacheAndRemove(10, out found, true));
+            Assert.Equal(first, found.GetObjectID());
+            Assert.False(cache.FindFirstFitCacheAndRemove(10, out found, true));
+        }
+
+        [Fact]
+        public void WorldStartMakesItsReplayCache()
+        {
+            HoldsTwo(Started<World.WorldBattleReplayAllInfoCache>("WorldServer", NewDir()).m_cacheBattleReplay);
+        }
+
+        [Fact]
+        public void FriendStartMakesItsCachesWithTheSizesOfItsConfig()
+        {
+            string dir = NewDir();
+            File.WriteAllText(Path.Combine(dir, "FriendServer.xml"), "<FriendServerConfig><friendSelfCountMax>2</friendSelfCountMax><friendListCountMax>2</friendListCountMax>"
+                + "<friendOpListCountMax>2</friendOpListCountMax><friendChatListCountMax>2</friendChatListCountMax><friendStrangerListCountMax>2</friendStrangerListCountMax></FriendServerConfig>");
+            Started<Friend.FriendInfoCache>("FriendServer", dir);
+            HoldsTwo(Friend.FriendInfoCache.m_cacheStructFriendInfo);
+            HoldsTwo(Friend.FriendInfoCache.m_cacheStructFriendOne);
+            HoldsTwo(Friend.FriendInfoCache.m_cacheStructFriendOneOp);
+            HoldsTwo(Friend.FriendInfoCache.m_cacheStructFriendChat);
+            HoldsTwo(Friend.FriendInfoCache.m_cacheStructFriendStranger);
+            HoldsTwo(Friend.FriendInfoCache.m_remoteFriendOneCache);
+        }
+
+        [Fact]
+        public void ArenaStartMakesItsCache()
+        {
+            HoldsTwo(Started<Arena.ArenaInfoCache>("ArenaServer", NewDir()).m_cacheStructArenaDB);
+        }
+
+        [Fact]
+        public void ChatStartMakesItsChatCacheAndChannelMap()
+        {
+            Chat.ChatCache cache = Started<Chat.ChatServerData>("ChatServer", NewDir()).m_chatCacheInfo;
+            HoldsTwo(cache.m_cacheStrutChatReq);
+            cache.m_channalCacheMap[1] = new LinkedList<int>();
+            Assert.True(cache.m_channalCacheMap.Remove(1));
+        }
+
+        [Fact]
+        public void GameStartMakesItsExchangeCodeCache()
+        {
+            HoldsTwo(Started<Game.ExchangeCodeCache>("GameServer", NewDir()).m_cache);
+        }
+
+        [Fact]
+        public void AccountStartMakesItsAccountTable()
+        {
+            Account.AccountTable accounts = Started<Account.AccountTable>("AccountServer", NewDir());
+            accounts.m_accountTable["a"] = new Account.AccountInfoOnAccountServer();
+            Assert.True(accounts.m_accountTable.Remove("a"));
+        }
+
+        [Fact]
+        public void RankStartMakesItsRankCaches()
+        {
+            Rank.RankDataInfoCache ranks = Started<Rank.RankDataInfoCache>("RankServer", NewDir());
+            HoldsTwo(ranks.m_cacheCurRecord);
+            HoldsTwo(ranks.m_cacheNeedRankData);
+        }
     }
 }
