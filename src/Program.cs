@@ -85,6 +85,8 @@ namespace Welritra
                     chat.m_chatCacheInfo.m_channalCacheMap = new Dictionary<long, LinkedList<int>>();
                     chat.m_chatCacheInfo.m_cacheStrutChatReq = new StructMemoryCache<Chat.ChatCacheDataStruct>(CacheCountMax);
                     return new IServerDataObj[] { chat, new Chat.PlayerTable() };
+                case nameof(ServerApp.OperationServer):
+                    return new IServerDataObj[] { new Operation.OperationServerData { m_app = app, m_packetSender = sender }, new Operation.ExchangeCodeCache() };
                 case nameof(ServerApp.MailServer):
                     return new IServerDataObj[] { new Mail.MailServerData { m_app = app, m_packetSender = sender } };
                 case nameof(ServerApp.RealmlistServer):

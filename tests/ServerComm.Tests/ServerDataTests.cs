@@ -303,5 +303,20 @@ namespace ServerComm.Tests
             HoldsTwo(ranks.m_cacheCurRecord);
             HoldsTwo(ranks.m_cacheNeedRankData);
         }
+
+        [Fact]
+        public void OperationStartKeepsItsDataAndAGroupSavesItsFirstCodesWithTheirPrefix()
+        {
+            Started<Operation.OperationServerData>("OperationServer", NewDir());
+            Assert.Same(ClassFactory.GetDataObjForName("OperationServerData"), Operation.OperationServerData.GetOperationData());
+            Assert.NotNull(Operation.OperationServerData.GetExchangeCodeCache());
+            Operation.ExchangeCodeGroupCache group = new Operation.ExchangeCodeGroupCache { m_groupId = 4, m_exchangeCodePre = "VIP" };
+            group.m_exchangeCodes[1] = "A1";
+            group.m_exchangeCodes[2] = "B2";
+            group.m_exchangeCodes[3] = "C3";
+            Operation.SSExchangeCodeRecordSaveDbReq req = group.SaveData(2);
+            Assert.Equal(4, req.GroupId);
+            Assert.Equal(new[] { "VIPA1", "VIPB2" }, req.Records.List.ConvertAll(record => record.exchangecode));
+        }
     }
 }
