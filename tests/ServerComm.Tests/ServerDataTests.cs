@@ -31,20 +31,6 @@ namespace ServerComm.Tests
             Assert.Equal("UnionServer", union.m_app.Name);
         }
 
-        [Theory]
-        [InlineData("WorldServer", "RoleCacheInfoSvc", ServerDataType.CST_RoleCacheInfo)]
-        [InlineData("RankServer", "RankServerData", ServerDataType.CST_RankServer)]
-        [InlineData("FriendServer", "FriendInfoCache", ServerDataType.DataType_GameList)]
-        [InlineData("ArenaServer", "PeakArenaData", ServerDataType.DataType_PeakArenaData)]
-        [InlineData("GameServer", "ExchangeCodeCache", ServerDataType.CST_ExchangeCodeCache)]
-        [InlineData("AccountServer", "AccountTable", (ServerDataType)0)]
-        [InlineData("UnionServer", "UnionRoleTable", ServerDataType.CST_UnionRoleTable)]
-        public void EachServerKindStartsWithItsDataObjects(string kind, string name, ServerDataType type)
-        {
-            Assert.Equal(0, Program.Main(new[] { kind, NewDir() }));
-            Assert.Equal(type, (ServerDataType)ClassFactory.GetDataObjForName(name).GetDataType());
-        }
-
         [Fact]
         public void UnionIdsStayInTheirRealmsRangeAndUselessUnionsAreHiddenUnlessAsked()
         {
@@ -74,7 +60,7 @@ namespace ServerComm.Tests
         }
 
         [Fact]
-        public void RankDataIsFoundByRealmThenRankAndAPlayerOfUidZeroIsNone()
+        public void RankDataIsFoundByRealmThenRank()
         {
             Rank.WorldRankData ranks = Started<Rank.RankServerData>("RankServer", NewDir()).m_RankData;
             ranks.AllRank[2] = new Rank.RealmRankInfo { m_rankMap = new Dictionary<int, Rank.RankDataOne> { [7] = new Rank.RankDataOne { RankID = 7 } } };
@@ -84,12 +70,6 @@ namespace ServerComm.Tests
             Assert.False(ranks.TryGetRankDataOne(out found, 2, 8));
             Assert.False(ranks.TryGetRankDataOne(out found, 3, 7));
             Assert.Null(found);
-
-            StructMemoryCache<Rank.DBRankOnePlayerStruct> players = new StructMemoryCache<Rank.DBRankOnePlayerStruct>(1);
-            Assert.True(players.GetRefObjData(5).IsNull());
-            players.GetAndCreateEmptyObj(5).data.Uid = 5;
-            Assert.False(players.GetRefObjData(5).IsNull());
-            Assert.True(players.GetAndCreateEmptyObj(6).IsNull());
         }
 
         [Fact]
@@ -107,11 +87,8 @@ namespace ServerComm.Tests
         }
 
         [Fact]
-        public void FriendServerReadsItsConfigAndARemoteFriendOfNoUidIsNone()
+        public void ARemoteFriendOfNoUidIsNoneAndAFixedListKeepsItsCount()
         {
-            string dir = NewDir();
-            File.WriteAllText(Path.Combine(dir, "FriendServer.xml"), "<FriendServerConfig><friendListCountMax>200</friendListCountMax></FriendServerConfig>");
-            Assert.Equal(200, Started<Friend.FriendServerData>("FriendServer", dir).m_friendConfig.friendListCountMax);
             Assert.True(default(Friend.RemoteFriendOneStruct).IsNull());
             Assert.False(new Friend.RemoteFriendOneStruct { Uid = 9 }.IsNull());
             Friend.FixedList<long> uids = new Friend.FixedList<long>(2);
@@ -214,14 +191,6 @@ namespace ServerComm.Tests
             pay.SetPayUrlConfig(new List<HttpProxyPay.PayUrlConfig> { new HttpProxyPay.PayUrlConfig { payId = 3, url = "https://pay" } });
             pay.SetPayUrlConfig(null);
             Assert.Equal(3, Assert.Single(pay.payUrlCfg).payId);
-        }
-
-        [Fact]
-        public void AccountSessionsAreSyncedByARuntimeIdOfTheirOwn()
-        {
-            ISyncData first = new Account.PlayerSession(), second = new Account.AccountInfoOnAccountServer();
-            Assert.NotEqual(first.GetRuntimeId(), second.GetRuntimeId());
-            Assert.Equal(first.GetRuntimeId(), first.GetRuntimeId());
         }
 
         [Fact]

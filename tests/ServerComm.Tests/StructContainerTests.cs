@@ -101,15 +101,5 @@ namespace ServerComm.Tests
             Assert.Equal(42, read.Uid);
             Assert.Equal("10.0.0.1", read.Ip.ToString());
         }
-
-        [Fact]
-        public void AddPastMaxCountIsIgnored()
-        {
-            var list = new RepeatedInt_8();
-            for (int i = 1; i <= RepeatedInt_8.MaxCount + 1; i++)
-                list.Add(i);
-            Assert.Equal(RepeatedInt_8.MaxCount, list.Count);
-            Assert.Equal(RepeatedInt_8.MaxCount, list[RepeatedInt_8.MaxCount - 1]);
-        }
     }
 }

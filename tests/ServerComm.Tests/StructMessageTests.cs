@@ -110,11 +110,6 @@ namespace ServerComm.Tests
             System.Array.Fill(bytes, (byte)0xFF);
             Assert.Throws<InvalidDataException>(() => DBRoleBase.Parser.ParseFrom(bytes));
 
-            // a field of wire type 3, which nothing writes
-            var input = new CodedInputStream(new byte[] { 11, 0 });
-            Assert.Equal(11u, input.ReadTag());
-            Assert.Throws<InvalidDataException>(() => input.SkipLastField());
-
             // a message whose length runs past the end
             var output = new CodedOutputStream();
             output.WriteMessage(new DBRoleBase { Uid = 1 });

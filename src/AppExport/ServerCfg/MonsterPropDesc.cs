@@ -64,31 +64,6 @@ public class MonsterPropDesc
     
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-        this.id = txf.GetInt(_KEY_id);
-        if (readKeyOnly)
-            return true;
-        this.speed = txf.GetInt64(_KEY_speed);
-        this.hp = txf.GetInt64(_KEY_hp);
-        this.atk = txf.GetInt64(_KEY_atk);
-        this.def = txf.GetInt64(_KEY_def);
-        this.steal = txf.GetInt(_KEY_steal);
-        this.atkBack = txf.GetInt(_KEY_atkBack);
-        this.combo = txf.GetInt(_KEY_combo);
-        this.dodge = txf.GetInt(_KEY_dodge);
-        this.criRate = txf.GetInt(_KEY_criRate);
-        this.stun = txf.GetInt(_KEY_stun);
-        this.unSteal = txf.GetInt(_KEY_unSteal);
-        this.unAtkBack = txf.GetInt(_KEY_unAtkBack);
-        this.unCombo = txf.GetInt(_KEY_unCombo);
-        this.unDodge = txf.GetInt(_KEY_unDodge);
-        this.unCriRate = txf.GetInt(_KEY_unCriRate);
-        this.unStun = txf.GetInt(_KEY_unStun);
-        this.criPower = txf.GetInt(_KEY_criPower);
-        this.unCriPower = txf.GetInt(_KEY_unCriPower);
-        this.unSpeed = txf.GetInt(_KEY_unSpeed);
-        this.unHeal = txf.GetInt(_KEY_unHeal);
-        this.heal5 = txf.GetInt(_KEY_heal5);
-        this.bully = txf.GetInt(_KEY_bully);
         return true;
     }
     

@@ -45,27 +45,6 @@ public class MonthlyCardDesc
     
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-        this.cardType = txf.GetInt(_KEY_cardType);
-        this.vipLevel = txf.GetInt(_KEY_vipLevel);
-        if (readKeyOnly)
-            return true;
-        this.vipCardDailyReward = new VipCardDailyReward[4];
-        this.vipCardDailyReward[0] = new VipCardDailyReward();
-        this.vipCardDailyReward[0].type = txf.GetInt(_KEY_vipCardDailyReward_0_type);
-        this.vipCardDailyReward[0].id = txf.GetInt(_KEY_vipCardDailyReward_0_id);
-        this.vipCardDailyReward[0].value = txf.GetInt(_KEY_vipCardDailyReward_0_value);
-        this.vipCardDailyReward[1] = new VipCardDailyReward();
-        this.vipCardDailyReward[1].type = txf.GetInt(_KEY_vipCardDailyReward_1_type);
-        this.vipCardDailyReward[1].id = txf.GetInt(_KEY_vipCardDailyReward_1_id);
-        this.vipCardDailyReward[1].value = txf.GetInt(_KEY_vipCardDailyReward_1_value);
-        this.vipCardDailyReward[2] = new VipCardDailyReward();
-        this.vipCardDailyReward[2].type = txf.GetInt(_KEY_vipCardDailyReward_2_type);
-        this.vipCardDailyReward[2].id = txf.GetInt(_KEY_vipCardDailyReward_2_id);
-        this.vipCardDailyReward[2].value = txf.GetInt(_KEY_vipCardDailyReward_2_value);
-        this.vipCardDailyReward[3] = new VipCardDailyReward();
-        this.vipCardDailyReward[3].type = txf.GetInt(_KEY_vipCardDailyReward_3_type);
-        this.vipCardDailyReward[3].id = txf.GetInt(_KEY_vipCardDailyReward_3_id);
-        this.vipCardDailyReward[3].value = txf.GetInt(_KEY_vipCardDailyReward_3_value);
         return true;
     }
     

@@ -24,11 +24,6 @@ public class MoviePathDesc
     
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-        this.type = txf.GetInt(_KEY_type);
-        if (readKeyOnly)
-            return true;
-        this.moviePath = txf.GetString(_KEY_moviePath);
-        this.movieShowImg = txf.GetString(_KEY_movieShowImg);
         return true;
     }
     

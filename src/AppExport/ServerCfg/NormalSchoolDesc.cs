@@ -53,38 +53,6 @@ public class NormalSchoolDesc
     
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-        this.id = txf.GetInt(_KEY_id);
-        if (readKeyOnly)
-            return true;
-        this.week = txf.GetInt(_KEY_week);
-        this.diffculty = txf.GetInt(_KEY_diffculty);
-        this.rewardTime = txf.GetInt(_KEY_rewardTime);
-        this.reqAllStarLevel = txf.GetInt(_KEY_reqAllStarLevel);
-        this.norSchooReward = new NorSchooReward[6];
-        this.norSchooReward[0] = new NorSchooReward();
-        this.norSchooReward[0].Type = txf.GetInt(_KEY_norSchooReward_0_Type);
-        this.norSchooReward[0].Id = txf.GetInt(_KEY_norSchooReward_0_Id);
-        this.norSchooReward[0].Value = txf.GetInt(_KEY_norSchooReward_0_Value);
-        this.norSchooReward[1] = new NorSchooReward();
-        this.norSchooReward[1].Type = txf.GetInt(_KEY_norSchooReward_1_Type);
-        this.norSchooReward[1].Id = txf.GetInt(_KEY_norSchooReward_1_Id);
-        this.norSchooReward[1].Value = txf.GetInt(_KEY_norSchooReward_1_Value);
-        this.norSchooReward[2] = new NorSchooReward();
-        this.norSchooReward[2].Type = txf.GetInt(_KEY_norSchooReward_2_Type);
-        this.norSchooReward[2].Id = txf.GetInt(_KEY_norSchooReward_2_Id);
-        this.norSchooReward[2].Value = txf.GetInt(_KEY_norSchooReward_2_Value);
-        this.norSchooReward[3] = new NorSchooReward();
-        this.norSchooReward[3].Type = txf.GetInt(_KEY_norSchooReward_3_Type);
-        this.norSchooReward[3].Id = txf.GetInt(_KEY_norSchooReward_3_Id);
-        this.norSchooReward[3].Value = txf.GetInt(_KEY_norSchooReward_3_Value);
-        this.norSchooReward[4] = new NorSchooReward();
-        this.norSchooReward[4].Type = txf.GetInt(_KEY_norSchooReward_4_Type);
-        this.norSchooReward[4].Id = txf.GetInt(_KEY_norSchooReward_4_Id);
-        this.norSchooReward[4].Value = txf.GetInt(_KEY_norSchooReward_4_Value);
-        this.norSchooReward[5] = new NorSchooReward();
-        this.norSchooReward[5].Type = txf.GetInt(_KEY_norSchooReward_5_Type);
-        this.norSchooReward[5].Id = txf.GetInt(_KEY_norSchooReward_5_Id);
-        this.norSchooReward[5].Value = txf.GetInt(_KEY_norSchooReward_5_Value);
         return true;
     }
     

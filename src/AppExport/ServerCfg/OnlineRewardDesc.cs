@@ -26,12 +26,6 @@ public class OnlineRewardDesc
     
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-        this.rewardID = txf.GetInt(_KEY_rewardID);
-        if (readKeyOnly)
-            return true;
-        this.chip = txf.GetInt(_KEY_chip);
-        this.exp = txf.GetInt(_KEY_exp);
-        this.onlineTime = txf.GetInt(_KEY_onlineTime);
         return true;
     }
     

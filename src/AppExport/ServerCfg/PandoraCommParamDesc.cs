@@ -37,23 +37,6 @@ public class PandoraCommParamDesc
     
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-        this.ID = txf.GetInt(_KEY_ID);
-        if (readKeyOnly)
-            return true;
-        this._discard = txf.GetInt(_KEY__discard);
-        this.int_val = txf.GetInt(_KEY_int_val);
-        this.str_val = txf.GetString(_KEY_str_val);
-        this.int_list = new int[10];
-        this.int_list[0] = txf.GetInt(_KEY_int_list_10_0);
-        this.int_list[1] = txf.GetInt(_KEY_int_list_10_1);
-        this.int_list[2] = txf.GetInt(_KEY_int_list_10_2);
-        this.int_list[3] = txf.GetInt(_KEY_int_list_10_3);
-        this.int_list[4] = txf.GetInt(_KEY_int_list_10_4);
-        this.int_list[5] = txf.GetInt(_KEY_int_list_10_5);
-        this.int_list[6] = txf.GetInt(_KEY_int_list_10_6);
-        this.int_list[7] = txf.GetInt(_KEY_int_list_10_7);
-        this.int_list[8] = txf.GetInt(_KEY_int_list_10_8);
-        this.int_list[9] = txf.GetInt(_KEY_int_list_10_9);
         return true;
     }
     

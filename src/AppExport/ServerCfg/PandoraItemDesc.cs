@@ -24,11 +24,6 @@ public class PandoraItemDesc
     
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-        this.itemID = txf.GetInt(_KEY_itemID);
-        if (readKeyOnly)
-            return true;
-        this.itemType = txf.GetInt(_KEY_itemType);
-        this.useType = txf.GetInt(_KEY_useType);
         return true;
     }
     

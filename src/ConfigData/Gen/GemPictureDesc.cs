@@ -37,35 +37,6 @@ public class GemPictureDesc
     public int GetKey1() { return Id; }
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-        this.Id = txf.GetInt(_KEY_Id);
-        if (readKeyOnly)
-            return true;
-        this.quality = txf.GetInt(_KEY_quality);
-        this.ruleQuality = new int[6];
-        this.ruleQuality[0] = txf.GetInt(_KEY_ruleQuality_6_0);
-        this.ruleQuality[1] = txf.GetInt(_KEY_ruleQuality_6_1);
-        this.ruleQuality[2] = txf.GetInt(_KEY_ruleQuality_6_2);
-        this.ruleQuality[3] = txf.GetInt(_KEY_ruleQuality_6_3);
-        this.ruleQuality[4] = txf.GetInt(_KEY_ruleQuality_6_4);
-        this.ruleQuality[5] = txf.GetInt(_KEY_ruleQuality_6_5);
-        this.propRule = new int[5];
-        this.propRule[0] = txf.GetInt(_KEY_propRule_5_0);
-        this.propRule[1] = txf.GetInt(_KEY_propRule_5_1);
-        this.propRule[2] = txf.GetInt(_KEY_propRule_5_2);
-        this.propRule[3] = txf.GetInt(_KEY_propRule_5_3);
-        this.propRule[4] = txf.GetInt(_KEY_propRule_5_4);
-        this.proptype = new int[5];
-        this.proptype[0] = txf.GetInt(_KEY_proptype_5_0);
-        this.proptype[1] = txf.GetInt(_KEY_proptype_5_1);
-        this.proptype[2] = txf.GetInt(_KEY_proptype_5_2);
-        this.proptype[3] = txf.GetInt(_KEY_proptype_5_3);
-        this.proptype[4] = txf.GetInt(_KEY_proptype_5_4);
-        this.propNum = new int[5];
-        this.propNum[0] = txf.GetInt(_KEY_propNum_5_0);
-        this.propNum[1] = txf.GetInt(_KEY_propNum_5_1);
-        this.propNum[2] = txf.GetInt(_KEY_propNum_5_2);
-        this.propNum[3] = txf.GetInt(_KEY_propNum_5_3);
-        this.propNum[4] = txf.GetInt(_KEY_propNum_5_4);
         return true;
     }
 

@@ -24,16 +24,6 @@ public class GemShopDesc
     public int GetKey1() { return id; }
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-        this.id = txf.GetInt(_KEY_id);
-        if (readKeyOnly)
-            return true;
-        this.type = txf.GetInt(_KEY_type);
-        this.rewardType1 = txf.GetInt(_KEY_rewardType1);
-        this.rewardId1 = txf.GetInt(_KEY_rewardId1);
-        this.rewardCount1 = txf.GetInt(_KEY_rewardCount1);
-        this.CostType1 = txf.GetInt(_KEY_CostType1);
-        this.CostId1 = txf.GetInt(_KEY_CostId1);
-        this.CostCount1 = txf.GetInt(_KEY_CostCount1);
         return true;
     }
 

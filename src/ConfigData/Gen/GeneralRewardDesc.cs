@@ -20,18 +20,6 @@ public class GeneralRewardDesc
     public int GetKey1() { return id; }
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-        this.id = txf.GetInt(_KEY_id);
-        if (readKeyOnly)
-            return true;
-        this.fixedrewardGroupID = txf.GetInt(_KEY_fixedrewardGroupID);
-        this.rewardRate = new int[3];
-        this.rewardRate[0] = txf.GetInt(_KEY_rewardRate_3_0);
-        this.rewardGroup = new int[3];
-        this.rewardGroup[0] = txf.GetInt(_KEY_rewardGroup_3_0);
-        this.rewardRate[1] = txf.GetInt(_KEY_rewardRate_3_1);
-        this.rewardGroup[1] = txf.GetInt(_KEY_rewardGroup_3_1);
-        this.rewardRate[2] = txf.GetInt(_KEY_rewardRate_3_2);
-        this.rewardGroup[2] = txf.GetInt(_KEY_rewardGroup_3_2);
         return true;
     }
 

@@ -22,21 +22,6 @@ public class GeneralRewardGroupDesc
     public int GetKey1() { return groupId; }
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-        this.groupId = txf.GetInt(_KEY_groupId);
-        if (readKeyOnly)
-            return true;
-        this.goodsType = new int[3];
-        this.goodsType[0] = txf.GetInt(_KEY_goodsType_3_0);
-        this.goodsId = new int[3];
-        this.goodsId[0] = txf.GetInt(_KEY_goodsId_3_0);
-        this.goodsNum = new int[3];
-        this.goodsNum[0] = txf.GetInt(_KEY_goodsNum_3_0);
-        this.goodsType[1] = txf.GetInt(_KEY_goodsType_3_1);
-        this.goodsId[1] = txf.GetInt(_KEY_goodsId_3_1);
-        this.goodsNum[1] = txf.GetInt(_KEY_goodsNum_3_1);
-        this.goodsType[2] = txf.GetInt(_KEY_goodsType_3_2);
-        this.goodsId[2] = txf.GetInt(_KEY_goodsId_3_2);
-        this.goodsNum[2] = txf.GetInt(_KEY_goodsNum_3_2);
         return true;
     }
 

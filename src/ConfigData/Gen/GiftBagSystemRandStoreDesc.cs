@@ -17,12 +17,6 @@ public class GiftBagSystemRandStoreDesc
     public int GetKey2() { return index; }
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-        this.id = txf.GetInt(_KEY_id);
-        this.index = txf.GetInt(_KEY_index);
-        if (readKeyOnly)
-            return true;
-        this.group = txf.GetInt(_KEY_group);
-        this.giftBagId = txf.GetInt(_KEY_giftBagId);
         return true;
     }
 

@@ -17,12 +17,6 @@ public class GiftDampingLevelDesc
     public int GetKey2() { return chapterID; }
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
-        this.giftLevel = txf.GetInt(_KEY_giftLevel);
-        this.chapterID = txf.GetInt(_KEY_chapterID);
-        if (readKeyOnly)
-            return true;
-        this.mainlineTimes = txf.GetInt(_KEY_mainlineTimes);
-        this.abyssTimes = txf.GetInt(_KEY_abyssTimes);
         return true;
     }
 

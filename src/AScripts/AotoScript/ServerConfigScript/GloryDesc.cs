@@ -28,27 +28,7 @@ public partial class GloryDesc : Welritra.ConfigDesc
 		key = this.id;
 		return key;
 	}
-	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly)
-	{
-		this.id = txf.GetInt(_KEY_id); DES_SIZE += GetSize(this.id);
-		if (readKeyOnly)
-			return true;
-		this.rewardTitle = txf.GetInt(_KEY_rewardTitle); DES_SIZE += GetSize(this.rewardTitle);
-		this.task = new int[3];
-		this.task[0] = txf.GetInt(_KEY_task_3_0); DES_SIZE += GetSize(this.task[0]);
-		this.task[1] = txf.GetInt(_KEY_task_3_1); DES_SIZE += GetSize(this.task[1]);
-		this.task[2] = txf.GetInt(_KEY_task_3_2); DES_SIZE += GetSize(this.task[2]);
-		this.taskPropType = new int[3];
-		this.taskPropType[0] = txf.GetInt(_KEY_taskPropType_3_0); DES_SIZE += GetSize(this.taskPropType[0]);
-		this.taskPropType[1] = txf.GetInt(_KEY_taskPropType_3_1); DES_SIZE += GetSize(this.taskPropType[1]);
-		this.taskPropType[2] = txf.GetInt(_KEY_taskPropType_3_2); DES_SIZE += GetSize(this.taskPropType[2]);
-		this.taskPropNum = new int[3];
-		this.taskPropNum[0] = txf.GetInt(_KEY_taskPropNum_3_0); DES_SIZE += GetSize(this.taskPropNum[0]);
-		this.taskPropNum[1] = txf.GetInt(_KEY_taskPropNum_3_1); DES_SIZE += GetSize(this.taskPropNum[1]);
-		this.taskPropNum[2] = txf.GetInt(_KEY_taskPropNum_3_2); DES_SIZE += GetSize(this.taskPropNum[2]);
-		this.sellEquipGoldPlus = txf.GetInt(_KEY_sellEquipGoldPlus); DES_SIZE += GetSize(this.sellEquipGoldPlus);
-		return true;
-	}
+	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly) { return true; }
 	public bool ReadItemBin(Welritra.TabBinFile txf, bool readKeyOnly) 
 	{ 
 		id = txf.GetInt(); DES_SIZE += GetSize(id);

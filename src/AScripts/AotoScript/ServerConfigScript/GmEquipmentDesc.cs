@@ -28,17 +28,7 @@ public partial class GmEquipmentDesc : Welritra.ConfigDesc
 	    key = this.index;
         return key;
     }
-	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly)
-	{
-		this.gruop = txf.GetInt(_KEY_gruop); DES_SIZE += GetSize(this.gruop);
-		this.index = txf.GetInt(_KEY_index); DES_SIZE += GetSize(this.index);
-		if (readKeyOnly)
-			return true;
-		this.equipmentId = txf.GetInt(_KEY_equipmentId); DES_SIZE += GetSize(this.equipmentId);
-		this.level = txf.GetInt(_KEY_level); DES_SIZE += GetSize(this.level);
-		this.race = txf.GetInt(_KEY_race); DES_SIZE += GetSize(this.race);
-		return true;
-	}
+	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly) { return true; }
 	public bool ReadItemBin(Welritra.TabBinFile txf, bool readKeyOnly) 
 	{ 
 		gruop = txf.GetInt(); DES_SIZE += GetSize(gruop);

@@ -50,38 +50,7 @@ public partial class GmHeroDesc : Welritra.ConfigDesc
 	    key = this.index;
         return key;
     }
-	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly)
-	{
-		this.gruop = txf.GetInt(_KEY_gruop); DES_SIZE += GetSize(this.gruop);
-		this.index = txf.GetInt(_KEY_index); DES_SIZE += GetSize(this.index);
-		if (readKeyOnly)
-			return true;
-		this.heroDescId = txf.GetInt(_KEY_heroDescId); DES_SIZE += GetSize(this.heroDescId);
-		this.star = txf.GetInt(_KEY_star); DES_SIZE += GetSize(this.star);
-		this.starTalentLevel = txf.GetInt(_KEY_starTalentLevel); DES_SIZE += GetSize(this.starTalentLevel);
-		this.level = txf.GetInt(_KEY_level); DES_SIZE += GetSize(this.level);
-		this.weaponLevel = txf.GetInt(_KEY_weaponLevel); DES_SIZE += GetSize(this.weaponLevel);
-		this.equip = new Equip[6];
-		this.equip[0] = new Equip();
-		this.equip[0].Id = txf.GetInt(_KEY_equip_0_Id); DES_SIZE += GetSize(this.equip[0].Id);
-		this.equip[0].Level = txf.GetInt(_KEY_equip_0_Level); DES_SIZE += GetSize(this.equip[0].Level);
-		this.equip[1] = new Equip();
-		this.equip[1].Id = txf.GetInt(_KEY_equip_1_Id); DES_SIZE += GetSize(this.equip[1].Id);
-		this.equip[1].Level = txf.GetInt(_KEY_equip_1_Level); DES_SIZE += GetSize(this.equip[1].Level);
-		this.equip[2] = new Equip();
-		this.equip[2].Id = txf.GetInt(_KEY_equip_2_Id); DES_SIZE += GetSize(this.equip[2].Id);
-		this.equip[2].Level = txf.GetInt(_KEY_equip_2_Level); DES_SIZE += GetSize(this.equip[2].Level);
-		this.equip[3] = new Equip();
-		this.equip[3].Id = txf.GetInt(_KEY_equip_3_Id); DES_SIZE += GetSize(this.equip[3].Id);
-		this.equip[3].Level = txf.GetInt(_KEY_equip_3_Level); DES_SIZE += GetSize(this.equip[3].Level);
-		this.equip[4] = new Equip();
-		this.equip[4].Id = txf.GetInt(_KEY_equip_4_Id); DES_SIZE += GetSize(this.equip[4].Id);
-		this.equip[4].Level = txf.GetInt(_KEY_equip_4_Level); DES_SIZE += GetSize(this.equip[4].Level);
-		this.equip[5] = new Equip();
-		this.equip[5].Id = txf.GetInt(_KEY_equip_5_Id); DES_SIZE += GetSize(this.equip[5].Id);
-		this.equip[5].Level = txf.GetInt(_KEY_equip_5_Level); DES_SIZE += GetSize(this.equip[5].Level);
-		return true;
-	}
+	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly) { return true; }
 	public bool ReadItemBin(Welritra.TabBinFile txf, bool readKeyOnly) 
 	{ 
 		gruop = txf.GetInt(); DES_SIZE += GetSize(gruop);

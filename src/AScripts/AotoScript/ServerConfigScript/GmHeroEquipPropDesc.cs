@@ -35,34 +35,7 @@ public partial class GmHeroEquipPropDesc : Welritra.ConfigDesc
 	    key = this.heroDescId;
         return key;
     }
-	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly)
-	{
-		this.heroDescId = txf.GetInt(_KEY_heroDescId); DES_SIZE += GetSize(this.heroDescId);
-		if (readKeyOnly)
-			return true;
-		this.sizeSuitId = new int[6];
-		this.sizeSuitId[0] = txf.GetInt(_KEY_sizeSuitId_6_0); DES_SIZE += GetSize(this.sizeSuitId[0]);
-		this.sizeSuitId[1] = txf.GetInt(_KEY_sizeSuitId_6_1); DES_SIZE += GetSize(this.sizeSuitId[1]);
-		this.sizeSuitId[2] = txf.GetInt(_KEY_sizeSuitId_6_2); DES_SIZE += GetSize(this.sizeSuitId[2]);
-		this.sizeSuitId[3] = txf.GetInt(_KEY_sizeSuitId_6_3); DES_SIZE += GetSize(this.sizeSuitId[3]);
-		this.sizeSuitId[4] = txf.GetInt(_KEY_sizeSuitId_6_4); DES_SIZE += GetSize(this.sizeSuitId[4]);
-		this.sizeSuitId[5] = txf.GetInt(_KEY_sizeSuitId_6_5); DES_SIZE += GetSize(this.sizeSuitId[5]);
-		this.sizeMainPropId = new int[6];
-		this.sizeMainPropId[0] = txf.GetInt(_KEY_sizeMainPropId_6_0); DES_SIZE += GetSize(this.sizeMainPropId[0]);
-		this.sizeMainPropId[1] = txf.GetInt(_KEY_sizeMainPropId_6_1); DES_SIZE += GetSize(this.sizeMainPropId[1]);
-		this.sizeMainPropId[2] = txf.GetInt(_KEY_sizeMainPropId_6_2); DES_SIZE += GetSize(this.sizeMainPropId[2]);
-		this.sizeMainPropId[3] = txf.GetInt(_KEY_sizeMainPropId_6_3); DES_SIZE += GetSize(this.sizeMainPropId[3]);
-		this.sizeMainPropId[4] = txf.GetInt(_KEY_sizeMainPropId_6_4); DES_SIZE += GetSize(this.sizeMainPropId[4]);
-		this.sizeMainPropId[5] = txf.GetInt(_KEY_sizeMainPropId_6_5); DES_SIZE += GetSize(this.sizeMainPropId[5]);
-		this.appendPropId = new string[6];
-		this.appendPropId[0] = txf.GetString(_KEY_appendPropId_6_0); DES_SIZE += GetSize(this.appendPropId[0]);
-		this.appendPropId[1] = txf.GetString(_KEY_appendPropId_6_1); DES_SIZE += GetSize(this.appendPropId[1]);
-		this.appendPropId[2] = txf.GetString(_KEY_appendPropId_6_2); DES_SIZE += GetSize(this.appendPropId[2]);
-		this.appendPropId[3] = txf.GetString(_KEY_appendPropId_6_3); DES_SIZE += GetSize(this.appendPropId[3]);
-		this.appendPropId[4] = txf.GetString(_KEY_appendPropId_6_4); DES_SIZE += GetSize(this.appendPropId[4]);
-		this.appendPropId[5] = txf.GetString(_KEY_appendPropId_6_5); DES_SIZE += GetSize(this.appendPropId[5]);
-		return true;
-	}
+	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly) { return true; }
 	public bool ReadItemBin(Welritra.TabBinFile txf, bool readKeyOnly) 
 	{ 
 		heroDescId = txf.GetInt(); DES_SIZE += GetSize(heroDescId);

@@ -64,55 +64,7 @@ public partial class GmHeroGrowUpDesc : Welritra.ConfigDesc
 	    key = this.id;
         return key;
     }
-	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly)
-	{
-		this.id = txf.GetInt(_KEY_id); DES_SIZE += GetSize(this.id);
-		if (readKeyOnly)
-			return true;
-		this.heroStar = txf.GetInt(_KEY_heroStar); DES_SIZE += GetSize(this.heroStar);
-		this.heroLevel = txf.GetInt(_KEY_heroLevel); DES_SIZE += GetSize(this.heroLevel);
-		this.weaponLevel = txf.GetInt(_KEY_weaponLevel); DES_SIZE += GetSize(this.weaponLevel);
-		this.startTalent = txf.GetInt(_KEY_startTalent); DES_SIZE += GetSize(this.startTalent);
-		this.equipQuality = new int[6];
-		this.equipQuality[0] = txf.GetInt(_KEY_equipQuality_6_0); DES_SIZE += GetSize(this.equipQuality[0]);
-		this.equipQuality[1] = txf.GetInt(_KEY_equipQuality_6_1); DES_SIZE += GetSize(this.equipQuality[1]);
-		this.equipQuality[2] = txf.GetInt(_KEY_equipQuality_6_2); DES_SIZE += GetSize(this.equipQuality[2]);
-		this.equipQuality[3] = txf.GetInt(_KEY_equipQuality_6_3); DES_SIZE += GetSize(this.equipQuality[3]);
-		this.equipQuality[4] = txf.GetInt(_KEY_equipQuality_6_4); DES_SIZE += GetSize(this.equipQuality[4]);
-		this.equipQuality[5] = txf.GetInt(_KEY_equipQuality_6_5); DES_SIZE += GetSize(this.equipQuality[5]);
-		this.equipLevel = new int[6];
-		this.equipLevel[0] = txf.GetInt(_KEY_equipLevel_6_0); DES_SIZE += GetSize(this.equipLevel[0]);
-		this.equipLevel[1] = txf.GetInt(_KEY_equipLevel_6_1); DES_SIZE += GetSize(this.equipLevel[1]);
-		this.equipLevel[2] = txf.GetInt(_KEY_equipLevel_6_2); DES_SIZE += GetSize(this.equipLevel[2]);
-		this.equipLevel[3] = txf.GetInt(_KEY_equipLevel_6_3); DES_SIZE += GetSize(this.equipLevel[3]);
-		this.equipLevel[4] = txf.GetInt(_KEY_equipLevel_6_4); DES_SIZE += GetSize(this.equipLevel[4]);
-		this.equipLevel[5] = txf.GetInt(_KEY_equipLevel_6_5); DES_SIZE += GetSize(this.equipLevel[5]);
-		this.treasureGroupId = new int[3];
-		this.treasureGroupId[0] = txf.GetInt(_KEY_treasureGroupId_3_0); DES_SIZE += GetSize(this.treasureGroupId[0]);
-		this.treasureGroupId[1] = txf.GetInt(_KEY_treasureGroupId_3_1); DES_SIZE += GetSize(this.treasureGroupId[1]);
-		this.treasureGroupId[2] = txf.GetInt(_KEY_treasureGroupId_3_2); DES_SIZE += GetSize(this.treasureGroupId[2]);
-		this.treasureStar = new int[3];
-		this.treasureStar[0] = txf.GetInt(_KEY_treasureStar_3_0); DES_SIZE += GetSize(this.treasureStar[0]);
-		this.treasureStar[1] = txf.GetInt(_KEY_treasureStar_3_1); DES_SIZE += GetSize(this.treasureStar[1]);
-		this.treasureStar[2] = txf.GetInt(_KEY_treasureStar_3_2); DES_SIZE += GetSize(this.treasureStar[2]);
-		this.treasureLevel = new int[3];
-		this.treasureLevel[0] = txf.GetInt(_KEY_treasureLevel_3_0); DES_SIZE += GetSize(this.treasureLevel[0]);
-		this.treasureLevel[1] = txf.GetInt(_KEY_treasureLevel_3_1); DES_SIZE += GetSize(this.treasureLevel[1]);
-		this.treasureLevel[2] = txf.GetInt(_KEY_treasureLevel_3_2); DES_SIZE += GetSize(this.treasureLevel[2]);
-		this.CommanderQuality = txf.GetInt(_KEY_CommanderQuality); DES_SIZE += GetSize(this.CommanderQuality);
-		this.CommanderLevel = txf.GetInt(_KEY_CommanderLevel); DES_SIZE += GetSize(this.CommanderLevel);
-		this.IsSuperEvolve = txf.GetInt(_KEY_IsSuperEvolve); DES_SIZE += GetSize(this.IsSuperEvolve);
-		this.SuperEvolve = txf.GetInt(_KEY_SuperEvolve); DES_SIZE += GetSize(this.SuperEvolve);
-		this.UnionLevel = new int[7];
-		this.UnionLevel[0] = txf.GetInt(_KEY_UnionLevel_7_0); DES_SIZE += GetSize(this.UnionLevel[0]);
-		this.UnionLevel[1] = txf.GetInt(_KEY_UnionLevel_7_1); DES_SIZE += GetSize(this.UnionLevel[1]);
-		this.UnionLevel[2] = txf.GetInt(_KEY_UnionLevel_7_2); DES_SIZE += GetSize(this.UnionLevel[2]);
-		this.UnionLevel[3] = txf.GetInt(_KEY_UnionLevel_7_3); DES_SIZE += GetSize(this.UnionLevel[3]);
-		this.UnionLevel[4] = txf.GetInt(_KEY_UnionLevel_7_4); DES_SIZE += GetSize(this.UnionLevel[4]);
-		this.UnionLevel[5] = txf.GetInt(_KEY_UnionLevel_7_5); DES_SIZE += GetSize(this.UnionLevel[5]);
-		this.UnionLevel[6] = txf.GetInt(_KEY_UnionLevel_7_6); DES_SIZE += GetSize(this.UnionLevel[6]);
-		return true;
-	}
+	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly) { return true; }
 	public bool ReadItemBin(Welritra.TabBinFile txf, bool readKeyOnly) 
 	{ 
 		id = txf.GetInt(); DES_SIZE += GetSize(id);

@@ -21,20 +21,7 @@ public partial class GmHeroLineUpDesc : Welritra.ConfigDesc
 	    key = this.id;
         return key;
     }
-	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly)
-	{
-		this.id = txf.GetInt(_KEY_id); DES_SIZE += GetSize(this.id);
-		if (readKeyOnly)
-			return true;
-		this.heroDesc = new int[6];
-		this.heroDesc[0] = txf.GetInt(_KEY_heroDesc_6_0); DES_SIZE += GetSize(this.heroDesc[0]);
-		this.heroDesc[1] = txf.GetInt(_KEY_heroDesc_6_1); DES_SIZE += GetSize(this.heroDesc[1]);
-		this.heroDesc[2] = txf.GetInt(_KEY_heroDesc_6_2); DES_SIZE += GetSize(this.heroDesc[2]);
-		this.heroDesc[3] = txf.GetInt(_KEY_heroDesc_6_3); DES_SIZE += GetSize(this.heroDesc[3]);
-		this.heroDesc[4] = txf.GetInt(_KEY_heroDesc_6_4); DES_SIZE += GetSize(this.heroDesc[4]);
-		this.heroDesc[5] = txf.GetInt(_KEY_heroDesc_6_5); DES_SIZE += GetSize(this.heroDesc[5]);
-		return true;
-	}
+	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly) { return true; }
 	public bool ReadItemBin(Welritra.TabBinFile txf, bool readKeyOnly) 
 	{ 
 		id = txf.GetInt(); DES_SIZE += GetSize(id);

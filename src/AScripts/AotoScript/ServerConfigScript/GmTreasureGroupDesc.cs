@@ -29,21 +29,7 @@ public partial class GmTreasureGroupDesc : Welritra.ConfigDesc
 	    key = this.gruopId;
         return key;
     }
-	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly)
-	{
-		this.slotId = txf.GetInt(_KEY_slotId); DES_SIZE += GetSize(this.slotId);
-		this.gruopId = txf.GetInt(_KEY_gruopId); DES_SIZE += GetSize(this.gruopId);
-		if (readKeyOnly)
-			return true;
-		this.treasureId = new int[6];
-		this.treasureId[0] = txf.GetInt(_KEY_treasureId_6_0); DES_SIZE += GetSize(this.treasureId[0]);
-		this.treasureId[1] = txf.GetInt(_KEY_treasureId_6_1); DES_SIZE += GetSize(this.treasureId[1]);
-		this.treasureId[2] = txf.GetInt(_KEY_treasureId_6_2); DES_SIZE += GetSize(this.treasureId[2]);
-		this.treasureId[3] = txf.GetInt(_KEY_treasureId_6_3); DES_SIZE += GetSize(this.treasureId[3]);
-		this.treasureId[4] = txf.GetInt(_KEY_treasureId_6_4); DES_SIZE += GetSize(this.treasureId[4]);
-		this.treasureId[5] = txf.GetInt(_KEY_treasureId_6_5); DES_SIZE += GetSize(this.treasureId[5]);
-		return true;
-	}
+	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly) { return true; }
 	public bool ReadItemBin(Welritra.TabBinFile txf, bool readKeyOnly) 
 	{ 
 		slotId = txf.GetInt(); DES_SIZE += GetSize(slotId);

@@ -29,28 +29,7 @@ public partial class HangupBattetyDesc : Welritra.ConfigDesc
 	    key = this.mainlandProgress;
         return key;
     }
-	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly)
-	{
-		this.mainlandProgress = txf.GetInt(_KEY_mainlandProgress); DES_SIZE += GetSize(this.mainlandProgress);
-		if (readKeyOnly)
-			return true;
-		this.monsterId = new int[4];
-		this.monsterId[0] = txf.GetInt(_KEY_monsterId_4_0); DES_SIZE += GetSize(this.monsterId[0]);
-		this.posX = new int[4];
-		this.posX[0] = txf.GetInt(_KEY_posX_4_0); DES_SIZE += GetSize(this.posX[0]);
-		this.posZ = new int[4];
-		this.posZ[0] = txf.GetInt(_KEY_posZ_4_0); DES_SIZE += GetSize(this.posZ[0]);
-		this.monsterId[1] = txf.GetInt(_KEY_monsterId_4_1); DES_SIZE += GetSize(this.monsterId[1]);
-		this.posX[1] = txf.GetInt(_KEY_posX_4_1); DES_SIZE += GetSize(this.posX[1]);
-		this.posZ[1] = txf.GetInt(_KEY_posZ_4_1); DES_SIZE += GetSize(this.posZ[1]);
-		this.monsterId[2] = txf.GetInt(_KEY_monsterId_4_2); DES_SIZE += GetSize(this.monsterId[2]);
-		this.posX[2] = txf.GetInt(_KEY_posX_4_2); DES_SIZE += GetSize(this.posX[2]);
-		this.posZ[2] = txf.GetInt(_KEY_posZ_4_2); DES_SIZE += GetSize(this.posZ[2]);
-		this.monsterId[3] = txf.GetInt(_KEY_monsterId_4_3); DES_SIZE += GetSize(this.monsterId[3]);
-		this.posX[3] = txf.GetInt(_KEY_posX_4_3); DES_SIZE += GetSize(this.posX[3]);
-		this.posZ[3] = txf.GetInt(_KEY_posZ_4_3); DES_SIZE += GetSize(this.posZ[3]);
-		return true;
-	}
+	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly) { return true; }
 	public bool ReadItemBin(Welritra.TabBinFile txf, bool readKeyOnly) 
 	{ 
 		mainlandProgress = txf.GetInt(); DES_SIZE += GetSize(mainlandProgress);

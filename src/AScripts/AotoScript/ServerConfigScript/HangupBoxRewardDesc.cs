@@ -38,30 +38,7 @@ public partial class HangupBoxRewardDesc : Welritra.ConfigDesc
 	    key = this.Level;
         return key;
     }
-	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly)
-	{
-		this.Level = txf.GetInt(_KEY_Level); DES_SIZE += GetSize(this.Level);
-		if (readKeyOnly)
-			return true;
-		this.mainlandID = txf.GetInt(_KEY_mainlandID); DES_SIZE += GetSize(this.mainlandID);
-		this.lvUpItemId = txf.GetInt(_KEY_lvUpItemId); DES_SIZE += GetSize(this.lvUpItemId);
-		this.lvUpItemNum = txf.GetInt(_KEY_lvUpItemNum); DES_SIZE += GetSize(this.lvUpItemNum);
-		this.rewardType = txf.GetInt(_KEY_rewardType); DES_SIZE += GetSize(this.rewardType);
-		this.hangboxReward = new HangboxReward[3];
-		this.hangboxReward[0] = new HangboxReward();
-		this.hangboxReward[0].Type = txf.GetInt(_KEY_hangboxReward_0_Type); DES_SIZE += GetSize(this.hangboxReward[0].Type);
-		this.hangboxReward[0].Id = txf.GetInt(_KEY_hangboxReward_0_Id); DES_SIZE += GetSize(this.hangboxReward[0].Id);
-		this.hangboxReward[0].Count = txf.GetInt(_KEY_hangboxReward_0_Count); DES_SIZE += GetSize(this.hangboxReward[0].Count);
-		this.hangboxReward[1] = new HangboxReward();
-		this.hangboxReward[1].Type = txf.GetInt(_KEY_hangboxReward_1_Type); DES_SIZE += GetSize(this.hangboxReward[1].Type);
-		this.hangboxReward[1].Id = txf.GetInt(_KEY_hangboxReward_1_Id); DES_SIZE += GetSize(this.hangboxReward[1].Id);
-		this.hangboxReward[1].Count = txf.GetInt(_KEY_hangboxReward_1_Count); DES_SIZE += GetSize(this.hangboxReward[1].Count);
-		this.hangboxReward[2] = new HangboxReward();
-		this.hangboxReward[2].Type = txf.GetInt(_KEY_hangboxReward_2_Type); DES_SIZE += GetSize(this.hangboxReward[2].Type);
-		this.hangboxReward[2].Id = txf.GetInt(_KEY_hangboxReward_2_Id); DES_SIZE += GetSize(this.hangboxReward[2].Id);
-		this.hangboxReward[2].Count = txf.GetInt(_KEY_hangboxReward_2_Count); DES_SIZE += GetSize(this.hangboxReward[2].Count);
-		return true;
-	}
+	public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly) { return true; }
 	public bool ReadItemBin(Welritra.TabBinFile txf, bool readKeyOnly) 
 	{ 
 		Level = txf.GetInt(); DES_SIZE += GetSize(Level);
