@@ -157,7 +157,6 @@ public class MonthlyCardDescMgr : IConfigManager
                     item.ReadAlready = true;
                     ++count;
 
-                    if (maxTimes > 0)
                     {
                         long pos = 0;
                         if (!tbf.Seek(item.Line, ref pos)) break;

@@ -89,7 +89,6 @@ public class PassCardCfgMgr : IConfigManager
                 item.ReadAlready = true;
                 ++count;
 
-                if (maxTimes > 0)
                 {
                     long pos = 0;
                     if (!tbf.Seek(item.Line, ref pos)) break;
