@@ -52,6 +52,8 @@ public class GemShopDescMgr:IConfigManager
     public GemShopDesc GetConfig(int key)
     {
         ItemData retItem;
+        GemShopDesc cached;
+        if (m_ItemDescTable.TryGetValue(key, out cached)) return cached;
         if (!m_ItemTable.TryGetValue(key, out retItem)) return null;
         TabBinFile txf = new TabBinFile();
         if (!txf.OpenConfig(ClientPath.ConfigPath() + @"GemShopDesc.txt")) return null;
