@@ -52,6 +52,8 @@ public class GeneralRewardDescMgr:IConfigManager
     public GeneralRewardDesc GetConfig(int key)
     {
         ItemData retItem;
+        GeneralRewardDesc cached;
+        if (m_ItemDescTable.TryGetValue(key, out cached)) return cached;
         if (!m_ItemTable.TryGetValue(key, out retItem)) return null;
         TabBinFile txf = new TabBinFile();
         if (!txf.OpenConfig(ClientPath.ConfigPath() + @"GeneralRewardDesc.txt")) return null;
