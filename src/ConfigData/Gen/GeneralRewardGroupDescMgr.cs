@@ -52,6 +52,8 @@ public class GeneralRewardGroupDescMgr:IConfigManager
     public GeneralRewardGroupDesc GetConfig(int key)
     {
         ItemData retItem;
+        GeneralRewardGroupDesc cached;
+        if (m_ItemDescTable.TryGetValue(key, out cached)) return cached;
         if (!m_ItemTable.TryGetValue(key, out retItem)) return null;
         TabBinFile txf = new TabBinFile();
         if (!txf.OpenConfig(ClientPath.ConfigPath() + @"GeneralRewardGroupDesc.txt")) return null;
