@@ -57,6 +57,9 @@ public class GiftBagSystemDescMgr:IConfigManager
 
     public GiftBagSystemDesc GetConfig(int key1,int key2)
     {
+        SortedList<int, GiftBagSystemDesc> cachedTable;
+        GiftBagSystemDesc cachedItem;
+        if (m_ItemDescTable.TryGetValue(key1, out cachedTable) && cachedTable.TryGetValue(key2, out cachedItem)) return cachedItem;
         SortedList<int, ItemData> table1;
         if (!m_ItemTable.TryGetValue(key1, out table1)) return null;
         ItemData retItem;
@@ -90,14 +93,21 @@ public class GiftBagSystemDescMgr:IConfigManager
     public SortedList<int, GiftBagSystemDesc> GetGroup(int key1)
     {
         SortedList<int, GiftBagSystemDesc> table2;
-        if (!m_ItemDescTable.TryGetValue(key1, out table2))
+        SortedList<int, ItemData> table1;
+        if (!m_ItemTable.TryGetValue(key1, out table1))
         {
-            SortedList<int, ItemData> table1;
-            if (!m_ItemTable.TryGetValue(key1, out table1)) return null;
-            table2 = new SortedList<int, GiftBagSystemDesc>();
-            m_ItemDescTable.Add(key1, table2);
+            if (!m_ItemDescTable.TryGetValue(key1, out table2)) return null;
+        }
+        else
+        {
+            if (!m_ItemDescTable.TryGetValue(key1, out table2))
+            {
+                table2 = new SortedList<int, GiftBagSystemDesc>();
+                m_ItemDescTable.Add(key1, table2);
+            }
             foreach (var table1Item in table1)
             {
+                if (table2.ContainsKey(table1Item.Key)) continue;
                 TabBinFile txf = new TabBinFile();
                 if (!txf.OpenConfig(ClientPath.ConfigPath() + @"GiftBagSystemDesc.txt")) return null;
                 if (!txf.SetPositionLine(table1Item.Value.Line)) return null;
@@ -116,6 +126,8 @@ public class GiftBagSystemDescMgr:IConfigManager
 
     public bool Has(int key1,int key2)
     {
+        SortedList<int, GiftBagSystemDesc> cachedTable;
+        if (m_ItemDescTable.TryGetValue(key1, out cachedTable) && cachedTable.ContainsKey(key2)) return true;
         SortedList<int, ItemData> table1;
         if (!m_ItemTable.TryGetValue(key1, out table1)) return false;
         if (!table1.ContainsKey(key2)) return false;
