@@ -57,6 +57,9 @@ public class GiftBagSystemRandStoreDescMgr:IConfigManager
 
     public GiftBagSystemRandStoreDesc GetConfig(int key1,int key2)
     {
+        SortedList<int, GiftBagSystemRandStoreDesc> cached;
+        GiftBagSystemRandStoreDesc cachedItem;
+        if (m_ItemDescTable.TryGetValue(key1, out cached) && cached.TryGetValue(key2, out cachedItem)) return cachedItem;
         SortedList<int, ItemData> table1;
         if (!m_ItemTable.TryGetValue(key1, out table1)) return null;
         ItemData retItem;
@@ -90,14 +93,17 @@ public class GiftBagSystemRandStoreDescMgr:IConfigManager
     public SortedList<int, GiftBagSystemRandStoreDesc> GetGroup(int key1)
     {
         SortedList<int, GiftBagSystemRandStoreDesc> table2;
-        if (!m_ItemDescTable.TryGetValue(key1, out table2))
+        SortedList<int, ItemData> table1;
+        if (m_ItemTable.TryGetValue(key1, out table1))
         {
-            SortedList<int, ItemData> table1;
-            if (!m_ItemTable.TryGetValue(key1, out table1)) return null;
-            table2 = new SortedList<int, GiftBagSystemRandStoreDesc>();
-            m_ItemDescTable.Add(key1, table2);
+            if (!m_ItemDescTable.TryGetValue(key1, out table2))
+            {
+                table2 = new SortedList<int, GiftBagSystemRandStoreDesc>();
+                m_ItemDescTable.Add(key1, table2);
+            }
             foreach (var table1Item in table1)
             {
+                if (table2.ContainsKey(table1Item.Key)) continue;
                 TabBinFile txf = new TabBinFile();
                 if (!txf.OpenConfig(ClientPath.ConfigPath() + @"GiftBagSystemRandStoreDesc.txt")) return null;
                 if (!txf.SetPositionLine(table1Item.Value.Line)) return null;
@@ -111,11 +117,14 @@ public class GiftBagSystemRandStoreDescMgr:IConfigManager
             }
             m_ItemTable.Remove(key1);
         }
+        else if (!m_ItemDescTable.TryGetValue(key1, out table2)) return null;
         return table2;
     }
 
     public bool Has(int key1,int key2)
     {
+        SortedList<int, GiftBagSystemRandStoreDesc> cached;
+        if (m_ItemDescTable.TryGetValue(key1, out cached) && cached.ContainsKey(key2)) return true;
         SortedList<int, ItemData> table1;
         if (!m_ItemTable.TryGetValue(key1, out table1)) return false;
         if (!table1.ContainsKey(key2)) return false;
