@@ -57,6 +57,9 @@ public class GiftDampingLevelDescMgr:IConfigManager
 
     public GiftDampingLevelDesc GetConfig(int key1,int key2)
     {
+        SortedList<int, GiftDampingLevelDesc> cachedTable;
+        GiftDampingLevelDesc cachedItem;
+        if (m_ItemDescTable.TryGetValue(key1, out cachedTable) && cachedTable.TryGetValue(key2, out cachedItem)) return cachedItem;
         SortedList<int, ItemData> table1;
         if (!m_ItemTable.TryGetValue(key1, out table1)) return null;
         ItemData retItem;
@@ -90,14 +93,18 @@ public class GiftDampingLevelDescMgr:IConfigManager
     public SortedList<int, GiftDampingLevelDesc> GetGroup(int key1)
     {
         SortedList<int, GiftDampingLevelDesc> table2;
-        if (!m_ItemDescTable.TryGetValue(key1, out table2))
+        if (!m_ItemDescTable.TryGetValue(key1, out table2) || m_ItemTable.ContainsKey(key1))
         {
             SortedList<int, ItemData> table1;
             if (!m_ItemTable.TryGetValue(key1, out table1)) return null;
-            table2 = new SortedList<int, GiftDampingLevelDesc>();
-            m_ItemDescTable.Add(key1, table2);
+            if (table2 == null)
+            {
+                table2 = new SortedList<int, GiftDampingLevelDesc>();
+                m_ItemDescTable.Add(key1, table2);
+            }
             foreach (var table1Item in table1)
             {
+                if (table2.ContainsKey(table1Item.Key)) continue;
                 TabBinFile txf = new TabBinFile();
                 if (!txf.OpenConfig(ClientPath.ConfigPath() + @"GiftDampingLevelDesc.txt")) return null;
                 if (!txf.SetPositionLine(table1Item.Value.Line)) return null;
@@ -116,6 +123,8 @@ public class GiftDampingLevelDescMgr:IConfigManager
 
     public bool Has(int key1,int key2)
     {
+        SortedList<int, GiftDampingLevelDesc> table2;
+        if (m_ItemDescTable.TryGetValue(key1, out table2) && table2.ContainsKey(key2)) return true;
         SortedList<int, ItemData> table1;
         if (!m_ItemTable.TryGetValue(key1, out table1)) return false;
         if (!table1.ContainsKey(key2)) return false;
