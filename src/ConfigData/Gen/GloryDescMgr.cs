@@ -52,6 +52,8 @@ public class GloryDescMgr:IConfigManager
     public GloryDesc GetConfig(int key)
     {
         ItemData retItem;
+        GloryDesc cached;
+        if (m_ItemDescTable.TryGetValue(key, out cached)) return cached;
         if (!m_ItemTable.TryGetValue(key, out retItem)) return null;
         TabBinFile txf = new TabBinFile();
         if (!txf.OpenConfig(ClientPath.ConfigPath() + @"GloryDesc.txt")) return null;
