@@ -65,6 +65,7 @@ public partial class PushCfgDescMgr : IConfigManager
         if (!LoadItemKey(key))
         {
             Infoprint("GetConfig error " + key.ToString());
+            return null;
         }
         return m_ItemDescTable[key];
     }

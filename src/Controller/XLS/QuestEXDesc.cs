@@ -63,6 +63,7 @@ public partial class QuestEXDescMgr : IConfigManager
         if (!LoadItemKey(key))
         {
             Infoprint("GetConfig error " + key.ToString());
+            return null;
         }
         return m_ItemDescTable[key];
     }
