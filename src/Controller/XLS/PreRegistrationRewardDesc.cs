@@ -73,6 +73,7 @@ public partial class PreRegistrationRewardDescMgr : IConfigManager
         if (!LoadItemKey(key1, key2))
         {
             Infoprint("GetConfig error " + key1.ToString() + " - " + key2.ToString());
+            return null;
         }
         SortedList<int, PreRegistrationRewardDesc> group;
         if (!m_ItemDescTable.TryGetValue(key1, out group))
