@@ -73,6 +73,7 @@ public partial class ProfessionPropDescMgr : IConfigManager
         if (!LoadItemKey(key1, key2))
         {
             Infoprint("GetConfig error " + key1.ToString() + " - " + key2.ToString());
+            return null;
         }
         SortedList<int, ProfessionPropDesc> group;
         if (!m_ItemDescTable.TryGetValue(key1, out group))
