@@ -64,6 +64,7 @@ public partial class PropTipTypeDescMgr : IConfigManager
         if (!LoadItemKey(key))
         {
             Infoprint("GetConfig error " + key.ToString());
+            return null;
         }
         return m_ItemDescTable[key];
     }
