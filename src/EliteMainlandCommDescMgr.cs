@@ -241,7 +241,21 @@ public class EliteMainlandCommDesc
         {
             return (mainlandId > 0 && scene > 0);
         }
-        starCondition = JsonConvert.DeserializeObject<StarCondition[]>(txf.Get(_KEY_StarCondition_0_type, 0, ""));
+        starCondition = new StarCondition[]
+        {
+            new StarCondition
+            {
+                type = txf.GetInt(_KEY_StarCondition_0_type, 0, 0),
+                param = new int[] { txf.GetInt(_KEY_StarCondition_0_param_4_0, 0, 0), txf.GetInt(_KEY_StarCondition_0_param_4_1, 0, 0), txf.GetInt(_KEY_StarCondition_0_param_4_2, 0, 0), txf.GetInt(_KEY_StarCondition_0_param_4_3, 0, 0) },
+                value = txf.GetInt(_KEY_StarCondition_0_value, 0, 0)
+            },
+            new StarCondition
+            {
+                type = txf.GetInt(_KEY_StarCondition_1_type, 0, 0),
+                param = new int[] { txf.GetInt(_KEY_StarCondition_1_param_4_0, 0, 0), txf.GetInt(_KEY_StarCondition_1_param_4_1, 0, 0), txf.GetInt(_KEY_StarCondition_1_param_4_2, 0, 0), txf.GetInt(_KEY_StarCondition_1_param_4_3, 0, 0) },
+                value = txf.GetInt(_KEY_StarCondition_1_value, 0, 0)
+            }
+        };
         return (mainlandId > 0 && scene > 0);
 
     }
@@ -250,7 +264,21 @@ public class EliteMainlandCommDesc
     {
         mainlandId = txf.GetInt(_KEY_mainlandId);
         scene = txf.GetInt(_KEY_scene);
-        starCondition = JsonConvert.DeserializeObject<StarCondition[]>(txf.Get(_KEY_StarCondition_0_type));
+        starCondition = new StarCondition[]
+        {
+            new StarCondition
+            {
+                type = txf.GetInt(_KEY_StarCondition_0_type),
+                param = new int[] { txf.GetInt(_KEY_StarCondition_0_param_4_0), txf.GetInt(_KEY_StarCondition_0_param_4_1), txf.GetInt(_KEY_StarCondition_0_param_4_2), txf.GetInt(_KEY_StarCondition_0_param_4_3) },
+                value = txf.GetInt(_KEY_StarCondition_0_value)
+            },
+            new StarCondition
+            {
+                type = txf.GetInt(_KEY_StarCondition_1_type),
+                param = new int[] { txf.GetInt(_KEY_StarCondition_1_param_4_0), txf.GetInt(_KEY_StarCondition_1_param_4_1), txf.GetInt(_KEY_StarCondition_1_param_4_2), txf.GetInt(_KEY_StarCondition_1_param_4_3) },
+                value = txf.GetInt(_KEY_StarCondition_1_value)
+            }
+        };
         return mainlandId > 0 && scene > 0;
     }
 }
