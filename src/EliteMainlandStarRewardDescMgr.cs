@@ -229,7 +229,11 @@ public class EliteMainlandStarRewardDesc
         {
             return (mainlandId > 0 && star > 0);
         }
-        starMainlandReward = JsonConvert.DeserializeObject<StarMainlandReward[]>(txf.Get(_KEY_StarMainlandReward_0_type, 0, ""));
+        starMainlandReward = new StarMainlandReward[]
+        {
+            new StarMainlandReward { type = txf.GetInt(_KEY_StarMainlandReward_0_type, 0, 0), id = txf.GetInt(_KEY_StarMainlandReward_0_id, 0, 0), count = txf.GetInt(_KEY_StarMainlandReward_0_count, 0, 0) },
+            new StarMainlandReward { type = txf.GetInt(_KEY_StarMainlandReward_1_type, 0, 0), id = txf.GetInt(_KEY_StarMainlandReward_1_id, 0, 0), count = txf.GetInt(_KEY_StarMainlandReward_1_count, 0, 0) },
+        };
         return (mainlandId > 0 && star > 0);
 
     }
@@ -238,7 +242,11 @@ public class EliteMainlandStarRewardDesc
     {
         mainlandId = txf.GetInt(_KEY_mainlandId);
         star = txf.GetInt(_KEY_star);
-        starMainlandReward = JsonConvert.DeserializeObject<StarMainlandReward[]>(txf.Get(_KEY_StarMainlandReward_0_type));
+        starMainlandReward = new StarMainlandReward[]
+        {
+            new StarMainlandReward { type = txf.GetInt(_KEY_StarMainlandReward_0_type), id = txf.GetInt(_KEY_StarMainlandReward_0_id), count = txf.GetInt(_KEY_StarMainlandReward_0_count) },
+            new StarMainlandReward { type = txf.GetInt(_KEY_StarMainlandReward_1_type), id = txf.GetInt(_KEY_StarMainlandReward_1_id), count = txf.GetInt(_KEY_StarMainlandReward_1_count) },
+        };
         return mainlandId > 0 && star > 0;
     }
 }
