@@ -32,7 +32,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 2904);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 2904, 2904);
+				fixed (byte* src = &Unsafe.As<HundredTowerOneChapterData, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 2904, 2904);
+				}
 			}
 			this.Count += 1;
 		}
