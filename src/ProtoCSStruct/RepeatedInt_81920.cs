@@ -113,8 +113,8 @@ namespace ProtoCSStruct
         public static unsafe bool operator ==(RepeatedInt_81920 left, RepeatedInt_81920 right) {
 			return left.Count == right.Count && new ReadOnlySpan<byte>(&left.Buffer.FixedElementField, left.Count * 4).SequenceEqual(new ReadOnlySpan<byte>(&right.Buffer.FixedElementField, right.Count * 4));
 		}
-        public static bool operator !=(RepeatedInt_81920 left, RepeatedInt_81920 right) {
-			return !(left == right);
+        public static unsafe bool operator !=(RepeatedInt_81920 left, RepeatedInt_81920 right) {
+			return !(left.Count == right.Count && new ReadOnlySpan<byte>(&left.Buffer.FixedElementField, left.Count * 4).SequenceEqual(new ReadOnlySpan<byte>(&right.Buffer.FixedElementField, right.Count * 4)));
 		}
         public override string ToString() {
 			var list = new System.Collections.Generic.List<Int32>();
