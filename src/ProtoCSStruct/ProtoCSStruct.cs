@@ -34,7 +34,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 8);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 8, 8);
+				fixed (byte* src = &Unsafe.As<GameGateSvrInfo, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 8, 8);
+				}
 			}
 			this.Count += 1;
 		}
@@ -151,7 +154,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 688);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 688, 688);
+				fixed (byte* src = &Unsafe.As<SnsFriendInfoAccount, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 688, 688);
+				}
 			}
 			this.Count += 1;
 		}
@@ -268,7 +274,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 168088);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 168088, 168088);
+				fixed (byte* src = &Unsafe.As<SSSendMailWithRule, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 168088, 168088);
+				}
 			}
 			this.Count += 1;
 		}
@@ -385,7 +394,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 4408);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 4408, 4408);
+				fixed (byte* src = &Unsafe.As<MailLangContent, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 4408, 4408);
+				}
 			}
 			this.Count += 1;
 		}
@@ -511,7 +523,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 4);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 4, 4);
+				fixed (byte* src = &Unsafe.As<Int32, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 4, 4);
+				}
 			}
 			this.Count += 1;
 		}
@@ -644,7 +659,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 8);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 8, 8);
+				fixed (byte* src = &Unsafe.As<RealmPos, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 8, 8);
+				}
 			}
 			this.Count += 1;
 		}
@@ -761,7 +779,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 8);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 8, 8);
+				fixed (byte* src = &Unsafe.As<RealmPos, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 8, 8);
+				}
 			}
 			this.Count += 1;
 		}
@@ -878,7 +899,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 12392);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 12392, 12392);
+				fixed (byte* src = &Unsafe.As<SendMailWithRuleRecord, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 12392, 12392);
+				}
 			}
 			this.Count += 1;
 		}
@@ -995,7 +1019,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 8);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 8, 8);
+				fixed (byte* src = &Unsafe.As<IDValue32, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 8, 8);
+				}
 			}
 			this.Count += 1;
 		}
@@ -1112,7 +1139,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 17200);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 17200, 17200);
+				fixed (byte* src = &Unsafe.As<SSHttpRequest, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 17200, 17200);
+				}
 			}
 			this.Count += 1;
 		}
@@ -1229,7 +1259,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 136);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 136, 136);
+				fixed (byte* src = &Unsafe.As<FixedStructString64, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 136, 136);
+				}
 			}
 			this.Count += 1;
 		}
@@ -1351,7 +1384,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 72);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 72, 72);
+				fixed (byte* src = &Unsafe.As<FixedStructString32, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 72, 72);
+				}
 			}
 			this.Count += 1;
 		}
@@ -1473,7 +1509,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 40);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 40, 40);
+				fixed (byte* src = &Unsafe.As<DBArenaDataOne, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 40, 40);
+				}
 			}
 			this.Count += 1;
 		}
@@ -1599,7 +1638,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 8);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 8, 8);
+				fixed (byte* src = &Unsafe.As<Int64, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 8, 8);
+				}
 			}
 			this.Count += 1;
 		}
@@ -1732,7 +1774,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 192);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 192, 192);
+				fixed (byte* src = &Unsafe.As<DBRankPlayerInfo, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 192, 192);
+				}
 			}
 			this.Count += 1;
 		}
@@ -1849,7 +1894,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 22512);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 22512, 22512);
+				fixed (byte* src = &Unsafe.As<CSBattleReplay, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 22512, 22512);
+				}
 			}
 			this.Count += 1;
 		}
@@ -1966,7 +2014,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 21152);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 21152, 21152);
+				fixed (byte* src = &Unsafe.As<OneMainlandBattleRecord, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 21152, 21152);
+				}
 			}
 			this.Count += 1;
 		}
@@ -2083,7 +2134,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 288);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 288, 288);
+				fixed (byte* src = &Unsafe.As<RoleSimpleInfo, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 288, 288);
+				}
 			}
 			this.Count += 1;
 		}
@@ -2200,7 +2254,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 632);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 632, 632);
+				fixed (byte* src = &Unsafe.As<SSUserPayRecordOne, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 632, 632);
+				}
 			}
 			this.Count += 1;
 		}
@@ -2326,7 +2383,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 4);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 4, 4);
+				fixed (byte* src = &Unsafe.As<UInt32, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 4, 4);
+				}
 			}
 			this.Count += 1;
 		}
@@ -2459,7 +2519,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 2576);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 2576, 2576);
+				fixed (byte* src = &Unsafe.As<SSRealmItemStockInfo, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 2576, 2576);
+				}
 			}
 			this.Count += 1;
 		}
@@ -2585,7 +2648,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 4);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 4, 4);
+				fixed (byte* src = &Unsafe.As<UInt32, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 4, 4);
+				}
 			}
 			this.Count += 1;
 		}
@@ -2718,7 +2784,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 88);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 88, 88);
+				fixed (byte* src = &Unsafe.As<DBArenaPeakTrialDataOne, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 88, 88);
+				}
 			}
 			this.Count += 1;
 		}

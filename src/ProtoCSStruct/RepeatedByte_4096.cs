@@ -33,7 +33,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 1);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 1, 1);
+				fixed (byte* src = &Unsafe.As<Byte, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 1, 1);
+				}
 			}
 			this.Count += 1;
 		}

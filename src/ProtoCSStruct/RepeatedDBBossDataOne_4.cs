@@ -32,7 +32,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 552);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 552, 552);
+				fixed (byte* src = &Unsafe.As<DBBossDataOne, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 552, 552);
+				}
 			}
 			this.Count += 1;
 		}

@@ -28,7 +28,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = this.Buffer)
 			{
 				void* dst = p + (this.Count * 88);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 88, 88);
+				fixed (byte* src = &Unsafe.As<DBEquipEnchant, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 88, 88);
+				}
 			}
 			this.Count += 1;
 		}

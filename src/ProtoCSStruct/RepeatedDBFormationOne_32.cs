@@ -22,7 +22,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = this.Buffer)
 			{
 				void* dst = p + (this.Count * 152);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 152, 152);
+				fixed (byte* src = &Unsafe.As<DBFormationOne, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 152, 152);
+				}
 			}
 			this.Count += 1;
 		}

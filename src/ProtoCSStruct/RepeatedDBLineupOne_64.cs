@@ -22,7 +22,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = this.Buffer)
 			{
 				void* dst = p + (this.Count * 176);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 176, 176);
+				fixed (byte* src = &Unsafe.As<DBLineupOne, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 176, 176);
+				}
 			}
 			this.Count += 1;
 		}

@@ -32,7 +32,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 24);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 24, 24);
+				fixed (byte* src = &Unsafe.As<DropDataOne, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 24, 24);
+				}
 			}
 			this.Count += 1;
 		}

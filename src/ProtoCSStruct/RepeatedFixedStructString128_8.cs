@@ -38,7 +38,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 260);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 260, 260);
+				fixed (byte* src = &Unsafe.As<FixedStructString128, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 260, 260);
+				}
 			}
 			this.Count += 1;
 		}

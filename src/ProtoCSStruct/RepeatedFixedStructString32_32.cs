@@ -32,7 +32,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 68);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 68, 68);
+				fixed (byte* src = &Unsafe.As<FixedStructString32, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 68, 68);
+				}
 			}
 			this.Count += 1;
 		}

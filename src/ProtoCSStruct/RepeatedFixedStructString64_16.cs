@@ -32,7 +32,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 132);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 132, 132);
+				fixed (byte* src = &Unsafe.As<FixedStructString64, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 132, 132);
+				}
 			}
 			this.Count += 1;
 		}

@@ -32,7 +32,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 32);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 32, 32);
+				fixed (byte* src = &Unsafe.As<GiftBagOne, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 32, 32);
+				}
 			}
 			this.Count += 1;
 		}

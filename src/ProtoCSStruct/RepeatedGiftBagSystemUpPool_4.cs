@@ -32,7 +32,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 416);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 416, 416);
+				fixed (byte* src = &Unsafe.As<GiftBagSystemUpPool, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 416, 416);
+				}
 			}
 			this.Count += 1;
 		}

@@ -32,7 +32,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 57768);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 57768, 57768);
+				fixed (byte* src = &Unsafe.As<HundredTowerOneIssueData, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 57768, 57768);
+				}
 			}
 			this.Count += 1;
 		}

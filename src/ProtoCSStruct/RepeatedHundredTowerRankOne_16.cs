@@ -32,7 +32,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 176);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 176, 176);
+				fixed (byte* src = &Unsafe.As<HundredTowerRankOne, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 176, 176);
+				}
 			}
 			this.Count += 1;
 		}

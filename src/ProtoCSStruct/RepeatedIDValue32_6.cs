@@ -22,7 +22,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = this.Buffer)
 			{
 				void* dst = p + (this.Count * 8);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 8, 8);
+				fixed (byte* src = &Unsafe.As<IDValue32, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 8, 8);
+				}
 			}
 			this.Count += 1;
 		}

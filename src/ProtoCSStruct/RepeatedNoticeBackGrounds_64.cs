@@ -32,7 +32,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 648);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 648, 648);
+				fixed (byte* src = &Unsafe.As<NoticeBackGrounds, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 648, 648);
+				}
 			}
 			this.Count += 1;
 		}

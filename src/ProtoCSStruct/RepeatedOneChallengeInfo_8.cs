@@ -44,7 +44,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 3104);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 3104, 3104);
+				fixed (byte* src = &Unsafe.As<OneChallengeInfo, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 3104, 3104);
+				}
 			}
 			this.Count += 1;
 		}

@@ -32,7 +32,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 108);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 108, 108);
+				fixed (byte* src = &Unsafe.As<RaidDropOne, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 108, 108);
+				}
 			}
 			this.Count += 1;
 		}

@@ -28,7 +28,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = this.Buffer)
 			{
 				void* dst = p + (this.Count * 40);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 40, 40);
+				fixed (byte* src = &Unsafe.As<TurnTableReword, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 40, 40);
+				}
 			}
 			this.Count += 1;
 		}

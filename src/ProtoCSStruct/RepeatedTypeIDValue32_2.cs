@@ -35,7 +35,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 16);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 16, 16);
+				fixed (byte* src = &Unsafe.As<TypeIDValue32, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 16, 16);
+				}
 			}
 			this.Count += 1;
 		}

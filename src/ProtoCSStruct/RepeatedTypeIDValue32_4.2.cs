@@ -31,7 +31,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = this.Buffer)
 			{
 				void* dst = p + (this.Count * 16);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 16, 16);
+				fixed (byte* src = &Unsafe.As<TypeIDValue32, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 16, 16);
+				}
 			}
 			this.Count += 1;
 		}

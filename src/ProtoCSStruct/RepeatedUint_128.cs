@@ -32,7 +32,10 @@ namespace ProtoCSStruct
 			fixed (byte* p = &this.Buffer.FixedElementField)
 			{
 				void* dst = p + (this.Count * 4);
-				System.Buffer.MemoryCopy(Unsafe.AsPointer(ref item), dst, 4, 4);
+				fixed (byte* src = &Unsafe.As<UInt32, byte>(ref item))
+				{
+					System.Buffer.MemoryCopy(src, dst, 4, 4);
+				}
 			}
 			this.Count += 1;
 		}
