@@ -145,8 +145,36 @@ public class EquipQualityDesc
         return id;
     }
 
+    private int ReadInt(TabTextFile txf, string key)
+    {
+        int tmpInt = 0;
+        if (!txf.GetIntCellValue(key, out tmpInt))
+        {
+            txf.LogNullCell("EquipQualityDesc." + key + "[int] in EquipQualityDesc.txt");
+            tmpInt = 0;
+        }
+        return tmpInt;
+    }
+
+    private int ReadInt(TabBinFile txf, string key)
+    {
+        int tmpInt = 0;
+        if (!txf.GetIntCellValue(out tmpInt))
+        {
+            txf.LogNullCell("EquipQualityDesc." + key + "[int] in EquipQualityDesc.bin");
+            tmpInt = 0;
+        }
+        return tmpInt;
+    }
+
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
+        id = ReadInt(txf, _KEY_id);
+        if (readKeyOnly) return true;
+        exp = ReadInt(txf, _KEY_exp);
+        equipCostFactor = ReadInt(txf, _KEY_equipCostFactor);
+        baseFactor = ReadInt(txf, _KEY_baseFactor);
+        qualityFactor = ReadInt(txf, _KEY_qualityFactor);
         int extraProp_0_last = -1;
         for (int i0 = 0; i0 < 2; ++i0)
         {
@@ -164,7 +192,6 @@ public class EquipQualityDesc
                     tmpInt = 0;
                 }
                 extraProp[i0].id[j0] = tmpInt;
-                if (readKeyOnly) return true;
                 System.Diagnostics.Contracts.Contract.Assert(extraProp[i0].id[j0] == tmpInt, "逻辑错误，ItemDesc.extraProp[" + i0 + "].id[" + j0 + "]=" + extraProp[i0].id[j0] + " != " + tmpInt + "。是否数组定义的循环中类型不一致？要求外层循环for int，内层for string");
                 if (!txf.GetIntCellValue("extraProp_" + i0 + "_weight_15_" + j0, out tmpInt))
                 {
@@ -193,6 +220,14 @@ public class EquipQualityDesc
                 extraProp[i0].max = tmpInt;
             }
         }
+        spMin = ReadInt(txf, _KEY_spMin);
+        spMax = ReadInt(txf, _KEY_spMax);
+        healMin = ReadInt(txf, _KEY_healMin);
+        healMax = ReadInt(txf, _KEY_healMax);
+        bully = ReadInt(txf, _KEY_bully);
+        goldGain = ReadInt(txf, _KEY_goldGain);
+        gladiator = ReadInt(txf, _KEY_gladiator);
+        resolveItem = ReadInt(txf, _KEY_resolveItem);
 
         for (int i0 = 0; i0 < 2; ++i0)
         {
@@ -203,6 +238,12 @@ public class EquipQualityDesc
 
     public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
     {
+        id = ReadInt(txf, _KEY_id);
+        if (readKeyOnly) return true;
+        exp = ReadInt(txf, _KEY_exp);
+        equipCostFactor = ReadInt(txf, _KEY_equipCostFactor);
+        baseFactor = ReadInt(txf, _KEY_baseFactor);
+        qualityFactor = ReadInt(txf, _KEY_qualityFactor);
         int extraProp_0_last = -1;
         for (int i0 = 0; i0 < 2; ++i0)
         {
@@ -220,7 +261,6 @@ public class EquipQualityDesc
                     tmpInt = 0;
                 }
                 extraProp[i0].id[j0] = tmpInt;
-                if (readKeyOnly) return true;
                 System.Diagnostics.Contracts.Contract.Assert(extraProp[i0].id[j0] == tmpInt, "逻辑错误，ItemDesc.extraProp[" + i0 + "].id[" + j0 + "]=" + extraProp[i0].id[j0] + " != " + tmpInt + "。是否数组定义的循环中类型不一致？要求外层循环for int，内层for string");
                 if (!txf.GetIntCellValue(out tmpInt))
                 {
@@ -249,6 +289,14 @@ public class EquipQualityDesc
                 extraProp[i0].max = tmpInt;
             }
         }
+        spMin = ReadInt(txf, _KEY_spMin);
+        spMax = ReadInt(txf, _KEY_spMax);
+        healMin = ReadInt(txf, _KEY_healMin);
+        healMax = ReadInt(txf, _KEY_healMax);
+        bully = ReadInt(txf, _KEY_bully);
+        goldGain = ReadInt(txf, _KEY_goldGain);
+        gladiator = ReadInt(txf, _KEY_gladiator);
+        resolveItem = ReadInt(txf, _KEY_resolveItem);
 
         for (int i0 = 0; i0 < 2; ++i0)
         {
