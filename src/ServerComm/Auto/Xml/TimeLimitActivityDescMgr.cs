@@ -17,7 +17,12 @@ public class TimeLimitActivityDescMgr : IConfigManager
 	public static TimeLimitActivityDescMgr Instance { get { return GetInstance(typeof(TimeLimitActivityDescMgr)) as TimeLimitActivityDescMgr; } }
     public SortedList<int, SortedList<int, TimeLimitActivityDesc>> ItemTable
     {
-        get { return m_ItemDescTable; }
+        get
+        {
+            foreach (int t_key1 in m_ItemTable.Keys)
+                GetGroup(t_key1);
+            return m_ItemDescTable;
+        }
     }
 
 
