@@ -18,7 +18,12 @@ public class TestPropDescMgr : IConfigManager
 	public static TestPropDescMgr Instance { get { return GetInstance(typeof(TestPropDescMgr)) as TestPropDescMgr; } }
     public SortedList<int, SortedList<int, TestPropDesc>> ItemTable
     {
-        get { return m_ItemDescTable; }
+        get
+        {
+            foreach (int t_key1 in m_ItemTable.Keys)
+                GetGroup(t_key1);
+            return m_ItemDescTable;
+        }
     }
 
 

@@ -17,7 +17,12 @@ public class TimesDescMgr : IConfigManager
 	public static TimesDescMgr Instance { get { return GetInstance(typeof(TimesDescMgr)) as TimesDescMgr; } }
     public SortedList<int, SortedList<int, TimesDesc>> ItemTable
     {
-        get { return m_ItemDescTable; }
+        get
+        {
+            foreach (int t_key1 in m_ItemTable.Keys)
+                GetGroup(t_key1);
+            return m_ItemDescTable;
+        }
     }
 
 
