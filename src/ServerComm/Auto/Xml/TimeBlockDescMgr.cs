@@ -52,6 +52,7 @@ public class TimeBlockDescMgr : IConfigManager
 			t_data.Line = 0;
 			t_data.ReadAlready = false;
 		    m_ItemTable[t_key] = t_data;
+		    m_ItemDescTable[t_key] = Item;
 		}
 	    return true;
 	}
