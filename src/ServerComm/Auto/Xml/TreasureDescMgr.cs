@@ -50,6 +50,7 @@ public class TreasureDescMgr : IConfigManager
 			t_data.Line = 0;
 			t_data.ReadAlready = false;
 		    m_ItemTable[t_key] = t_data;
+		    m_ItemDescTable[t_key] = Item;
 		}
 	    return true;
 	}
