@@ -125,7 +125,7 @@ namespace ProtoCSStruct
             int size = dataSize;
             var allTagSize = Count * CodedOutputStream.ComputeRawVarint32Size(tag);
             size += allTagSize;
-            size += CodedOutputStream.ComputeRawVarint32Size((uint) dataSize);
+            size += CodedOutputStream.ComputeRawVarint32Size((uint) (dataSize + allTagSize));
             return size;
           }
 
@@ -142,7 +142,7 @@ namespace ProtoCSStruct
 
           public void WriteTo(CodedOutputStream output, uint tag)
           {
-            output.WriteRawVarint32((uint) CalculateDataSize());
+            output.WriteRawVarint32((uint) (CalculateDataSize() + Count * CodedOutputStream.ComputeRawVarint32Size(tag)));
             for (int i = 0; i < this.Count; i++)
             {
               output.WriteTag(tag);
@@ -160,7 +160,9 @@ namespace ProtoCSStruct
             {
               input.CheckTag(tag);
               Add(input.ReadInt64());
-            }           
+            }
+            input.PopLimit(oldLimit);
+            input.Raw = false;
           }
 
           public override string ToString()
@@ -1737,9 +1739,9 @@ namespace ProtoCSStruct
             while (input.CheckTag(tag))
             {
               input.ReadMessageLength();
-              DBUnionHuntData data = new DBUnionHuntData();
-              data.ReadFrom(input);
-              Add(data);
+              DBUnionHuntData[] data = new DBUnionHuntData[1];
+              data[0].ReadFrom(input);
+              Add(ref data[0]);
             }            
           }
 
@@ -2830,7 +2832,7 @@ namespace ProtoCSStruct
             int size = dataSize;
             var allTagSize = Count * CodedOutputStream.ComputeRawVarint32Size(tag);
             size += allTagSize;
-            size += CodedOutputStream.ComputeRawVarint32Size((uint) dataSize);
+            size += CodedOutputStream.ComputeRawVarint32Size((uint) (dataSize + allTagSize));
             return size;
           }
 
@@ -2847,7 +2849,7 @@ namespace ProtoCSStruct
 
           public void WriteTo(CodedOutputStream output, uint tag)
           {
-            output.WriteRawVarint32((uint) CalculateDataSize());
+            output.WriteRawVarint32((uint) (CalculateDataSize() + Count * CodedOutputStream.ComputeRawVarint32Size(tag)));
             for (int i = 0; i < this.Count; i++)
             {
               output.WriteTag(tag);
@@ -2864,8 +2866,10 @@ namespace ProtoCSStruct
             while (input.Position < finalpos)
             {
               input.CheckTag(tag);
-              Add(input.ReadByte());
-            }           
+              Add((byte) input.ReadInt64());
+            }
+            input.PopLimit(oldLimit);
+            input.Raw = false;
           }
 
           public override string ToString()
