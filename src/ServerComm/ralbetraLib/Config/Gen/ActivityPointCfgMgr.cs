@@ -55,7 +55,8 @@ public class ActivityPointCfgMgr : IConfigManager
                 ActivityPointCfg item = new ActivityPointCfg();
                 if (item.ReadItemBin(tabFile, false))
                 {
-                    m_ItemDescTable.Add(item.GetKey1(), item);
+                    if (!m_ItemDescTable.ContainsKey(item.GetKey1()))
+                        m_ItemDescTable.Add(item.GetKey1(), item);
                 }
             }
         }
