@@ -93,6 +93,10 @@ public class PassCardTaskDescMgr : IConfigManager
 			{ 
 				break;
 			}
+            if( data.Value.ReadAlready )
+            {
+                continue;
+            }
             readTimes++;
             bool read = task.ReadLineBin( data.Value.Line );
 
