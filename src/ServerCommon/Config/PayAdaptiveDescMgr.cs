@@ -94,6 +94,10 @@ public class PayAdaptiveDescMgr : IConfigManager
 			{ 
 				break;
 			}
+            if( data.Value.ReadAlready )
+            {
+                continue;
+            }
             readTimes++;
             bool read = task.ReadLineBin( data.Value.Line );
 
