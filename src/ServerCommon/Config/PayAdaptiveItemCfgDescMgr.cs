@@ -93,6 +93,10 @@ public class PayAdaptiveItemCfgDescMgr : IConfigManager
 			{ 
 				break;
 			}
+            if( data.Value.ReadAlready )
+            {
+                continue;
+            }
             readTimes++;
             bool read = task.ReadLineBin( data.Value.Line );
 
