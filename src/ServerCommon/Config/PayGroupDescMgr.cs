@@ -66,7 +66,7 @@ public class PayGroupDescMgr : IConfigManager
                 {
                     if (itemData.ContainsKey(key2))
                     {
-                        break;
+                        continue;
                     }
                 }
                 data.ReadAlready = false;
@@ -142,7 +142,7 @@ public class PayGroupDescMgr : IConfigManager
         {
             foreach (var data2 in data.Value)
             {
-                if ((readTimes >= maxTimes) || data2.Value == null)
+                if ((readTimes >= maxTimes) || data2.Value == null || data2.Value.ReadAlready)
                 {
                     continue;
                 }
