@@ -65,7 +65,7 @@ public class PayItemGroupDescMgr : IConfigManager
                 {
                     if (itemData.ContainsKey(key2))
                     {
-                        break;
+                        continue;
                     }
                 }
                 data.ReadAlready = false;
@@ -141,7 +141,7 @@ public class PayItemGroupDescMgr : IConfigManager
         {
             foreach (var data2 in data.Value)
             {
-                if ((readTimes >= maxTimes) || data2.Value == null)
+                if ((readTimes >= maxTimes) || data2.Value == null || data2.Value.ReadAlready)
                 {
                     continue;
                 }
