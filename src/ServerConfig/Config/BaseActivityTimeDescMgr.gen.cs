@@ -34,6 +34,7 @@ public class BaseActivityTimeDescMgr : IConfigManager
 
         //释放以前的数据
         m_ItemTable.Clear();
+        m_ItemDescTable.Clear();
 
         for (int i = 0; i < Line; i++)
         {
