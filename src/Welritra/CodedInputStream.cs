@@ -40,9 +40,9 @@ namespace Welritra
 
         private void CheckAvailable(int count)
         {
-            if (count > 0 && Position + count > m_limit)
+            if (count > 0 && count > m_limit - Position)
                 EndRawLimits();
-            if (count < 0 || Position + count > m_limit)
+            if (count < 0 || count > m_limit - Position)
                 throw new InvalidDataException("Struct message truncated: " + count + " bytes wanted at " + Position + ", limit " + m_limit + ".");
         }
 
