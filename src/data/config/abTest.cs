@@ -59,6 +59,7 @@ public class ABTestRuleDescMgr : IConfigManager
             return 0;
         }
         System.IO.StreamReader reader = new System.IO.StreamReader(new System.IO.MemoryStream(m_BinFileContent));
+        for (int skip = 0; skip < m_lineReadPos && reader.ReadLine() != null; ++skip) { }
         ABTestRuleDesc tmpdesc = new ABTestRuleDesc();
         Dictionary<string, Type> listDic = new Dictionary<string, Type> {
             {padt.GetKey(nameof(tmpdesc.bitId)) , typeof(int)},
@@ -85,6 +86,10 @@ public class ABTestRuleDescMgr : IConfigManager
                     {
                         continue;
                     }
+                }
+                else
+                {
+                    continue;
                 }
             }
             break;
