@@ -52,6 +52,7 @@ public class AbyssEventDescMgr : IConfigManager
             return 0;
         }
         System.IO.StreamReader reader = new System.IO.StreamReader(new System.IO.MemoryStream(m_BinFileContent));
+        for (int skip = 0; skip < m_lineReadPos && reader.ReadLine() != null; ++skip) { }
         AbyssEventDesc tmpdesc = new AbyssEventDesc();
         Dictionary<string, Type> listDic = new Dictionary<string, Type> {
             {padt.GetKey(nameof(tmpdesc.abyssId)) , typeof(int)},
@@ -71,6 +72,10 @@ public class AbyssEventDescMgr : IConfigManager
                     {
                         continue;
                     }
+                }
+                else
+                {
+                    continue;
                 }
             }
             break;
