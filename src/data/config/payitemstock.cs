@@ -178,6 +178,7 @@ public class PayItemStockCfgDescMgr : IConfigManager
             return 0;
         }
         System.IO.StreamReader reader = new System.IO.StreamReader(new System.IO.MemoryStream(m_BinFileContent));
+        for (int skip = 0; skip < m_lineReadPos && reader.ReadLine() != null; ++skip) { }
         PayItemStockCfgDesc tmpdesc = new PayItemStockCfgDesc();
         Dictionary<string, Type> listDic = new Dictionary<string, Type> {
             {padt.GetKey(nameof(tmpdesc.itemId)) , typeof(string)},
@@ -217,6 +218,10 @@ public class PayItemStockCfgDescMgr : IConfigManager
                     {
                         continue;
                     }
+                }
+                else
+                {
+                    continue;
                 }
             }
             break;
