@@ -200,6 +200,7 @@ public class SignCfgDescMgr : IConfigManager
             return 0;
         }
         System.IO.StreamReader reader = new System.IO.StreamReader(new System.IO.MemoryStream(m_BinFileContent));
+        for (int skip = 0; skip < m_lineReadPos && reader.ReadLine() != null; ++skip) { }
         SignCfgDesc tmpdesc = new SignCfgDesc();
         Dictionary<string, Type> listDic = new Dictionary<string, Type> {
             {padt.GetKey(nameof(tmpdesc.id)) , typeof(int)},
@@ -243,6 +244,10 @@ public class SignCfgDescMgr : IConfigManager
                     {
                         continue;
                     }
+                }
+                else
+                {
+                    continue;
                 }
             }
             break;
