@@ -196,6 +196,7 @@ public class TimeLimitActivityCfg
                 return 0;
             }
             System.IO.StreamReader reader = new System.IO.StreamReader(new System.IO.MemoryStream(m_BinFileContent));
+            for (int skip = 0; skip < m_lineReadPos && reader.ReadLine() != null; ++skip) { }
             TimeLimitActivityCfg tmpdesc = new TimeLimitActivityCfg();
             Dictionary<string, Type> listDic = new Dictionary<string, Type> {
                 {padt.GetKey(nameof(tmpdesc.id)) , typeof(int)},
@@ -238,6 +239,10 @@ public class TimeLimitActivityCfg
                         {
                             continue;
                         }
+                    }
+                    else
+                    {
+                        continue;
                     }
                 }
                 break;
