@@ -110,6 +110,7 @@ public class TimeLimitActivityMainlandMgr : IConfigManager
             return 0;
         }
         System.IO.StreamReader reader = new System.IO.StreamReader(new System.IO.MemoryStream(m_BinFileContent));
+        for (int skip = 0; skip < m_lineReadPos && reader.ReadLine() != null; ++skip) { }
         TimeLimitActivityMainland tmpdesc = new TimeLimitActivityMainland();
         Dictionary<string, Type> listDic = new Dictionary<string, Type> {
             {padt.GetKey(nameof(tmpdesc.activityId)) , typeof(int)},
@@ -132,6 +133,10 @@ public class TimeLimitActivityMainlandMgr : IConfigManager
                     {
                         continue;
                     }
+                }
+                else
+                {
+                    continue;
                 }
             }
             break;
