@@ -1963,10 +1963,10 @@ namespace ProtoCSStruct
 		{
 			int num = 0;
 			num += this.GemList.CalculateSize(1);
-			num += this.Plans.CalculateSize(2);
-			num += this.PictureUnlock.CalculateSize(3);
-			num += CodedOutputStream.ComputeInt32Size(4, CurrentPlan);
-			num += this.AddProp.CalculateSize(5);
+			num += this.Plans.CalculateSize(10);
+			num += this.PictureUnlock.CalculateSize(11);
+			num += CodedOutputStream.ComputeInt32Size(12, CurrentPlan);
+			num += this.AddProp.CalculateSize(20);
 			return num;
 		}
 		public void Clear()
