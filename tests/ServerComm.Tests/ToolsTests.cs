@@ -14,8 +14,7 @@ namespace ServerComm.Tests
         public void HashHelperDigestsStringsAndFiles()
         {
             Assert.Equal("CE1473CF80C6B3FDA8E3DFC006ADC315", HashHelper.MD5String("abc"));
-            // SHA1String writes each byte without its leading zero, as the code does
-            Assert.Equal("9f4f41a848514162050e3d68c1a7abb441dc2b5", HashHelper.SHA1String("abc"));
+            Assert.Equal("9f04f41a848514162050e3d68c1a7abb441dc2b5", HashHelper.SHA1String("abc"));
             string file = Path.GetTempFileName();
             File.WriteAllText(file, "ServerComm\n");
             Assert.Equal("a3d74362c19104dde33ce8b771c53cfd", HashHelper.MD5File(file));

@@ -41,7 +41,7 @@ namespace Welritra
 
             foreach (byte b in bytes)
             {
-                result.Append(b.ToString("x"));
+                result.Append(b.ToString("x2"));
             }
 
             return result.ToString();
