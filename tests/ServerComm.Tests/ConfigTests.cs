@@ -39,6 +39,9 @@ namespace ServerComm.Tests
                 "1\t0\t2\t1\t2\t0\t0\t0\t60",
                 "2\t100\t3\t1\t2\t3\t0\t0\t50"));
             File.WriteAllBytes(Path.Combine(dir, "SpellBuffDesc.bin"), new byte[] { 9, 0, 0, 0, 1 }); // cut short: told, skipped
+            File.WriteAllText(Path.Combine(dir, "GemShopDesc.txt"), "id\ttype\trewardType1\trewardId1\trewardCount1\tCostType1\tCostId1\tCostCount1\n1\t2\t3\t4\t5\t6\t7\t8\n");
+            File.WriteAllText(Path.Combine(dir, "EliteMainlandCommDesc.txt"), "mainlandId\tscene\ttype_0_0\tparam_0_4_0\tparam_0_4_1\tparam_0_4_2\tparam_0_4_3\tvalue_0_0"
+                + "\ttype_1_1\tparam_1_4_0\tparam_1_4_1\tparam_1_4_2\tparam_1_4_3\tvalue_1_1\n5\t9\t1\t10\t11\t12\t13\t3\t2\t20\t21\t22\t23\t4\n");
 
             Assert.Equal(0, Program.Main(new[] { "WorldServer", dir }));
 
@@ -49,6 +52,10 @@ namespace ServerComm.Tests
             Assert.Equal(new[] { 1, 2, 3, 0, 0 }, level.taskTypes);
             Assert.Equal(50, level.taskTypeWeights[0]);
             Assert.Null(DispatchLevelDescMgr.Instance.GetConfig(3));
+            Assert.Equal(8, GemShopDescMgr.Instance.GetConfig(1).CostCount1);
+            Assert.Equal(8, GemShopDescMgr.Instance.GetConfig(1).CostCount1); // asked again
+            EliteMainlandCommDesc.StarCondition star = EliteMainlandCommDescMgr.Instance.GetConfig(5, 9).starCondition[1];
+            Assert.Equal(new[] { 2, 23, 4 }, new[] { star.type, star.param[3], star.value });
             Directory.Delete(dir, true);
         }
 
@@ -90,6 +97,7 @@ namespace ServerComm.Tests
             Assert.Equal(new[] { 2024, 2, 7 }, new[] { block.endYears, block.endMonth, block.openDays });
             Assert.Equal(9, manager.GetConfig(4).openDays);
             Assert.Null(manager.GetConfig(5));
+            Assert.Equal(new[] { 3, 4 }, manager.ItemTable.Keys);
         }
 
         [Fact]
@@ -105,6 +113,7 @@ namespace ServerComm.Tests
             Assert.Equal(new[] { 10, 20 }, Array.ConvertAll(row.plotTask, task => task.mainline));
             Assert.Equal(22, row.plotTask[1].DropId);
             Assert.Equal(2, manager.ItemTable.Count);
+            Assert.Null(manager.GetConfig(9));
         }
 
         [Fact]
