@@ -44,7 +44,7 @@ namespace ServerComm.Tests
         [Fact]
         public void TurnTableRewardsRoundTripAndCopy()
         {
-            // proto/CSProto: varint fields, the family-04 containers RepeatedTurnTableReword_4/_8 in their own form
+            // proto/CSProto: varint fields, the containers RepeatedTurnTableReword_4/_8 in their own form
             var res = new CSGetActivityTurnTableRewardRes { Ret = -3, ActivityId = 12, IsLast = 1 };
             res.RewardList.Add(new TurnTableReword { Reword = new TurnTableRewordOne { RewordItemId = 900 }, RewordId = 2, Count = 5 });
             res.ExtarRewardList.Add(new TurnTableReword { RewordId = 7, Probabitily = 3000 });

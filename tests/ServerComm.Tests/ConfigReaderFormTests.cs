@@ -7,8 +7,8 @@ using Xunit;
 
 namespace ServerComm.Tests
 {
-    // The reader forms of the config tables of family 09 that ConfigTests does not reach.
-    public class ConfigFamily09Tests
+    // The reader forms of the config tables that ConfigTests does not reach.
+    public class ConfigReaderFormTests
     {
         private static byte[] Bin(string text)
         {
