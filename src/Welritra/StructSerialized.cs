@@ -2,7 +2,7 @@ using Welritra;
 
 namespace ProtoCSStruct
 {
-    // The readers ProtoCSStruct.2.cs calls: each reads a struct as its own WriteTo writes it.
+    // The readers ProtoCSStruct.HangupDungeon.cs calls: each reads a struct as its own WriteTo writes it.
     public static class StructSerialized
     {
         public static DBDungeon ReadDBDungeon(CodedInputStream input) => input.ReadStruct<DBDungeon>();
@@ -38,7 +38,7 @@ namespace ProtoCSStruct
         public static RepeatedInt_8 ReadRepeatedInt_8(CodedInputStream input) => input.ReadStruct<RepeatedInt_8>();
     }
 
-    // The enum forms ProtoCSStruct.2.cs calls: an enum goes on the wire as its int value.
+    // The enum forms ProtoCSStruct.HangupDungeon.cs calls: an enum goes on the wire as its int value.
     public static class ProtoCSBaseStruct
     {
         public static int CSErrCode_Value(int value) => value;
