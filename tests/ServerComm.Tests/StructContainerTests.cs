@@ -62,7 +62,7 @@ namespace ServerComm.Tests
         [Fact]
         public void TaggedContainersRoundTripInTheirOtherForms()
         {
-            // _____/ProtoCSStruct.cs: a tagged container written in its untagged form, read back by ReadStructList8
+            // ProtoCSStruct/ProtoCSStruct.SSAccount.cs: a tagged container written in its untagged form, read back by ReadStructList8
             var report = new SSGameReportRealmlistReq { WorldSvrid = 3, OnlinePlayer = 40 };
             report.Gates.Add(new GameGateSvrInfo { GateSvrid = 77, OnlinePlayer = 25 });
             var gates = SSGameReportRealmlistReq.Parser.ParseFrom(report.ToByteBuffer());
@@ -93,7 +93,7 @@ namespace ServerComm.Tests
         [Fact]
         public void RawMemoryMessagesRoundTrip()
         {
-            // ServerComm/Common/Generated/Struct/System.cs: AccountInfo goes as its SizeOf bytes, inside a message of _____/ProtoCSStruct.cs
+            // ServerComm/Common/Generated/Struct/System.cs: AccountInfo goes as its SizeOf bytes, inside a message of ProtoCSStruct/ProtoCSStruct.SSAccount.cs
             var bind = new SSBindGuestFacebookDbReq { AccountInfo = new AccountInfo { AccountType = 1, AccountID = "fb_1001", PlatformType = 2 }, Uid = 42, Nick = "骑士", Ip = "10.0.0.1" };
             var read = SSBindGuestFacebookDbReq.Parser.ParseFrom(bind.ToByteBuffer());
             Assert.Equal("fb_1001", read.AccountInfo.AccountID.ToString());

@@ -29,7 +29,7 @@ namespace ServerComm.Tests
         [Fact]
         public void ServerMailRequestsRoundTrip()
         {
-            // Welritra_Server/proto_cs: fixed-width fields, a repeated field as its count and then each element
+            // ProtoCSStruct/SSQueryMailReq.cs: fixed-width fields, a repeated field as its count and then each element
             var req = SSQueryMailReq.Parser.ParseFrom(new SSQueryMailReq { Uid = 1L << 33 }.ToByteBuffer());
             Assert.Equal(1L << 33, req.Uid);
 
