@@ -56,6 +56,9 @@ namespace ServerComm.Tests
 
             var grewUp = new CSGetActivityHeroGrewUpRewardRes { Id = 7, Reward = new TypeIDValue32 { Type = 2, Id = 5, Value = 99 } };
             Assert.Equal(99, CSGetActivityHeroGrewUpRewardRes.Parser.ParseFrom(grewUp.ToByteBuffer()).Reward.Value);
+
+            var gem = new DBGem { CurrentPlan = 3 }; // proto/crossstruct.pb.cs: the tag of its field 20 takes two bytes
+            Assert.Equal(gem.CalculateSize(), gem.ToByteBuffer().Length);
         }
 
         private static void OnThread(int stackMegabytes, Action action)
