@@ -93,14 +93,11 @@ public class GiftBagSystemDescMgr:IConfigManager
     public SortedList<int, GiftBagSystemDesc> GetGroup(int key1)
     {
         SortedList<int, GiftBagSystemDesc> table2;
-        SortedList<int, ItemData> table1;
-        if (!m_ItemTable.TryGetValue(key1, out table1))
+        if (!m_ItemDescTable.TryGetValue(key1, out table2) || m_ItemTable.ContainsKey(key1))
         {
-            if (!m_ItemDescTable.TryGetValue(key1, out table2)) return null;
-        }
-        else
-        {
-            if (!m_ItemDescTable.TryGetValue(key1, out table2))
+            SortedList<int, ItemData> table1;
+            if (!m_ItemTable.TryGetValue(key1, out table1)) return null;
+            if (table2 == null)
             {
                 table2 = new SortedList<int, GiftBagSystemDesc>();
                 m_ItemDescTable.Add(key1, table2);

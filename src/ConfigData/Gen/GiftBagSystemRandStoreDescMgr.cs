@@ -57,9 +57,9 @@ public class GiftBagSystemRandStoreDescMgr:IConfigManager
 
     public GiftBagSystemRandStoreDesc GetConfig(int key1,int key2)
     {
-        SortedList<int, GiftBagSystemRandStoreDesc> cached;
+        SortedList<int, GiftBagSystemRandStoreDesc> cachedTable;
         GiftBagSystemRandStoreDesc cachedItem;
-        if (m_ItemDescTable.TryGetValue(key1, out cached) && cached.TryGetValue(key2, out cachedItem)) return cachedItem;
+        if (m_ItemDescTable.TryGetValue(key1, out cachedTable) && cachedTable.TryGetValue(key2, out cachedItem)) return cachedItem;
         SortedList<int, ItemData> table1;
         if (!m_ItemTable.TryGetValue(key1, out table1)) return null;
         ItemData retItem;
@@ -93,10 +93,11 @@ public class GiftBagSystemRandStoreDescMgr:IConfigManager
     public SortedList<int, GiftBagSystemRandStoreDesc> GetGroup(int key1)
     {
         SortedList<int, GiftBagSystemRandStoreDesc> table2;
-        SortedList<int, ItemData> table1;
-        if (m_ItemTable.TryGetValue(key1, out table1))
+        if (!m_ItemDescTable.TryGetValue(key1, out table2) || m_ItemTable.ContainsKey(key1))
         {
-            if (!m_ItemDescTable.TryGetValue(key1, out table2))
+            SortedList<int, ItemData> table1;
+            if (!m_ItemTable.TryGetValue(key1, out table1)) return null;
+            if (table2 == null)
             {
                 table2 = new SortedList<int, GiftBagSystemRandStoreDesc>();
                 m_ItemDescTable.Add(key1, table2);
@@ -117,14 +118,13 @@ public class GiftBagSystemRandStoreDescMgr:IConfigManager
             }
             m_ItemTable.Remove(key1);
         }
-        else if (!m_ItemDescTable.TryGetValue(key1, out table2)) return null;
         return table2;
     }
 
     public bool Has(int key1,int key2)
     {
-        SortedList<int, GiftBagSystemRandStoreDesc> cached;
-        if (m_ItemDescTable.TryGetValue(key1, out cached) && cached.ContainsKey(key2)) return true;
+        SortedList<int, GiftBagSystemRandStoreDesc> cachedTable;
+        if (m_ItemDescTable.TryGetValue(key1, out cachedTable) && cachedTable.ContainsKey(key2)) return true;
         SortedList<int, ItemData> table1;
         if (!m_ItemTable.TryGetValue(key1, out table1)) return false;
         if (!table1.ContainsKey(key2)) return false;

@@ -123,8 +123,8 @@ public class GiftDampingLevelDescMgr:IConfigManager
 
     public bool Has(int key1,int key2)
     {
-        SortedList<int, GiftDampingLevelDesc> table2;
-        if (m_ItemDescTable.TryGetValue(key1, out table2) && table2.ContainsKey(key2)) return true;
+        SortedList<int, GiftDampingLevelDesc> cachedTable;
+        if (m_ItemDescTable.TryGetValue(key1, out cachedTable) && cachedTable.ContainsKey(key2)) return true;
         SortedList<int, ItemData> table1;
         if (!m_ItemTable.TryGetValue(key1, out table1)) return false;
         if (!table1.ContainsKey(key2)) return false;
