@@ -227,6 +227,7 @@ public partial class EquipmentDesc
         name = txf.Get(_KEY_name);
         colorType = txf.GetInt(_KEY_colorType);
         logic = txf.GetInt(_KEY_logic);
+        levelUpCost = txf.GetStringArray(_KEY_LevelUpCost_0_type, 4, null);
         desc = txf.Get(_KEY_desc);
         TransDatas();
         return id > 0;

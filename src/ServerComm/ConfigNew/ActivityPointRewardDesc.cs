@@ -49,9 +49,9 @@ public class ActivityPointRewardDesc
     public bool ReadItem(TabTextFile txf, bool readKeyOnly)
     {
 		this.id = txf.GetInt(_KEY_id);
+		this.itemSeq = txf.GetInt(_KEY_itemSeq);
 		if (readKeyOnly)
 			return true;
-		this.itemSeq = txf.GetInt(_KEY_itemSeq);
 		this.billLogType = txf.GetInt(_KEY_billLogType);
 		this.point = txf.GetInt(_KEY_point);
 		this.needVipLevel = txf.GetInt(_KEY_needVipLevel);
@@ -75,9 +75,9 @@ public class ActivityPointRewardDesc
     public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
     {
 		this.id = txf.GetInt();
+		this.itemSeq = txf.GetInt();
 		if (readKeyOnly)
 			return true;
-		this.itemSeq = txf.GetInt();
 		this.billLogType = txf.GetInt();
 		this.point = txf.GetInt();
 		this.needVipLevel = txf.GetInt();
